@@ -1,0 +1,900 @@
+using System.Windows.Forms;
+
+namespace FenvoRio
+{
+    public partial class FenvoRio
+    {
+        /// <summary>
+        /// Loads code group "gqh" into slots 0 to 17 of the five parallel arrays. Index i in p_c2,
+        /// p_c3, p_c1, p_qp1 and p_qp2 describes one word, so the five writes for an index must
+        /// stay together. Only slots 0 to 17 are written. Slots from 18 up keep whatever an
+        /// earlier, longer load left there, so any reader must know this group's count.
+        /// </summary>
+        public static void gqh1()
+        { 
+         // Entries are ordered by weight in numeric order, then by p_c1 in letter order within
+         // equal weights. For example, 41 comes before 60 and 321, and among the 60s the order is
+         // gqhfsphd, gqhjsghh, gqhzhgsv.
+         p_c2[0] ="干去";
+// Weights are kept as decimal strings. Comparing them as text would misorder them ("321" sorts
+// before "41"), so any sorting or ranking must parse them as numbers first.
+p_c3[0] ="41";
+// Every p_c1 is eight letters and begins with its group code, which is also stored in p_qp1. Keep
+// the two in step when adding a word.
+p_c1[0] ="gqhthvsd";
+p_qp1[0] ="gqh";
+// p_qp2 holds only the second syllable's pinyin, with no tone. The first syllable is not stored
+// separately.
+p_qp2[0] ="qu";
+p_c2[1] ="工区";
+p_c3[1] ="60";
+p_c1[1] ="gqhfsphd";
+p_qp1[1] ="gqh";
+p_qp2[1] ="qu";
+p_c2[2] ="工钱";
+p_c3[2] ="60";
+p_c1[2] ="gqhjsghh";
+p_qp1[2] ="gqh";
+p_qp2[2] ="qian";
+p_c2[3] ="干起";
+p_c3[3] ="60";
+p_c1[3] ="gqhzhgsv";
+p_qp1[3] ="gqh";
+p_qp2[3] ="qi";
+p_c2[4] ="割去";
+p_c3[4] ="321";
+p_c1[4] ="gqhtsvzd";
+p_qp1[4] ="gqh";
+p_qp2[4] ="qu";
+p_c2[5] ="割取";
+p_c3[5] ="340";
+p_c1[5] ="gqheszzn";
+p_qp1[5] ="gqh";
+p_qp2[5] ="qu";
+p_c2[6] ="工巧";
+p_c3[6] ="340";
+p_c1[6] ="gqhgshhw";
+p_qp1[6] ="gqh";
+p_qp2[6] ="qiao";
+p_c2[7] ="干渠";
+p_c3[7] ="340";
+p_c1[7] ="gqhjhcsn";
+p_qp1[7] ="gqh";
+p_qp2[7] ="qu";
+p_c2[8] ="干群";
+p_c3[8] ="340";
+p_c1[8] ="gqhjhlss";
+p_qp1[8] ="gqh";
+p_qp2[8] ="qun";
+p_c2[9] ="干砌";
+p_c3[9] ="340";
+p_c1[9] ="gqhshqsd";
+p_qp1[9] ="gqh";
+p_qp2[9] ="qi";
+p_c2[10] ="干戚";
+p_c3[10] ="340";
+p_c1[10] ="gqhwhssx";
+p_qp1[10] ="gqh";
+p_qp2[10] ="qi";
+p_c2[11] ="雇请";
+p_c3[11] ="340";
+p_c1[11] ="gqhyzfhy";
+p_qp1[11] ="gqh";
+p_qp2[11] ="qing";
+p_c2[12] ="鸽群";
+p_c3[12] ="620";
+p_c1[12] ="gqhjslhs";
+p_qp1[12] ="gqh";
+p_qp2[12] ="qun";
+p_c2[13] ="割枪";
+p_c3[13] ="620";
+p_c1[13] ="gqhmsrzj";
+p_qp1[13] ="gqh";
+p_qp2[13] ="qiang";
+p_c2[14] ="工勤";
+p_c3[14] ="4040";
+p_c1[14] ="gqhjszhp";
+p_qp1[14] ="gqh";
+p_qp2[14] ="qin";
+p_c2[15] ="干氢";
+p_c3[15] ="4040";
+p_c1[15] ="gqhqhzsg";
+p_qp1[15] ="gqh";
+p_qp2[15] ="qing";
+p_c2[16] ="工期";
+p_c3[16] ="4040";
+p_c1[16] ="gqhqsjhe";
+p_qp1[16] ="gqh";
+p_qp2[16] ="qi";
+p_c2[17] ="割弃";
+p_c3[17] ="4320";
+p_c1[17] ="gqhtsmzc";
+p_qp1[17] ="gqh";
+p_qp2[17] ="qi";
+        }
+
+        /// <summary>
+        /// Loads group "gqj" into slots 0 to 23, which is 24 entries. The arrays must hold at least
+        /// that many, or the last writes throw IndexOutOfRangeException.
+        /// </summary>
+        public static void gqj1()
+        { 
+        	  p_c2[0] ="改取";
+p_c3[0] ="60";
+p_c1[0] ="gqjebzxn";
+p_qp1[0] ="gqj";
+p_qp2[0] ="qu";
+p_c2[1] ="改圈";
+p_c3[1] ="60";
+p_c1[1] ="gqjkbbxj";
+p_qp1[1] ="gqj";
+p_qp2[1] ="quan";
+p_c2[2] ="改前";
+p_c3[2] ="60";
+p_c1[2] ="gqjlbhxd";
+p_qp1[2] ="gqj";
+p_qp2[2] ="qian";
+p_c2[3] ="骨气";
+p_c3[3] ="340";
+p_c1[3] ="gqjbzhyw";
+p_qp1[3] ="gqj";
+p_qp2[3] ="qi";
+p_c2[4] ="钢圈";
+p_c3[4] ="340";
+p_c1[4] ="gqjkjbxj";
+p_qp1[4] ="gqj";
+p_qp2[4] ="quan";
+p_c2[5] ="锅圈";
+p_c3[5] ="340";
+p_c1[5] ="gqjkkbnj";
+p_qp1[5] ="gqj";
+p_qp2[5] ="quan";
+p_c2[6] ="改琦";
+p_c3[6] ="340";
+p_c1[6] ="gqjwbdxk";
+p_qp1[6] ="gqj";
+p_qp2[6] ="qi";
+p_c2[7] ="改签";
+p_c3[7] ="340";
+p_c1[7] ="gqjzbrxe";
+p_qp1[7] ="gqj";
+p_qp2[7] ="qian";
+p_c2[8] ="钢拳";
+p_c3[8] ="620";
+p_c1[8] ="gqjbjnxs";
+p_qp1[8] ="gqj";
+p_qp2[8] ="quan";
+p_c2[9] ="骨拳";
+p_c3[9] ="620";
+p_c1[9] ="gqjbznys";
+p_qp1[9] ="gqj";
+p_qp2[9] ="quan";
+p_c2[10] ="钢锹";
+p_c3[10] ="620";
+p_c1[10] ="gqjjjhxh";
+p_qp1[10] ="gqj";
+p_qp2[10] ="qiao";
+p_c2[11] ="够呛";
+p_c3[11] ="620";
+p_c1[11] ="gqjkxrxj";
+p_qp1[11] ="gqj";
+p_qp2[11] ="qiang";
+p_c2[12] ="钢枪";
+p_c3[12] ="620";
+p_c1[12] ="gqjmjrxj";
+p_qp1[12] ="gqj";
+p_qp2[12] ="qiang";
+p_c2[13] ="钢企";
+p_c3[13] ="620";
+p_c1[13] ="gqjrjsxs";
+p_qp1[13] ="gqj";
+p_qp2[13] ="qi";
+p_c2[14] ="钢躯";
+p_c3[14] ="620";
+p_c1[14] ="gqjsjfxx";
+p_qp1[14] ="gqj";
+p_qp2[14] ="qu";
+p_c2[15] ="钢球";
+p_c3[15] ="620";
+p_c1[15] ="gqjwjsxd";
+p_qp1[15] ="gqj";
+p_qp2[15] ="qiu";
+p_c2[16] ="钢琴";
+p_c3[16] ="620";
+p_c1[16] ="gqjwjwxj";
+p_qp1[16] ="gqj";
+p_qp2[16] ="qin";
+p_c2[17] ="孤穹";
+p_c3[17] ="620";
+p_c1[17] ="gqjxcgnw";
+p_qp1[17] ="gqj";
+p_qp2[17] ="qiong";
+p_c2[18] ="果签";
+p_c3[18] ="620";
+p_c1[18] ="gqjzcrne";
+p_qp1[18] ="gqj";
+p_qp2[18] ="qian";
+p_c2[19] ="改期";
+p_c3[19] ="4040";
+p_c1[19] ="gqjqbjxe";
+p_qp1[19] ="gqj";
+p_qp2[19] ="qi";
+p_c2[20] ="孤棋";
+p_c3[20] ="4320";
+p_c1[20] ="gqjmcgnb";
+p_qp1[20] ="gqj";
+p_qp2[20] ="qi";
+p_c2[21] ="钢桥";
+p_c3[21] ="4320";
+p_c1[21] ="gqjmjyxd";
+p_qp1[21] ="gqj";
+p_qp2[21] ="qiao";
+p_c2[22] ="钢钎";
+// Five-digit weights follow the four-digit ones, which keeps the numeric ordering. 50320 comes
+// before 54020.
+p_c3[22] ="50320";
+p_c1[22] ="gqjjjpxs";
+p_qp1[22] ="gqj";
+p_qp2[22] ="qian";
+p_c2[23] ="镐钎";
+p_c3[23] ="54020";
+p_c1[23] ="gqjjtpjs";
+p_qp1[23] ="gqj";
+p_qp2[23] ="qian";
+        }
+
+        /// <summary>
+        /// Loads group "gqk" into slots 0 to 17.
+        /// </summary>
+        public static void gqk1()
+        { 
+        		p_c2[0] ="国强";
+p_c3[0] ="60";
+p_c1[0] ="gqkgwkdc";
+p_qp1[0] ="gqk";
+p_qp2[0] ="qiang";
+p_c2[1] ="国汽";
+p_c3[1] ="60";
+p_c1[1] ="gqkswbdw";
+p_qp1[1] ="gqk";
+p_qp2[1] ="qi";
+p_c2[2] ="贯气";
+p_c3[2] ="340";
+p_c1[2] ="gqkbshbw";
+p_qp1[2] ="gqk";
+p_qp2[2] ="qi";
+p_c2[3] ="国旗";
+p_c3[3] ="340";
+p_c1[3] ="gqkfwbdq";
+p_qp1[3] ="gqk";
+p_qp2[3] ="qi";
+p_c2[4] ="国庆";
+p_c3[4] ="340";
+p_c1[4] ="gqkgwzdn";
+p_qp1[4] ="gqk";
+p_qp2[4] ="qing";
+p_c2[5] ="国群";
+p_c3[5] ="340";
+p_c1[5] ="gqkjwlds";
+p_qp1[5] ="gqk";
+p_qp2[5] ="qun";
+p_c2[6] ="国权";
+p_c3[6] ="340";
+p_c1[6] ="gqkmwzdn";
+p_qp1[6] ="gqk";
+p_qp2[6] ="quan";
+p_c2[7] ="国却";
+p_c3[7] ="340";
+p_c1[7] ="gqkqwzds";
+p_qp1[7] ="gqk";
+p_qp2[7] ="que";
+p_c2[8] ="国企";
+p_c3[8] ="340";
+p_c1[8] ="gqkrwsds";
+p_qp1[8] ="gqk";
+p_qp2[8] ="qi";
+p_c2[9] ="国清";
+p_c3[9] ="340";
+p_c1[9] ="gqkswfdy";
+p_qp1[9] ="gqk";
+p_qp2[9] ="qing";
+p_c2[10] ="国球";
+p_c3[10] ="340";
+p_c1[10] ="gqkwwsdd";
+p_qp1[10] ="gqk";
+p_qp2[10] ="qiu";
+p_c2[11] ="国戚";
+p_c3[11] ="340";
+p_c1[11] ="gqkwwsdx";
+p_qp1[11] ="gqk";
+p_qp2[11] ="qi";
+p_c2[12] ="国情";
+p_c3[12] ="340";
+p_c1[12] ="gqkxwfdy";
+p_qp1[12] ="gqk";
+p_qp2[12] ="qing";
+p_c2[13] ="国亲";
+p_c3[13] ="340";
+p_c1[13] ="gqkxwpdd";
+p_qp1[13] ="gqk";
+p_qp2[13] ="qin";
+p_c2[14] ="搞起";
+p_c3[14] ="340";
+p_c1[14] ="gqkztgjv";
+p_qp1[14] ="gqk";
+p_qp2[14] ="qi";
+p_c2[15] ="搞清";
+p_c3[15] ="620";
+p_c1[15] ="gqkstfjy";
+p_qp1[15] ="gqk";
+p_qp2[15] ="qing";
+p_c2[16] ="国勤";
+p_c3[16] ="4040";
+p_c1[16] ="gqkjwzdp";
+p_qp1[16] ="gqk";
+p_qp2[16] ="qin";
+p_c2[17] ="国棋";
+p_c3[17] ="4040";
+p_c1[17] ="gqkmwgdb";
+p_qp1[17] ="gqk";
+p_qp2[17] ="qi";
+        }
+
+        /// <summary>
+        /// Loads group "gql" into slots 0 to 4. Five entries is fewer than the other groups write,
+        /// so slots 5 and above can still hold words from a previously loaded group.
+        /// </summary>
+        public static void gql1()
+        { 
+        		 p_c2[0] ="关前";
+p_c3[0] ="60";
+p_c1[0] ="gqllehrd";
+p_qp1[0] ="gql";
+p_qp2[0] ="qian";
+p_c2[1] ="关切";
+p_c3[1] ="60";
+p_c1[1] ="gqlqezrp";
+p_qp1[1] ="gql";
+p_qp2[1] ="qie";
+p_c2[2] ="关起";
+p_c3[2] ="60";
+p_c1[2] ="gqlzegrv";
+p_qp1[2] ="gql";
+p_qp2[2] ="qi";
+p_c2[3] ="关情";
+p_c3[3] ="340";
+p_c1[3] ="gqlxefry";
+p_qp1[3] ="gql";
+p_qp2[3] ="qing";
+p_c2[4] ="关窍";
+p_c3[4] ="340";
+p_c1[4] ="gqlxegrw";
+p_qp1[4] ="gql";
+p_qp2[4] ="qiao";
+        }
+
+        /// <summary>
+        /// Loads group "gqm" into slots 0 to 5. The list opens at weight 60 and then jumps straight
+        /// to 620, so not every weight appears in every group.
+        /// </summary>
+        public static void gqm1()
+        { 
+        	p_c2[0] ="根切";
+p_c3[0] ="60";
+p_c1[0] ="gqmqjzyp";
+p_qp1[0] ="gqm";
+p_qp2[0] ="qie";
+p_c2[1] ="柑蛆";
+p_c3[1] ="620";
+p_c1[1] ="gqmcnyhh";
+p_qp1[1] ="gqm";
+p_qp2[1] ="qu";
+p_c2[2] ="棍犬";
+p_c3[2] ="620";
+p_c1[2] ="gqmzrnbd";
+p_qp1[2] ="gqm";
+p_qp2[2] ="quan";
+p_c2[3] ="梗呛";
+p_c3[3] ="4320";
+p_c1[3] ="gqmkcrnj";
+p_qp1[3] ="gqm";
+p_qp2[3] ="qiang";
+p_c2[4] ="枸杞";
+p_c3[4] ="4320";
+p_c1[4] ="gqmmbgkv";
+p_qp1[4] ="gqm";
+p_qp2[4] ="qi";
+p_c2[5] ="格情";
+p_c3[5] ="4320";
+p_c1[5] ="gqmxffky";
+p_qp1[5] ="gqm";
+p_qp2[5] ="qing";
+        }
+
+        /// <summary>
+        /// Loads group "gqn" into slots 0 to 10.
+        /// </summary>
+        public static void gqn1()
+        { 
+        	 p_c2[0] ="共请";
+p_c3[0] ="60";
+p_c1[0] ="gqnypfdy";
+p_qp1[0] ="gqn";
+p_qp2[0] ="qing";
+p_c2[1] ="共庆";
+p_c3[1] ="340";
+p_c1[1] ="gqngpzdn";
+p_qp1[1] ="gqn";
+p_qp2[1] ="qing";
+p_c2[2] ="恭启";
+p_c3[2] ="340";
+p_c1[2] ="gqnhbjsh";
+p_qp1[2] ="gqn";
+p_qp2[2] ="qi";
+p_c2[3] ="姑且";
+p_c3[3] ="340";
+p_c1[3] ="gqnjsekh";
+p_qp1[3] ="gqn";
+p_qp2[3] ="qie";
+p_c2[4] ="共栖";
+p_c3[4] ="340";
+p_c1[4] ="gqnmpwdk";
+p_qp1[4] ="gqn";
+p_qp2[4] ="qi";
+p_c2[5] ="共妻";
+p_c3[5] ="340";
+p_c1[5] ="gqnspjdn";
+p_qp1[5] ="gqn";
+p_qp2[5] ="qi";
+p_c2[6] ="恭请";
+p_c3[6] ="340";
+p_c1[6] ="gqnybfsy";
+p_qp1[6] ="gqn";
+p_qp2[6] ="qing";
+p_c2[7] ="告缺";
+p_c3[7] ="620";
+p_c1[7] ="gqnfjghr";
+p_qp1[7] ="gqn";
+p_qp2[7] ="que";
+p_c2[8] ="恭谦";
+p_c3[8] ="620";
+p_c1[8] ="gqnybbsb";
+p_qp1[8] ="gqn";
+p_qp2[8] ="qian";
+p_c2[9] ="共寝";
+p_c3[9] ="4040";
+p_c1[9] ="gqngppdy";
+p_qp1[9] ="gqn";
+p_qp2[9] ="qin";
+p_c2[10] ="告罄";
+p_c3[10] ="4320";
+p_c1[10] ="gqnsjwhk";
+p_qp1[10] ="gqn";
+p_qp2[10] ="qing";
+        }
+
+        /// <summary>
+        /// Loads group "gqp" into slots 0 to 4. Its weights are 41 and 321 only.
+        /// </summary>
+        public static void gqp1()
+        { 
+        	p_c2[0] ="个全";
+p_c3[0] ="41";
+p_c1[0] ="gqprnsss";
+p_qp1[0] ="gqp";
+p_qp2[0] ="quan";
+p_c2[1] ="个缺";
+p_c3[1] ="321";
+p_c1[1] ="gqpfngsr";
+p_qp1[1] ="gqp";
+p_qp2[1] ="que";
+p_c2[2] ="个球";
+p_c3[2] ="321";
+p_c1[2] ="gqpwnssd";
+p_qp1[2] ="gqp";
+p_qp2[2] ="qiu";
+p_c2[3] ="个亲";
+p_c3[3] ="321";
+p_c1[3] ="gqpxnpsd";
+p_qp1[3] ="gqp";
+p_qp2[3] ="qin";
+p_c2[4] ="个穷";
+p_c3[4] ="321";
+p_c1[4] ="gqpxnzsp";
+p_qp1[4] ="gqp";
+p_qp2[4] ="qiong";
+        }
+
+        /// <summary>
+        /// Loads group "gqq" into slots 0 and 1. No entry here has weight 60, so the first slot
+        /// starts at 340.
+        /// </summary>
+        public static void gqq1()
+        { 
+        	p_c2[0] ="狗群";
+p_c3[0] ="340";
+p_c1[0] ="gqqjblks";
+p_qp1[0] ="gqq";
+p_qp2[0] ="qun";
+p_c2[1] ="乖巧";
+p_c3[1] ="620";
+p_c1[1] ="gqqgphbw";
+p_qp1[1] ="gqq";
+p_qp2[1] ="qiao";
+        }
+
+        /// <summary>
+        /// Loads group "gqr" into slots 0 to 4.
+        /// </summary>
+        public static void gqr1()
+        { 
+        		p_c2[0] ="供气";
+p_c3[0] ="60";
+p_c1[0] ="gqrbnhbw";
+p_qp1[0] ="gqr";
+p_qp2[0] ="qi";
+p_c2[1] ="供其";
+p_c3[1] ="340";
+p_c1[1] ="gqrgnhbb";
+p_qp1[1] ="gqr";
+p_qp2[1] ="qi";
+p_c2[2] ="供求";
+p_c3[2] ="340";
+p_c1[2] ="gqrsnlbd";
+p_qp1[2] ="gqr";
+p_qp2[2] ="qiu";
+p_c2[3] ="供漆";
+p_c3[3] ="340";
+p_c1[3] ="gqrsnmbs";
+p_qp1[3] ="gqr";
+p_qp2[3] ="qi";
+p_c2[4] ="供氢";
+p_c3[4] ="4040";
+p_c1[4] ="gqrqnzbg";
+p_qp1[4] ="gqr";
+p_qp2[4] ="qing";
+        }
+
+        /// <summary>
+        /// Loads group "gqs" into slots 0 to 28, which is 29 entries.
+        /// </summary>
+        public static void gqs1()
+        { 
+         p_c2[0] ="古钱";
+p_c3[0] ="60";
+p_c1[0] ="gqsjjghh";
+p_qp1[0] ="gqs";
+p_qp2[0] ="qian";
+p_c2[1] ="古恰";
+p_c3[1] ="60";
+p_c1[1] ="gqsxjrhk";
+p_qp1[1] ="gqs";
+p_qp2[1] ="qia";
+p_c2[2] ="滚去";
+p_c3[2] ="321";
+p_c1[2] ="gqstlvyd";
+p_qp1[2] ="gqs";
+p_qp2[2] ="qu";
+p_c2[3] ="刮去";
+p_c3[3] ="321";
+p_c1[3] ="gqstsvzd";
+p_qp1[3] ="gqs";
+p_qp2[3] ="qu";
+p_c2[4] ="鼓气";
+p_c3[4] ="340";
+p_c1[4] ="gqsbkhzw";
+p_qp1[4] ="gqs";
+p_qp2[4] ="qi";
+p_c2[5] ="古奇";
+p_c3[5] ="340";
+p_c1[5] ="gqsdjdhk";
+p_qp1[5] ="gqs";
+p_qp2[5] ="qi";
+p_c2[6] ="刮取";
+p_c3[6] ="340";
+p_c1[6] ="gqseszzn";
+p_qp1[6] ="gqs";
+p_qp2[6] ="qu";
+p_c2[7] ="灌区";
+p_c3[7] ="340";
+p_c1[7] ="gqsfcpzd";
+p_qp1[7] ="gqs";
+p_qp2[7] ="qu";
+p_c2[8] ="古秦";
+p_c3[8] ="340";
+p_c1[8] ="gqsfjnhh";
+p_qp1[8] ="gqs";
+p_qp2[8] ="qin";
+p_c2[9] ="港区";
+p_c3[9] ="340";
+p_c1[9] ="gqsfnpsd";
+p_qp1[9] ="gqs";
+p_qp2[9] ="qu";
+p_c2[10] ="滚圈";
+p_c3[10] ="340";
+p_c1[10] ="gqsklbyj";
+p_qp1[10] ="gqs";
+p_qp2[10] ="quan";
+p_c2[11] ="岗前";
+p_c3[11] ="340";
+p_c1[11] ="gqsljhxd";
+p_qp1[11] ="gqs";
+p_qp2[11] ="qian";
+p_c2[12] ="港前";
+p_c3[12] ="340";
+p_c1[12] ="gqslnhsd";
+p_qp1[12] ="gqs";
+p_qp2[12] ="qian";
+p_c2[13] ="古琴";
+p_c3[13] ="340";
+p_c1[13] ="gqswjwhj";
+p_qp1[13] ="gqs";
+p_qp2[13] ="qin";
+p_c2[14] ="鼓起";
+p_c3[14] ="340";
+p_c1[14] ="gqszkgzv";
+p_qp1[14] ="gqs";
+p_qp2[14] ="qi";
+p_c2[15] ="刮起";
+p_c3[15] ="340";
+p_c1[15] ="gqszsgzv";
+p_qp1[15] ="gqs";
+p_qp2[15] ="qi";
+p_c2[16] ="沟渠";
+p_c3[16] ="620";
+p_c1[16] ="gqsjbcmn";
+p_qp1[16] ="gqs";
+p_qp2[16] ="qu";
+p_c2[17] ="灌渠";
+p_c3[17] ="620";
+p_c1[17] ="gqsjcczn";
+p_qp1[17] ="gqs";
+p_qp2[17] ="qu";
+p_c2[18] ="灌铅";
+p_c3[18] ="620";
+p_c1[18] ="gqsjcjzk";
+p_qp1[18] ="gqs";
+p_qp2[18] ="qian";
+p_c2[19] ="港晴";
+p_c3[19] ="620";
+p_c1[19] ="gqsrnfsy";
+p_qp1[19] ="gqs";
+p_qp2[19] ="qing";
+p_c2[20] ="刮漆";
+p_c3[20] ="620";
+p_c1[20] ="gqsssmzs";
+p_qp1[20] ="gqs";
+p_qp2[20] ="qi";
+p_c2[21] ="滚球";
+p_c3[21] ="620";
+p_c1[21] ="gqswlsyd";
+p_qp1[21] ="gqs";
+p_qp2[21] ="qiu";
+p_c2[22] ="躬亲";
+p_c3[22] ="620";
+p_c1[22] ="gqsxgpwd";
+p_qp1[22] ="gqs";
+p_qp2[22] ="qin";
+p_c2[23] ="古棋";
+p_c3[23] ="4040";
+p_c1[23] ="gqsmjghb";
+p_qp1[23] ="gqs";
+p_qp2[23] ="qi";
+p_c2[24] ="古桥";
+p_c3[24] ="4040";
+p_c1[24] ="gqsmjyhd";
+p_qp1[24] ="gqs";
+p_qp2[24] ="qiao";
+p_c2[25] ="沟桥";
+p_c3[25] ="4320";
+p_c1[25] ="gqsmbymd";
+p_qp1[25] ="gqs";
+p_qp2[25] ="qiao";
+p_c2[26] ="港桥";
+p_c3[26] ="4320";
+p_c1[26] ="gqsmnysd";
+p_qp1[26] ="gqs";
+p_qp2[26] ="qiao";
+p_c2[27] ="港乾";
+p_c3[27] ="4320";
+p_c1[27] ="gqssnzsq";
+p_qp1[27] ="gqs";
+p_qp2[27] ="qian";
+p_c2[28] ="沟堑";
+p_c3[28] ="4320";
+p_c1[28] ="gqszbsmh";
+p_qp1[28] ="gqs";
+p_qp2[28] ="qian";
+        }
+
+        /// <summary>
+        /// Loads group "gqt" into slots 0 to 32, which is 33 entries. This is the largest group in
+        /// the file, so the shared arrays must be at least 33 long for this method to run.
+        /// </summary>
+        public static void gqt1()
+        { 
+         p_c2[0] ="高气";
+p_c3[0] ="60";
+p_c1[0] ="gqtblhjw";
+p_qp1[0] ="gqt";
+p_qp2[0] ="qi";
+p_c2[1] ="高强";
+p_c3[1] ="60";
+p_c1[1] ="gqtglkjc";
+p_qp1[1] ="gqt";
+p_qp2[1] ="qiang";
+p_c2[2] ="高启";
+p_c3[2] ="60";
+p_c1[2] ="gqthljjh";
+p_qp1[2] ="gqt";
+p_qp2[2] ="qi";
+p_c2[3] ="高且";
+p_c3[3] ="60";
+p_c1[3] ="gqtjlejh";
+p_qp1[3] ="gqt";
+p_qp2[3] ="qie";
+p_c2[4] ="高前";
+p_c3[4] ="60";
+p_c1[4] ="gqtllhjd";
+p_qp1[4] ="gqt";
+p_qp2[4] ="qian";
+p_c2[5] ="高起";
+p_c3[5] ="60";
+p_c1[5] ="gqtzlgjv";
+p_qp1[5] ="gqt";
+p_qp2[5] ="qi";
+p_c2[6] ="拐去";
+p_c3[6] ="321";
+p_c1[6] ="gqttkvld";
+p_qp1[6] ="gqt";
+p_qp2[6] ="qu";
+p_c2[7] ="高泉";
+p_c3[7] ="340";
+p_c1[7] ="gqtblzjn";
+p_qp1[7] ="gqt";
+p_qp2[7] ="quan";
+p_c2[8] ="高旗";
+p_c3[8] ="340";
+p_c1[8] ="gqtflbjq";
+p_qp1[8] ="gqt";
+p_qp2[8] ="qi";
+p_c2[9] ="高青";
+p_c3[9] ="340";
+p_c1[9] ="gqtfljje";
+p_qp1[9] ="gqt";
+p_qp2[9] ="qing";
+p_c2[10] ="高擎";
+p_c3[10] ="340";
+p_c1[10] ="gqtjlpjs";
+p_qp1[10] ="gqt";
+p_qp2[10] ="qing";
+p_c2[11] ="拱圈";
+p_c3[11] ="340";
+p_c1[11] ="gqtkcbbj";
+p_qp1[11] ="gqt";
+p_qp2[11] ="quan";
+p_c2[12] ="高驱";
+p_c3[12] ="340";
+p_c1[12] ="gqtmlfjx";
+p_qp1[12] ="gqt";
+p_qp2[12] ="qu";
+p_c2[13] ="高企";
+p_c3[13] ="340";
+p_c1[13] ="gqtrlsjs";
+p_qp1[13] ="gqt";
+p_qp2[13] ="qi";
+p_c2[14] ="高清";
+p_c3[14] ="340";
+p_c1[14] ="gqtslfjy";
+p_qp1[14] ="gqt";
+p_qp2[14] ="qing";
+p_c2[15] ="高墙";
+p_c3[15] ="340";
+p_c1[15] ="gqttltjh";
+p_qp1[15] ="gqt";
+p_qp2[15] ="qiang";
+p_c2[16] ="高球";
+p_c3[16] ="340";
+p_c1[16] ="gqtwlsjd";
+p_qp1[16] ="gqt";
+p_qp2[16] ="qiu";
+p_c2[17] ="高谦";
+p_c3[17] ="340";
+p_c1[17] ="gqtylbjb";
+p_qp1[17] ="gqt";
+p_qp2[17] ="qian";
+p_c2[18] ="拱起";
+p_c3[18] ="340";
+p_c1[18] ="gqtzcgbv";
+p_qp1[18] ="gqt";
+p_qp2[18] ="qi";
+p_c2[19] ="挂起";
+p_c3[19] ="340";
+p_c1[19] ="gqtztgtv";
+p_qp1[19] ="gqt";
+p_qp2[19] ="qi";
+p_c2[20] ="挂牵";
+p_c3[20] ="620";
+p_c1[20] ="gqtdtgtn";
+p_qp1[20] ="gqt";
+p_qp2[20] ="qian";
+p_c2[21] ="拐枪";
+p_c3[21] ="620";
+p_c1[21] ="gqtmkrlj";
+p_qp1[21] ="gqt";
+p_qp2[21] ="qiang";
+p_c2[22] ="挂枪";
+p_c3[22] ="620";
+p_c1[22] ="gqtmtrtj";
+p_qp1[22] ="gqt";
+p_qp2[22] ="qiang";
+p_c2[23] ="挂墙";
+p_c3[23] ="620";
+p_c1[23] ="gqttttth";
+p_qp1[23] ="gqt";
+p_qp2[23] ="qiang";
+p_c2[24] ="高桥";
+p_c3[24] ="4040";
+p_c1[24] ="gqtmlyjd";
+p_qp1[24] ="gqt";
+p_qp2[24] ="qiao";
+p_c2[25] ="高崎";
+p_c3[25] ="4040";
+p_c1[25] ="gqtsldjk";
+p_qp1[25] ="gqt";
+p_qp2[25] ="qi";
+p_c2[26] ="高跷";
+p_c3[26] ="4040";
+p_c1[26] ="gqtzlyjw";
+p_qp1[26] ="gqt";
+p_qp2[26] ="qiao";
+p_c2[27] ="搁起";
+p_c3[27] ="4040";
+p_c1[27] ="gqtzmggv";
+p_qp1[27] ="gqt";
+p_qp2[27] ="qi";
+p_c2[28] ="拱桥";
+p_c3[28] ="4320";
+p_c1[28] ="gqtmcybd";
+p_qp1[28] ="gqt";
+p_qp2[28] ="qiao";
+p_c2[29] ="搁浅";
+// 8020 comes after 4320 and before 50040, which holds only if the weights are compared as numbers.
+p_c3[29] ="8020";
+p_c1[29] ="gqtsmggh";
+p_qp1[29] ="gqt";
+p_qp2[29] ="qian";
+p_c2[30] ="高逑";
+p_c3[30] ="50040";
+p_c1[30] ="gqtqldjw";
+p_qp1[30] ="gqt";
+p_qp2[30] ="qiu";
+p_c2[31] ="高铨";
+// Six-digit weights close the list. 600040 is greater than 50040, but as text it would sort after
+// "50040" only by accident of the first digit. Keep ranking numeric.
+p_c3[31] ="600040";
+p_c1[31] ="gqtjlrjw";
+p_qp1[31] ="gqt";
+p_qp2[31] ="quan";
+p_c2[32] ="高俅";
+// Two entries can share both weight and pinyin. Their order then rests on p_c1 alone: gqtjlrjw
+// sorts before gqtrlsjd.
+p_c3[32] ="600040";
+p_c1[32] ="gqtrlsjd";
+p_qp1[32] ="gqt";
+p_qp2[32] ="qiu";
+        }
+
+        /// <summary>
+        /// Loads group "gqw" into slot 0 only. Everything from slot 1 up is left as it was.
+        /// </summary>
+        public static void gqw1()
+        { 
+        		p_c2[0] ="瑰奇";
+p_c3[0] ="620";
+p_c1[0] ="gqwdbdmk";
+p_qp1[0] ="gqw";
+p_qp2[0] ="qi";
+        }
+    }
+}

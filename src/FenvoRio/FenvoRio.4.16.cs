@@ -1,0 +1,210 @@
+namespace FenvoRio 
+{
+    public partial class FenvoRio
+    {
+        /// <summary>
+        /// Fills slots 0 to 37 with the "glm" group. Slots from 38 up are left as they were.
+        /// Rankings here go up to "604020" and are ordered numerically: 340, 620, 4040, 4320, 8020,
+        /// 54020, 604020.
+        /// </summary>
+        public static void glm1()
+        {
+            p_c2[0] = "根瘤" ;
+p_c3[0] = "340" ;
+p_c1[0] = "glmbjfyt" ;
+p_qp1[0] = "glm";
+p_qp2[0] = "liu";
+p_c2[1] = "阁里" ;
+p_c3[1] = "340" ;
+p_c1[1] = "glmjfhkh" ;
+p_qp1[1] = "glm";
+p_qp2[1] = "li";
+p_c2[2] = "阁老" ;
+p_c3[2] = "340" ;
+p_c1[2] = "glmlfpkv" ;
+p_qp1[2] = "glm";
+p_qp2[2] = "lao";
+p_c2[3] = "根林" ;
+p_c3[3] = "340" ;
+p_c1[3] = "glmmjcyn" ;
+p_qp1[3] = "glm";
+p_qp2[3] = "lin";
+p_c2[4] = "阁萝" ;
+p_c3[4] = "620" ;
+p_c1[4] = "glmcfwkx" ;
+p_qp1[4] = "glm";
+p_qp2[4] = "luo";
+p_c2[5] = "杠铃" ;
+p_c3[5] = "620" ;
+p_c1[5] = "glmjersm" ;
+p_qp1[5] = "glm";
+p_qp2[5] = "ling";
+p_c2[6] = "阁邻" ;
+p_c3[6] = "620" ;
+p_c1[6] = "glmlfwks" ;
+p_qp1[6] = "glm";
+p_qp2[6] = "lin";
+p_c2[7] = "杠柳" ;
+p_c3[7] = "620" ;
+p_c1[7] = "glmmefsj" ;
+p_qp1[7] = "glm";
+p_qp2[7] = "liu";
+p_c2[8] = "柜栏" ;
+p_c3[8] = "620" ;
+p_c1[8] = "glmmflgs" ;
+p_qp1[8] = "glm";
+p_qp2[8] = "lan";
+p_c2[9] = "阁楼" ;
+p_c3[9] = "620" ;
+p_c1[9] = "glmmfmkn" ;
+p_qp1[9] = "glm";
+p_qp2[9] = "lou";
+p_c2[10] = "栝楼" ;
+p_c3[10] = "620" ;
+p_c1[10] = "glmmqmkn" ;
+p_qp1[10] = "glm";
+p_qp2[10] = "lou";
+p_c2[11] = "阁僚" ;
+p_c3[11] = "620" ;
+p_c1[11] = "glmrfdkx" ;
+p_qp1[11] = "glm";
+p_qp2[11] = "liao";
+p_c2[12] = "格列" ;
+p_c3[12] = "4040" ;
+p_c1[12] = "glmdfskz" ;
+p_qp1[12] = "glm";
+p_qp2[12] = "lie";
+p_c2[13] = "格里" ;
+p_c3[13] = "4040" ;
+// "glmjfhkh" is also the full code of slot 1 (阁里). Both words stay as separate entries that share
+// one code and differ only in ranking.
+p_c1[13] = "glmjfhkh" ;
+p_qp1[13] = "glm";
+p_qp2[13] = "li";
+p_c2[14] = "格令" ;
+p_c3[14] = "4040" ;
+p_c1[14] = "glmrfdkm" ;
+p_qp1[14] = "glm";
+p_qp2[14] = "ling";
+p_c2[15] = "格力" ;
+p_c3[15] = "4040" ;
+p_c1[15] = "glmzfpkp" ;
+p_qp1[15] = "glm";
+p_qp2[15] = "li";
+p_c2[16] = "格蓝" ;
+p_c3[16] = "4320" ;
+p_c1[16] = "glmcfdkm" ;
+p_qp1[16] = "glm";
+p_qp2[16] = "lan";
+p_c2[17] = "格菱" ;
+p_c3[17] = "4320" ;
+p_c1[17] = "glmcftkf" ;
+p_qp1[17] = "glm";
+p_qp2[17] = "ling";
+p_c2[18] = "格律" ;
+p_c3[18] = "4320" ;
+p_c1[18] = "glmcfyke" ;
+p_qp1[18] = "glm";
+p_qp2[18] = "lu";
+p_c2[19] = "格朗" ;
+p_c3[19] = "4320" ;
+p_c1[19] = "glmdfjky" ;
+p_qp1[19] = "glm";
+p_qp2[19] = "lang";
+p_c2[20] = "概览" ;
+p_c3[20] = "4320" ;
+p_c1[20] = "glmdjbjj" ;
+p_qp1[20] = "glm";
+p_qp2[20] = "lan";
+p_c2[21] = "阁廊" ;
+p_c3[21] = "4320" ;
+p_c1[21] = "glmgfdke" ;
+p_qp1[21] = "glm";
+p_qp2[21] = "lang";
+p_c2[22] = "格勒" ;
+p_c3[22] = "4320" ;
+p_c1[22] = "glmgfzkp" ;
+p_qp1[22] = "glm";
+p_qp2[22] = "le";
+p_c2[23] = "格丽" ;
+p_c3[23] = "4320" ;
+p_c1[23] = "glmhfjkd" ;
+p_qp1[23] = "glm";
+p_qp2[23] = "li";
+p_c2[24] = "格兰" ;
+p_c3[24] = "4320" ;
+p_c1[24] = "glmlfekh" ;
+p_qp1[24] = "glm";
+p_qp2[24] = "lan";
+p_c2[25] = "格林" ;
+p_c3[25] = "4320" ;
+p_c1[25] = "glmmfckn" ;
+p_qp1[25] = "glm";
+p_qp2[25] = "lin";
+p_c2[26] = "格楼" ;
+p_c3[26] = "4320" ;
+// "glmmfmkn" repeats the code of slot 9 (阁楼). The duplicate is kept, with a higher ranking here.
+p_c1[26] = "glmmfmkn" ;
+p_qp1[26] = "glm";
+p_qp2[26] = "lou";
+p_c2[27] = "概略" ;
+p_c3[27] = "4320" ;
+p_c1[27] = "glmtjfjk" ;
+p_qp1[27] = "glm";
+p_qp2[27] = "lue";
+p_c2[28] = "概率" ;
+p_c3[28] = "4320" ;
+p_c1[28] = "glmtjhjs" ;
+p_qp1[28] = "glm";
+p_qp2[28] = "lu";
+p_c2[29] = "格罗" ;
+p_c3[29] = "4320" ;
+p_c1[29] = "glmwfdkd" ;
+p_qp1[29] = "glm";
+p_qp2[29] = "luo";
+p_c2[30] = "格雷" ;
+p_c3[30] = "4320" ;
+p_c1[30] = "glmyfrks" ;
+p_qp1[30] = "glm";
+p_qp2[30] = "lei";
+p_c2[31] = "概论" ;
+p_c3[31] = "4320" ;
+p_c1[31] = "glmyjrjb" ;
+p_qp1[31] = "glm";
+p_qp2[31] = "lun";
+p_c2[32] = "格莱" ;
+// "8020" is numerically above "4320", so this block follows it even though "8020" starts with a
+// higher digit only as text.
+p_c3[32] = "8020" ;
+p_c1[32] = "glmcfwkl" ;
+p_qp1[32] = "glm";
+p_qp2[32] = "lai";
+p_c2[33] = "格隆" ;
+p_c3[33] = "8020" ;
+p_c1[33] = "glmeffks" ;
+p_qp1[33] = "glm";
+p_qp2[33] = "long";
+p_c2[34] = "橄榄" ;
+p_c3[34] = "8020" ;
+p_c1[34] = "glmmgdfj" ;
+p_qp1[34] = "glm";
+p_qp2[34] = "lan";
+p_c2[35] = "格伦" ;
+p_c3[35] = "8020" ;
+p_c1[35] = "glmrfrkb" ;
+p_qp1[35] = "glm";
+p_qp2[35] = "lun";
+p_c2[36] = "格拉" ;
+p_c3[36] = "54020" ;
+p_c1[36] = "glmtftkh" ;
+p_qp1[36] = "glm";
+p_qp2[36] = "la";
+p_c2[37] = "桄榔" ;
+// Six-digit ranking, the largest in the group, which keeps this entry last.
+p_c3[37] = "604020" ;
+p_c1[37] = "glmmxdwe" ;
+p_qp1[37] = "glm";
+p_qp2[37] = "lang";
+        }
+    }
+}

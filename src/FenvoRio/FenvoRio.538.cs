@@ -1,0 +1,895 @@
+using System.Windows.Forms;
+using System.Data.SqlClient;
+
+namespace FenvoRio
+{
+    public partial class FenvoRio
+    {
+        //mc~~
+        public static void mcs1()
+        {
+            // Each entry is five parallel writes at the same index: the word, its weight, its
+            // eight-letter key code, the three-letter prefix and the second syllable's pinyin. All
+            // five must share one index, or a word gets paired with another word's code or
+            // reading.
+            p_c2[0] = ("没错");
+            // Weights are kept as strings. Within a block they rise numerically (60, 340, 620,
+            // 4040, 4320, 600040), but compared as text "60" would sort after "340". Any ordering
+            // by weight has to parse them first.
+            p_c3[0] = ("60");
+            // The first three letters of the key code always equal p_qp1 for the same slot.
+            // Changing one without the other splits the entry between two prefixes.
+            p_c1[0] = ("mcsjjnyr");
+            p_qp1[0] = ("mcs");
+            // p_qp2 always begins with the second letter of the prefix ("c" of "mcs" gives "cuo").
+            // New entries should keep that match.
+            p_qp2[0] = ("cuo");
+            // Within one weight, entries follow the alphabetical order of their key codes
+            // ("mcscjvys" comes before "mcsfphns"). A new word goes at its sorted place, and every
+            // later index shifts by one.
+            p_c2[1] = ("没出");
+            p_c3[1] = ("340");
+            p_c1[1] = ("mcscjvys");
+            p_qp1[1] = ("mcs");
+            p_qp2[1] = ("chu");
+            p_c2[2] = ("木车");
+            p_c3[2] = ("340");
+            p_c1[2] = ("mcsfphns");
+            p_qp1[2] = ("mcs");
+            p_qp2[2] = ("che");
+            p_c2[3] = ("卖车");
+            p_c3[3] = ("340");
+            p_c1[3] = ("mcsfzhts");
+            p_qp1[3] = ("mcs");
+            p_qp2[3] = ("che");
+            p_c2[4] = ("木尺");
+            p_c3[4] = ("340");
+            p_c1[4] = ("mcsgppnn");
+            p_qp1[4] = ("mcs");
+            p_qp2[4] = ("chi");
+            p_c2[5] = ("码尺");
+            p_c3[5] = ("340");
+            p_c1[5] = ("mcsgzphn");
+            p_qp1[5] = ("mcs");
+            p_qp2[5] = ("chi");
+            p_c2[6] = ("没查");
+            p_c3[6] = ("340");
+            p_c1[6] = ("mcsmjryh");
+            p_qp1[6] = ("mcs");
+            p_qp2[6] = ("cha");
+            p_c2[7] = ("木材");
+            p_c3[7] = ("340");
+            p_c1[7] = ("mcsmpsnp");
+            p_qp1[7] = ("mcs");
+            p_qp2[7] = ("cai");
+            p_c2[8] = ("绵长");
+            p_c3[8] = ("340");
+            p_c1[8] = ("mcspbhjn");
+            p_qp1[8] = ("mcs");
+            p_qp2[8] = ("chang");
+            p_c2[9] = ("码长");
+            p_c3[9] = ("340");
+            p_c1[9] = ("mcspzhhn");
+            p_qp1[9] = ("mcs");
+            p_qp2[9] = ("chang");
+            p_c2[10] = ("没抄");
+            p_c3[10] = ("340");
+            p_c1[10] = ("mcstjxyp");
+            p_qp1[10] = ("mcs");
+            p_qp2[10] = ("chao");
+            p_c2[11] = ("没穿");
+            p_c3[11] = ("340");
+            p_c1[11] = ("mcsxjfyp");
+            p_qp1[11] = ("mcs");
+            p_qp2[11] = ("chuan");
+            // The 620 group starts here and again runs in key-code order, beginning from
+            // "mcsc...". The sort restarts for each weight rather than running over the whole
+            // block.
+            p_c2[12] = ("木柴");
+            p_c3[12] = ("620");
+            p_c1[12] = ("mcscpcnn");
+            p_qp1[12] = ("mcs");
+            p_qp2[12] = ("chai");
+            p_c2[13] = ("木巢");
+            p_c3[13] = ("620");
+            p_c1[13] = ("mcscpjnb");
+            p_qp1[13] = ("mcs");
+            p_qp2[13] = ("chao");
+            p_c2[14] = ("泌出");
+            p_c3[14] = ("620");
+            p_c1[14] = ("mcscxvps");
+            p_qp1[14] = ("mcs");
+            p_qp2[14] = ("chu");
+            p_c2[15] = ("卖茶");
+            p_c3[15] = ("620");
+            p_c1[15] = ("mcsczrtm");
+            p_qp1[15] = ("mcs");
+            p_qp2[15] = ("cha");
+            p_c2[16] = ("卖菜");
+            p_c3[16] = ("620");
+            p_c1[16] = ("mcsczstm");
+            p_qp1[16] = ("mcs");
+            p_qp2[16] = ("cai");
+            p_c2[17] = ("卖出");
+            p_c3[17] = ("620");
+            p_c1[17] = ("mcsczvts");
+            p_qp1[17] = ("mcs");
+            p_qp2[17] = ("chu");
+            p_c2[18] = ("满春");
+            p_c3[18] = ("620");
+            p_c1[18] = ("mcsfcnlr");
+            p_qp1[18] = ("mcs");
+            p_qp2[18] = ("chun");
+            p_c2[19] = ("卖春");
+            p_c3[19] = ("620");
+            p_c1[19] = ("mcsfzntr");
+            p_qp1[19] = ("mcs");
+            p_qp2[19] = ("chun");
+            p_c2[20] = ("满床");
+            p_c3[20] = ("620");
+            p_c1[20] = ("mcsgccln");
+            p_qp1[20] = ("mcs");
+            p_qp2[20] = ("chuang");
+            p_c2[21] = ("满宠");
+            p_c3[21] = ("620");
+            p_c1[21] = ("mcsgcylp");
+            p_qp1[21] = ("mcs");
+            p_qp2[21] = ("chong");
+            p_c2[22] = ("木床");
+            p_c3[22] = ("620");
+            p_c1[22] = ("mcsgpcnn");
+            p_qp1[22] = ("mcs");
+            p_qp2[22] = ("chuang");
+            p_c2[23] = ("木锉");
+            p_c3[23] = ("620");
+            p_c1[23] = ("mcsjpcnt");
+            p_qp1[23] = ("mcs");
+            p_qp2[23] = ("cuo");
+            p_c2[24] = ("卖唱");
+            p_c3[24] = ("620");
+            p_c1[24] = ("mcskzrtr");
+            p_qp1[24] = ("mcs");
+            p_qp2[24] = ("chang");
+            p_c2[25] = ("满村");
+            p_c3[25] = ("620");
+            p_c1[25] = ("mcsmcsld");
+            p_qp1[25] = ("mcs");
+            p_qp2[25] = ("cun");
+            p_c2[26] = ("木橱");
+            p_c3[26] = ("620");
+            p_c1[26] = ("mcsmpcnc");
+            p_qp1[26] = ("mcs");
+            p_qp2[26] = ("chu");
+            p_c2[27] = ("木槽");
+            p_c3[27] = ("620");
+            p_c1[27] = ("mcsmpcnr");
+            p_qp1[27] = ("mcs");
+            p_qp2[27] = ("cao");
+            p_c2[28] = ("木槌");
+            p_c3[28] = ("620");
+            p_c1[28] = ("mcsmphnz");
+            p_qp1[28] = ("mcs");
+            p_qp2[28] = ("chui");
+            p_c2[29] = ("木村");
+            p_c3[29] = ("620");
+            p_c1[29] = ("mcsmpsnd");
+            p_qp1[29] = ("mcs");
+            p_qp2[29] = ("cun");
+            p_c2[30] = ("眉村");
+            p_c3[30] = ("620");
+            p_c1[30] = ("mcsmssmd");
+            p_qp1[30] = ("mcs");
+            p_qp2[30] = ("cun");
+            p_c2[31] = ("缪椿");
+            p_c3[31] = ("620");
+            p_c1[31] = ("mcsmyfsr");
+            p_qp1[31] = ("mcs");
+            p_qp2[31] = ("chun");
+            p_c2[32] = ("沐川");
+            p_c3[32] = ("620");
+            p_c1[32] = ("mcspcsns");
+            p_qp1[32] = ("mcs");
+            p_qp2[32] = ("chuan");
+            p_c2[33] = ("木川");
+            p_c3[33] = ("620");
+            p_c1[33] = ("mcsppsns");
+            p_qp1[33] = ("mcs");
+            p_qp2[33] = ("chuan");
+            p_c2[34] = ("满仓");
+            p_c3[34] = ("620");
+            p_c1[34] = ("mcsrczlv");
+            p_qp1[34] = ("mcs");
+            p_qp2[34] = ("cang");
+            p_c2[35] = ("绵潮");
+            p_c3[35] = ("620");
+            p_c1[35] = ("mcssbsjy");
+            p_qp1[35] = ("mcs");
+            p_qp2[35] = ("chao");
+            p_c2[36] = ("满潮");
+            p_c3[36] = ("620");
+            p_c1[36] = ("mcsscsly");
+            p_qp1[36] = ("mcs");
+            p_qp2[36] = ("chao");
+            p_c2[37] = ("满朝");
+            p_c3[37] = ("620");
+            p_c1[37] = ("mcssczly");
+            p_qp1[37] = ("mcs");
+            p_qp2[37] = ("chao");
+            p_c2[38] = ("渑池");
+            p_c3[38] = ("620");
+            p_c1[38] = ("mcsskzdv");
+            p_qp1[38] = ("mcs");
+            p_qp2[38] = ("chi");
+            p_c2[39] = ("满场");
+            p_c3[39] = ("620");
+            p_c1[39] = ("mcstcwll");
+            p_qp1[39] = ("mcs");
+            p_qp2[39] = ("chang");
+            p_c2[40] = ("满城");
+            p_c3[40] = ("620");
+            p_c1[40] = ("mcstcwlz");
+            p_qp1[40] = ("mcs");
+            p_qp2[40] = ("cheng");
+            p_c2[41] = ("木场");
+            p_c3[41] = ("620");
+            p_c1[41] = ("mcstpwnl");
+            p_qp1[41] = ("mcs");
+            p_qp2[41] = ("chang");
+            p_c2[42] = ("卖场");
+            p_c3[42] = ("620");
+            p_c1[42] = ("mcstzwtl");
+            p_qp1[42] = ("mcs");
+            p_qp2[42] = ("chang");
+            p_c2[43] = ("木窗");
+            p_c3[43] = ("620");
+            p_c1[43] = ("mcsxppnx");
+            p_qp1[43] = ("mcs");
+            p_qp2[43] = ("chuang");
+            p_c2[44] = ("木醇");
+            p_c3[44] = ("620");
+            p_c1[44] = ("mcsyptnz");
+            p_qp1[44] = ("mcs");
+            p_qp2[44] = ("chun");
+            p_c2[45] = ("满船");
+            p_c3[45] = ("620");
+            p_c1[45] = ("mcszcjlk");
+            p_qp1[45] = ("mcs");
+            p_qp2[45] = ("chuan");
+            p_c2[46] = ("木船");
+            p_c3[46] = ("620");
+            p_c1[46] = ("mcszpjnk");
+            p_qp1[46] = ("mcs");
+            p_qp2[46] = ("chuan");
+            p_c2[47] = ("卖超");
+            p_c3[47] = ("620");
+            p_c1[47] = ("mcszzdtk");
+            p_qp1[47] = ("mcs");
+            p_qp2[47] = ("chao");
+            // Weights above 620 come last in each block. New higher-weighted words belong after
+            // the 620 group, not among the 340 ones.
+            p_c2[48] = ("没吃");
+            p_c3[48] = ("4040");
+            p_c1[48] = ("mcskjbyw");
+            p_qp1[48] = ("mcs");
+            p_qp2[48] = ("chi");
+            p_c2[49] = ("漫长");
+            p_c3[49] = ("4040");
+            p_c1[49] = ("mcsprhyn");
+            p_qp1[49] = ("mcs");
+            p_qp2[49] = ("chang");
+            p_c2[50] = ("漫才");
+            p_c3[50] = ("4320");
+            p_c1[50] = ("mcshrzyp");
+            p_qp1[50] = ("mcs");
+            p_qp2[50] = ("cai");
+            p_c2[51] = ("木铲");
+            p_c3[51] = ("4320");
+            p_c1[51] = ("mcsjplnp");
+            p_qp1[51] = ("mcs");
+            p_qp2[51] = ("chan");
+            p_c2[52] = ("木锄");
+            p_c3[52] = ("4320");
+            p_c1[52] = ("mcsjpqnl");
+            p_qp1[52] = ("mcs");
+            p_qp2[52] = ("chu");
+            p_c2[53] = ("漫城");
+            p_c3[53] = ("4320");
+            p_c1[53] = ("mcstrwyz");
+            p_qp1[53] = ("mcs");
+            p_qp2[53] = ("cheng");
+            p_c2[54] = ("沐琮");
+            p_c3[54] = ("4320");
+            p_c1[54] = ("mcswcgns");
+            p_qp1[54] = ("mcs");
+            p_qp2[54] = ("cong");
+        }
+        /// <summary>
+        /// Fills slots 0 to 12 for prefix "mct". Same layout and ordering as the block above:
+        /// weight first, then key code.
+        /// </summary>
+        public static void mct1()
+        {
+            // The key codes here put a letter other than the prefix's at position four. Only the
+            // first three letters are tied to p_qp1.
+            p_c2[0] = ("抹彩");
+            p_c3[0] = ("340");
+            p_c1[0] = ("mctcelxp");
+            p_qp1[0] = ("mct");
+            p_qp2[0] = ("cai");
+            p_c2[1] = ("抹除");
+            p_c3[1] = ("340");
+            p_c1[1] = ("mcteerxx");
+            p_qp1[1] = ("mct");
+            p_qp2[1] = ("chu");
+            p_c2[2] = ("描成");
+            p_c3[2] = ("340");
+            p_c1[2] = ("mctgcptz");
+            p_qp1[2] = ("mct");
+            p_qp2[2] = ("cheng");
+            p_c2[3] = ("摸错");
+            p_c3[3] = ("340");
+            p_c1[3] = ("mctjcndr");
+            p_qp1[3] = ("mct");
+            p_qp2[3] = ("cuo");
+            p_c2[4] = ("亩次");
+            p_c3[4] = ("340");
+            p_c1[4] = ("mctlrdsr");
+            p_qp1[4] = ("mct");
+            p_qp2[4] = ("ci");
+            p_c2[5] = ("亩产");
+            p_c3[5] = ("340");
+            p_c1[5] = ("mcttrlsc");
+            p_qp1[5] = ("mct");
+            p_qp2[5] = ("chan");
+            p_c2[6] = ("摸出");
+            p_c3[6] = ("620");
+            p_c1[6] = ("mctccvds");
+            p_qp1[6] = ("mct");
+            p_qp2[6] = ("chu");
+            p_c2[7] = ("抹茶");
+            p_c3[7] = ("620");
+            p_c1[7] = ("mctcerxm");
+            p_qp1[7] = ("mct");
+            p_qp2[7] = ("cha");
+            p_c2[8] = ("埋藏");
+            p_c3[8] = ("620");
+            p_c1[8] = ("mctcjpec");
+            p_qp1[8] = ("mct");
+            p_qp2[8] = ("cang");
+            p_c2[9] = ("抹成");
+            p_c3[9] = ("620");
+            p_c1[9] = ("mctgepxz");
+            p_qp1[9] = ("mct");
+            p_qp2[9] = ("cheng");
+            p_c2[10] = ("埋层");
+            p_c3[10] = ("620");
+            p_c1[10] = ("mctsjhem");
+            p_qp1[10] = ("mct");
+            p_qp2[10] = ("ceng");
+            p_c2[11] = ("抹擦");
+            p_c3[11] = ("620");
+            p_c1[11] = ("mcttegxj");
+            p_qp1[11] = ("mct");
+            p_qp2[11] = ("ca");
+            p_c2[12] = ("埋场");
+            p_c3[12] = ("620");
+            p_c1[12] = ("mcttjwel");
+            p_qp1[12] = ("mct");
+            p_qp2[12] = ("chang");
+        }
+        //3词条
+        public static void mcv1()
+        {
+            // Slot 0 carries weight 340 and slots 1 to 2 carry 620, so the weight order holds even
+            // in a block this small.
+            p_c2[0] = ("母差");
+            p_c3[0] = ("340");
+            p_c1[0] = ("mcvyzels");
+            p_qp1[0] = ("mcv");
+            p_qp2[0] = ("cha");
+            p_c2[1] = ("母插");
+            p_c3[1] = ("620");
+            p_c1[1] = ("mcvtzqlj");
+            p_qp1[1] = ("mcv");
+            p_qp2[1] = ("cha");
+            p_c2[2] = ("母舱");
+            p_c3[2] = ("620");
+            p_c1[2] = ("mcvzzrlj");
+            p_qp1[2] = ("mcv");
+            p_qp2[2] = ("cang");
+        }
+        //6词条
+        public static void mcw1()
+        {
+            p_c2[0] = ("盲从");
+            p_c3[0] = ("60");
+            p_c1[0] = ("mcwrrphn");
+            p_qp1[0] = ("mcw");
+            p_qp2[0] = ("cong");
+            p_c2[1] = ("盲窗");
+            p_c3[1] = ("340");
+            p_c1[1] = ("mcwxrphx");
+            p_qp1[1] = ("mcw");
+            p_qp2[1] = ("chuang");
+            p_c2[2] = ("盲肠");
+            p_c3[2] = ("340");
+            p_c1[2] = ("mcwyrwhl");
+            p_qp1[2] = ("mcw");
+            p_qp2[2] = ("chang");
+            p_c2[3] = ("迈创");
+            p_c3[3] = ("620");
+            p_c1[3] = ("mcwcdswz");
+            p_qp1[3] = ("mcw");
+            p_qp2[3] = ("chuang");
+            p_c2[4] = ("迈出");
+            p_c3[4] = ("620");
+            p_c1[4] = ("mcwcdvws");
+            p_qp1[4] = ("mcw");
+            p_qp2[4] = ("chu");
+            // "600040" is the largest weight in this file. It stays last because the weight order
+            // ranks it above 620.
+            p_c2[5] = ("盲蝽");
+            p_c3[5] = ("600040");
+            p_c1[5] = ("mcwcrfhr");
+            p_qp1[5] = ("mcw");
+            p_qp2[5] = ("chun");
+        }
+        /// <summary>
+        /// Fills slots 0 to 23 for prefix "mcx". There is no count comment above this block, so its
+        /// size is known only from the highest index written.
+        /// </summary>
+        public static void mcx1()
+        {
+            p_c2[0] = ("名车");
+            p_c3[0] = ("340");
+            p_c1[0] = ("mcxfjhhs");
+            p_qp1[0] = ("mcx");
+            p_qp2[0] = ("che");
+            p_c2[1] = ("慢车");
+            p_c3[1] = ("340");
+            p_c1[1] = ("mcxfrhys");
+            p_qp1[1] = ("mcx");
+            p_qp2[1] = ("che");
+            p_c2[2] = ("名厂");
+            p_c3[2] = ("340");
+            p_c1[2] = ("mcxhjphp");
+            p_qp1[2] = ("mcx");
+            p_qp2[2] = ("chang");
+            p_c2[3] = ("名次");
+            p_c3[3] = ("340");
+            p_c1[3] = ("mcxljdhr");
+            p_qp1[3] = ("mcx");
+            p_qp2[3] = ("ci");
+            p_c2[4] = ("名产");
+            p_c3[4] = ("340");
+            p_c1[4] = ("mcxtjlhc");
+            p_qp1[4] = ("mcx");
+            p_qp2[4] = ("chan");
+            p_c2[5] = ("名厨");
+            p_c3[5] = ("620");
+            p_c1[5] = ("mcxcjdhc");
+            p_qp1[5] = ("mcx");
+            p_qp2[5] = ("chu");
+            p_c2[6] = ("名瓷");
+            p_c3[6] = ("620");
+            p_c1[6] = ("mcxcjfhd");
+            p_qp1[6] = ("mcx");
+            p_qp2[6] = ("ci");
+            p_c2[7] = ("名巢");
+            p_c3[7] = ("620");
+            p_c1[7] = ("mcxcjjhb");
+            p_qp1[7] = ("mcx");
+            p_qp2[7] = ("chao");
+            p_c2[8] = ("名茶");
+            p_c3[8] = ("620");
+            p_c1[8] = ("mcxcjrhm");
+            p_qp1[8] = ("mcx");
+            p_qp2[8] = ("cha");
+            p_c2[9] = ("名菜");
+            p_c3[9] = ("620");
+            p_c1[9] = ("mcxcjshm");
+            p_qp1[9] = ("mcx");
+            p_qp2[9] = ("cai");
+            // "mcxcjshm" and "mcxcjshz" differ only in their last letter. Key codes within a block
+            // must stay distinct, and the full eight letters are needed to tell such entries
+            // apart.
+            p_c2[10] = ("名创");
+            p_c3[10] = ("620");
+            p_c1[10] = ("mcxcjshz");
+            p_qp1[10] = ("mcx");
+            p_qp2[10] = ("chuang");
+            p_c2[11] = ("名丑");
+            p_c3[11] = ("620");
+            p_c1[11] = ("mcxgjhhs");
+            p_qp1[11] = ("mcx");
+            p_qp2[11] = ("chou");
+            p_c2[12] = ("名成");
+            p_c3[12] = ("620");
+            p_c1[12] = ("mcxgjphz");
+            p_qp1[12] = ("mcx");
+            p_qp2[12] = ("cheng");
+            p_c2[13] = ("名称");
+            p_c3[13] = ("620");
+            p_c1[13] = ("mcxhjdhx");
+            p_qp1[13] = ("mcx");
+            p_qp2[13] = ("cheng");
+            p_c2[14] = ("名册");
+            p_c3[14] = ("620");
+            p_c1[14] = ("mcxjjjhh");
+            p_qp1[14] = ("mcx");
+            p_qp2[14] = ("ce");
+            p_c2[15] = ("名村");
+            p_c3[15] = ("620");
+            p_c1[15] = ("mcxmjshd");
+            p_qp1[15] = ("mcx");
+            p_qp2[15] = ("cun");
+            p_c2[16] = ("名川");
+            p_c3[16] = ("620");
+            p_c1[16] = ("mcxpjshs");
+            p_qp1[16] = ("mcx");
+            p_qp2[16] = ("chuan");
+            p_c2[17] = ("名垂");
+            p_c3[17] = ("620");
+            p_c1[17] = ("mcxqjnhh");
+            p_qp1[17] = ("mcx");
+            p_qp2[17] = ("chui");
+            p_c2[18] = ("名潮");
+            p_c3[18] = ("620");
+            p_c1[18] = ("mcxsjshy");
+            p_qp1[18] = ("mcx");
+            p_qp2[18] = ("chao");
+            p_c2[19] = ("名持");
+            p_c3[19] = ("620");
+            p_c1[19] = ("mcxtjthc");
+            p_qp1[19] = ("mcx");
+            p_qp2[19] = ("chi");
+            p_c2[20] = ("名城");
+            p_c3[20] = ("620");
+            p_c1[20] = ("mcxtjwhz");
+            p_qp1[20] = ("mcx");
+            p_qp2[20] = ("cheng");
+            p_c2[21] = ("名词");
+            p_c3[21] = ("620");
+            p_c1[21] = ("mcxyjzhk");
+            p_qp1[21] = ("mcx");
+            p_qp2[21] = ("ci");
+            // The 4320 group restarts its key-code order ("mcxf..." before "mcxk..."), even though
+            // those codes would sort earlier in the 620 group.
+            p_c2[22] = ("名臣");
+            p_c3[22] = ("4320");
+            p_c1[22] = ("mcxfjshs");
+            p_qp1[22] = ("mcx");
+            p_qp2[22] = ("chen");
+            p_c2[23] = ("名吃");
+            p_c3[23] = ("4320");
+            p_c1[23] = ("mcxkjbhw");
+            p_qp1[23] = ("mcx");
+            p_qp2[23] = ("chi");
+        }
+        //21词条
+        public static void mcy1()
+        {
+            // Three entries carry weight 60, the lowest here, so they take the first slots ahead
+            // of every 340 entry.
+            p_c2[0] = ("美彩");
+            p_c3[0] = ("60");
+            p_c1[0] = ("mcyczlnp");
+            p_qp1[0] = ("mcy");
+            p_qp2[0] = ("cai");
+            p_c2[1] = ("美产");
+            p_c3[1] = ("60");
+            p_c1[1] = ("mcytzlnc");
+            p_qp1[1] = ("mcy");
+            p_qp2[1] = ("chan");
+            p_c2[2] = ("美差");
+            p_c3[2] = ("60");
+            p_c1[2] = ("mcyyzens");
+            p_qp1[2] = ("mcy");
+            p_qp2[2] = ("cha");
+            p_c2[3] = ("美厨");
+            p_c3[3] = ("340");
+            p_c1[3] = ("mcyczdnc");
+            p_qp1[3] = ("mcy");
+            p_qp2[3] = ("chu");
+            p_c2[4] = ("美辰");
+            p_c3[4] = ("340");
+            p_c1[4] = ("mcyczeny");
+            p_qp1[4] = ("mcy");
+            p_qp2[4] = ("chen");
+            p_c2[5] = ("美巢");
+            p_c3[5] = ("340");
+            p_c1[5] = ("mcyczjnb");
+            p_qp1[5] = ("mcy");
+            p_qp2[5] = ("chao");
+            p_c2[6] = ("美餐");
+            p_c3[6] = ("340");
+            p_c1[6] = ("mcyczyns");
+            p_qp1[6] = ("mcy");
+            p_qp2[6] = ("can");
+            p_c2[7] = ("美丑");
+            p_c3[7] = ("340");
+            p_c1[7] = ("mcygzhns");
+            p_qp1[7] = ("mcy");
+            p_qp2[7] = ("chou");
+            p_c2[8] = ("美称");
+            p_c3[8] = ("340");
+            p_c1[8] = ("mcyhzdnx");
+            p_qp1[8] = ("mcy");
+            p_qp2[8] = ("cheng");
+            p_c2[9] = ("美程");
+            p_c3[9] = ("340");
+            p_c1[9] = ("mcyhzknw");
+            p_qp1[9] = ("mcy");
+            p_qp2[9] = ("cheng");
+            p_c2[10] = ("美才");
+            p_c3[10] = ("340");
+            p_c1[10] = ("mcyhzznp");
+            p_qp1[10] = ("mcy");
+            p_qp2[10] = ("cai");
+            p_c2[11] = ("美钞");
+            p_c3[11] = ("340");
+            p_c1[11] = ("mcyjzxnp");
+            p_qp1[11] = ("mcy");
+            p_qp2[11] = ("chao");
+            p_c2[12] = ("美驰");
+            p_c3[12] = ("340");
+            p_c1[12] = ("mcymzznv");
+            p_qp1[12] = ("mcy");
+            p_qp2[12] = ("chi");
+            p_c2[13] = ("美朝");
+            p_c3[13] = ("340");
+            p_c1[13] = ("mcyszzny");
+            p_qp1[13] = ("mcy");
+            p_qp2[13] = ("chao");
+            p_c2[14] = ("谋财");
+            p_c3[14] = ("620");
+            p_c1[14] = ("mcybgsmp");
+            p_qp1[14] = ("mcy");
+            p_qp2[14] = ("cai");
+            p_c2[15] = ("谋刺");
+            p_c3[15] = ("620");
+            p_c1[15] = ("mcycgsmz");
+            p_qp1[15] = ("mcy");
+            p_qp2[15] = ("ci");
+            p_c2[16] = ("脉冲");
+            p_c3[16] = ("620");
+            p_c1[16] = ("mcyldkss");
+            p_qp1[16] = ("mcy");
+            p_qp2[16] = ("chong");
+            p_c2[17] = ("谬传");
+            p_c3[17] = ("620");
+            p_c1[17] = ("mcyryesd");
+            p_qp1[17] = ("mcy");
+            p_qp2[17] = ("chuan");
+            p_c2[18] = ("谋臣");
+            p_c3[18] = ("4320");
+            p_c1[18] = ("mcyfgsms");
+            p_qp1[18] = ("mcy");
+            p_qp2[18] = ("chen");
+            p_c2[19] = ("蛮锤");
+            p_c3[19] = ("4320");
+            p_c1[19] = ("mcyjzqde");
+            p_qp1[19] = ("mcy");
+            p_qp2[19] = ("chui");
+            p_c2[20] = ("霉层");
+            p_c3[20] = ("4320");
+            p_c1[20] = ("mcysbhmm");
+            p_qp1[20] = ("mcy");
+            p_qp2[20] = ("ceng");
+        }
+        /// <summary>
+        /// Fills slots 0 to 29 for prefix "mcz".
+        /// </summary>
+        public static void mcz1()
+        {
+            // Several words in this block share the first character and differ only in the second.
+            // Each still needs its own key code and its own p_qp2.
+            p_c2[0] = ("马车");
+            p_c3[0] = ("60");
+            p_c1[0] = ("mczfwhhs");
+            p_qp1[0] = ("mcz");
+            p_qp2[0] = ("che");
+            p_c2[1] = ("马厂");
+            p_c3[1] = ("60");
+            p_c1[1] = ("mczhwphp");
+            p_qp1[1] = ("mcz");
+            p_qp2[1] = ("chang");
+            p_c2[2] = ("马从");
+            p_c3[2] = ("60");
+            p_c1[2] = ("mczrwphn");
+            p_qp1[2] = ("mcz");
+            p_qp2[2] = ("cong");
+            p_c2[3] = ("马采");
+            p_c3[3] = ("60");
+            p_c1[3] = ("mczswchn");
+            p_qp1[3] = ("mcz");
+            p_qp2[3] = ("cai");
+            p_c2[4] = ("马迟");
+            p_c3[4] = ("340");
+            p_c1[4] = ("mczcwdhw");
+            p_qp1[4] = ("mcz");
+            p_qp2[4] = ("chi");
+            p_c2[5] = ("马辰");
+            p_c3[5] = ("340");
+            p_c1[5] = ("mczcwehy");
+            p_qp1[5] = ("mcz");
+            p_qp2[5] = ("chen");
+            p_c2[6] = ("马草");
+            p_c3[6] = ("340");
+            p_c1[6] = ("mczcwrhs");
+            p_qp1[6] = ("mcz");
+            p_qp2[6] = ("cao");
+            p_c2[7] = ("马刺");
+            p_c3[7] = ("340");
+            p_c1[7] = ("mczcwshz");
+            p_qp1[7] = ("mcz");
+            p_qp2[7] = ("ci");
+            p_c2[8] = ("买车");
+            p_c3[8] = ("340");
+            p_c1[8] = ("mczflhds");
+            p_qp1[8] = ("mcz");
+            p_qp2[8] = ("che");
+            p_c2[9] = ("马春");
+            p_c3[9] = ("340");
+            p_c1[9] = ("mczfwnhr");
+            p_qp1[9] = ("mcz");
+            p_qp2[9] = ("chun");
+            p_c2[10] = ("马成");
+            p_c3[10] = ("340");
+            p_c1[10] = ("mczgwphz");
+            p_qp1[10] = ("mcz");
+            p_qp2[10] = ("cheng");
+            p_c2[11] = ("买错");
+            p_c3[11] = ("340");
+            p_c1[11] = ("mczjlndr");
+            p_qp1[11] = ("mcz");
+            p_qp2[11] = ("cuo");
+            p_c2[12] = ("马冲");
+            p_c3[12] = ("340");
+            p_c1[12] = ("mczlwkhs");
+            p_qp1[12] = ("mcz");
+            p_qp2[12] = ("chong");
+            p_c2[13] = ("马槽");
+            p_c3[13] = ("340");
+            p_c1[13] = ("mczmwchr");
+            p_qp1[13] = ("mcz");
+            p_qp2[13] = ("cao");
+            p_c2[14] = ("马村");
+            p_c3[14] = ("340");
+            p_c1[14] = ("mczmwshd");
+            p_qp1[14] = ("mcz");
+            p_qp2[14] = ("cun");
+            p_c2[15] = ("马传");
+            p_c3[15] = ("340");
+            p_c1[15] = ("mczrwehd");
+            p_qp1[15] = ("mcz");
+            p_qp2[15] = ("chuan");
+            p_c2[16] = ("马纯");
+            p_c3[16] = ("340");
+            p_c1[16] = ("mczswqhk");
+            p_qp1[16] = ("mcz");
+            p_qp2[16] = ("chun");
+            p_c2[17] = ("马场");
+            p_c3[17] = ("340");
+            p_c1[17] = ("mcztwwhl");
+            p_qp1[17] = ("mcz");
+            p_qp2[17] = ("chang");
+            p_c2[18] = ("马超");
+            p_c3[18] = ("340");
+            p_c1[18] = ("mczzwdhk");
+            p_qp1[18] = ("mcz");
+            p_qp2[18] = ("chao");
+            p_c2[19] = ("马齿");
+            p_c3[19] = ("340");
+            p_c1[19] = ("mczzwrhk");
+            p_qp1[19] = ("mcz");
+            p_qp2[19] = ("chi");
+            p_c2[20] = ("买菜");
+            p_c3[20] = ("620");
+            p_c1[20] = ("mczclsdm");
+            p_qp1[20] = ("mcz");
+            p_qp2[20] = ("cai");
+            p_c2[21] = ("孟春");
+            p_c3[21] = ("620");
+            p_c1[21] = ("mczfkndr");
+            p_qp1[21] = ("mcz");
+            p_qp2[21] = ("chun");
+            p_c2[22] = ("买春");
+            p_c3[22] = ("620");
+            p_c1[22] = ("mczflndr");
+            p_qp1[22] = ("mcz");
+            p_qp2[22] = ("chun");
+            p_c2[23] = ("貌丑");
+            p_c3[23] = ("620");
+            p_c1[23] = ("mczgbhes");
+            p_qp1[23] = ("mcz");
+            p_qp2[23] = ("chou");
+            p_c2[24] = ("孟村");
+            p_c3[24] = ("620");
+            p_c1[24] = ("mczmksdd");
+            p_qp1[24] = ("mcz");
+            p_qp2[24] = ("cun");
+            p_c2[25] = ("孟城");
+            p_c3[25] = ("620");
+            p_c1[25] = ("mcztkwdz");
+            p_qp1[25] = ("mcz");
+            p_qp2[25] = ("cheng");
+            p_c2[26] = ("孟尝");
+            p_c3[26] = ("620");
+            p_c1[26] = ("mczxkgdy");
+            p_qp1[26] = ("mcz");
+            p_qp2[26] = ("chang");
+            p_c2[27] = ("买超");
+            p_c3[27] = ("620");
+            p_c1[27] = ("mczzlddk");
+            p_qp1[27] = ("mcz");
+            p_qp2[27] = ("chao");
+            // The 4040 group comes after 620 and keeps key-code order ("mczk..." before
+            // "mczz...").
+            p_c2[28] = ("马吃");
+            p_c3[28] = ("4040");
+            p_c1[28] = ("mczkwbhw");
+            p_qp1[28] = ("mcz");
+            p_qp2[28] = ("chi");
+            p_c2[29] = ("马叉");
+            p_c3[29] = ("4040");
+            p_c1[29] = ("mczzwnhd");
+            p_qp1[29] = ("mcz");
+            p_qp2[29] = ("cha");
+        }
+        /// <summary>
+        /// Fills slots 0 to 8 for prefix "mdb". The second letter is "d", so every p_qp2 here
+        /// begins with "d".
+        /// </summary>
+        public static void mdb1()
+        {
+            // The pattern holds across prefixes: weight order first, then key-code order within
+            // each weight, starting again at slot 0.
+            p_c2[0] = ("每队");
+            p_c3[0] = ("60");
+            p_c1[0] = ("mdbevpln");
+            p_qp1[0] = ("mdb");
+            p_qp2[0] = ("dui");
+            p_c2[1] = ("每度");
+            p_c3[1] = ("60");
+            p_c1[1] = ("mdbgvnly");
+            p_qp1[1] = ("mdb");
+            p_qp2[1] = ("du");
+            p_c2[2] = ("每对");
+            p_c3[2] = ("60");
+            p_c1[2] = ("mdbyvsld");
+            p_qp1[2] = ("mdb");
+            p_qp2[2] = ("dui");
+            p_c2[3] = ("每吨");
+            p_c3[3] = ("340");
+            p_c1[3] = ("mdbkvqlk");
+            p_qp1[3] = ("mdb");
+            p_qp2[3] = ("dun");
+            p_c2[4] = ("每单");
+            p_c3[4] = ("340");
+            p_c1[4] = ("mdblvjlh");
+            p_qp1[4] = ("mdb");
+            p_qp2[4] = ("dan");
+            p_c2[5] = ("每段");
+            p_c3[5] = ("340");
+            p_c1[5] = ("mdbsvjly");
+            p_qp1[5] = ("mdb");
+            p_qp2[5] = ("duan");
+            p_c2[6] = ("每担");
+            p_c3[6] = ("340");
+            p_c1[6] = ("mdbtvrlh");
+            p_qp1[6] = ("mdb");
+            p_qp2[6] = ("dan");
+            p_c2[7] = ("每当");
+            p_c3[7] = ("340");
+            p_c1[7] = ("mdbxvglh");
+            p_qp1[7] = ("mdb");
+            p_qp2[7] = ("dang");
+            p_c2[8] = ("每到");
+            p_c3[8] = ("340");
+            p_c1[8] = ("mdbzvslz");
+            p_qp1[8] = ("mdb");
+            p_qp2[8] = ("dao");
+        }
+    }
+}

@@ -1,0 +1,874 @@
+using System.Data.OleDb;
+using Gma.UserActivityMonitor;
+using System.Windows.Forms;
+namespace FenvoRio
+{
+    public partial class FenvoRio
+    {
+        /// <summary>
+        /// Fills the shared tables p_c2, p_c3, p_c1, p_qp1 and p_qp2 with the "mys" candidates.
+        /// Slot i of every table describes the same entry, so an edit must change all five arrays
+        /// at the same index. This method writes slots 0 to 62, so every array must hold at least
+        /// 63 elements. Slots past 62 are never cleared here and keep whatever an earlier fill left
+        /// in them. A caller therefore has to know this prefix's count of 63 rather than scan to
+        /// the end of the arrays.
+        /// </summary>
+        public static void mys1()
+        {
+            // Entries are listed in nondecreasing numeric order of the p_c3 value, from 41 up to
+            // 604020. Within one value they run in ascending order of the p_c1 code. Keep that
+            // order when inserting a phrase, and renumber the indices after it so that no slot is
+            // skipped or written twice.
+            p_c2[0] = "没一";
+            // The ranking value is stored as a string. Comparing these strings directly does not
+            // follow numeric order: "60" sorts after "4320" as text but is smaller as a number.
+            // Any comparison of rankings has to parse the value first.
+            p_c3[0] = "41";
+            // Every lookup code is eight letters long and begins with the three-letter prefix also
+            // stored in p_qp1. A new code must keep that shape.
+            p_c1[0] = "myshjhyh";
+            p_qp1[0] = "mys";
+            // The second-syllable pinyin in every entry of these methods begins with "y". This
+            // matches the second letter of the prefixes filled here: mys, myt, myv, myw, myx and
+            // myy.
+            p_qp2[0] = "yi";
+            p_c2[1] = "没用";
+            p_c3[1] = "60";
+            p_c1[1] = "mysjjeys";
+            p_qp1[1] = "mys";
+            p_qp2[1] = "yong";
+            p_c2[2] = "没要";
+            p_c3[2] = "60";
+            p_c1[2] = "mysxjvyc";
+            p_qp1[2] = "mys";
+            p_qp2[2] = "yao";
+            p_c2[3] = "没有";
+            p_c3[3] = "60";
+            p_c1[3] = "myszjjye";
+            p_qp1[3] = "mys";
+            p_qp2[3] = "you";
+            // Entries with the same p_c3 value, such as the 321 group here, are ordered only by
+            // their p_c1 code. The ranking value alone does not fix their order.
+            p_c2[4] = "满一";
+            p_c3[4] = "321";
+            // This code is the same as the one at index 60 ("满焱"), so p_c1 does not identify a
+            // single entry. Any lookup by code has to allow more than one match.
+            p_c1[4] = "myshchlh";
+            p_qp1[4] = "mys";
+            p_qp2[4] = "yi";
+            p_c2[5] = "卖一";
+            p_c3[5] = "321";
+            p_c1[5] = "myshzhth";
+            p_qp1[5] = "mys";
+            p_qp2[5] = "yi";
+            p_c2[6] = "没药";
+            p_c3[6] = "340";
+            p_c1[6] = "myscjsys";
+            p_qp1[6] = "mys";
+            p_qp2[6] = "yao";
+            p_c2[7] = "绵阳";
+            p_c3[7] = "340";
+            p_c1[7] = "mysebkjh";
+            p_qp1[7] = "mys";
+            p_qp2[7] = "yang";
+            p_c2[8] = "沐阳";
+            p_c3[8] = "340";
+            p_c1[8] = "mysecknh";
+            p_qp1[8] = "mys";
+            p_qp2[8] = "yang";
+            p_c2[9] = "沔阳";
+            p_c3[9] = "340";
+            p_c1[9] = "mysehkzh";
+            p_qp1[9] = "mys";
+            p_qp2[9] = "yang";
+            p_c2[10] = "泌阳";
+            p_c3[10] = "340";
+            p_c1[10] = "mysexkph";
+            p_qp1[10] = "mys";
+            p_qp2[10] = "yang";
+            p_c2[11] = "没牙";
+            p_c3[11] = "340";
+            p_c1[11] = "mysfjzyp";
+            p_qp1[11] = "mys";
+            p_qp2[11] = "ya";
+            p_c2[12] = "没元";
+            p_c3[12] = "340";
+            p_c1[12] = "myshjcyv";
+            p_qp1[12] = "mys";
+            p_qp2[12] = "yuan";
+            p_c2[13] = "没影";
+            p_c3[13] = "340";
+            p_c1[13] = "mysjjlyp";
+            p_qp1[13] = "mys";
+            p_qp2[13] = "ying";
+            p_c2[14] = "木以";
+            p_c3[14] = "340";
+            p_c1[14] = "mysvpdnr";
+            p_qp1[14] = "mys";
+            p_qp2[14] = "yi";
+            p_c2[15] = "满意";
+            p_c3[15] = "340";
+            p_c1[15] = "mysycslv";
+            p_qp1[15] = "mys";
+            p_qp2[15] = "yi";
+            p_c2[16] = "卖压";
+            p_c3[16] = "620";
+            p_c1[16] = "mysczttd";
+            p_qp1[16] = "mys";
+            p_qp2[16] = "ya";
+            p_c2[17] = "缈鱼";
+            p_c3[17] = "620";
+            p_c1[17] = "mysdmtsh";
+            p_qp1[17] = "mys";
+            p_qp2[17] = "yu";
+            p_c2[18] = "木鱼";
+            p_c3[18] = "620";
+            p_c1[18] = "mysdptnh";
+            p_qp1[18] = "mys";
+            p_qp2[18] = "yu";
+            p_c2[19] = "眉宇";
+            p_c3[19] = "620";
+            p_c1[19] = "mysgsemz";
+            p_qp1[19] = "mys";
+            p_qp2[19] = "yu";
+            p_c2[20] = "满元";
+            p_c3[20] = "620";
+            p_c1[20] = "myshcclv";
+            p_qp1[20] = "mys";
+            p_qp2[20] = "yuan";
+            p_c2[21] = "满雨";
+            p_c3[21] = "620";
+            p_c1[21] = "myshcjlh";
+            p_qp1[21] = "mys";
+            p_qp2[21] = "yu";
+            p_c2[22] = "满圆";
+            p_c3[22] = "620";
+            p_c1[22] = "myshcjlr";
+            p_qp1[22] = "mys";
+            p_qp2[22] = "yuan";
+            p_c2[23] = "沐雨";
+            p_c3[23] = "620";
+            p_c1[23] = "myshcjnh";
+            p_qp1[23] = "mys";
+            p_qp2[23] = "yu";
+            p_c2[24] = "码元";
+            p_c3[24] = "620";
+            p_c1[24] = "myshzchv";
+            p_qp1[24] = "mys";
+            p_qp2[24] = "yuan";
+            p_c2[25] = "绵钺";
+            p_c3[25] = "620";
+            p_c1[25] = "mysjbgjv";
+            p_qp1[25] = "mys";
+            p_qp2[25] = "yue";
+            p_c2[26] = "满月";
+            p_c3[26] = "620";
+            p_c1[26] = "mysjchlh";
+            p_qp1[26] = "mys";
+            p_qp2[26] = "yue";
+            p_c2[27] = "满园";
+            p_c3[27] = "620";
+            p_c1[27] = "myskcele";
+            p_qp1[27] = "mys";
+            p_qp2[27] = "yuan";
+            p_c2[28] = "满员";
+            p_c3[28] = "620";
+            p_c1[28] = "myskcjlr";
+            p_qp1[28] = "mys";
+            p_qp2[28] = "yuan";
+            p_c2[29] = "缅因";
+            p_c3[29] = "620";
+            p_c1[29] = "myskezsd";
+            p_qp1[29] = "mys";
+            p_qp2[29] = "yin";
+            p_c2[30] = "木叶";
+            p_c3[30] = "620";
+            p_c1[30] = "myskphns";
+            p_qp1[30] = "mys";
+            p_qp2[30] = "ye";
+            p_c2[31] = "眉园";
+            p_c3[31] = "620";
+            p_c1[31] = "myskseme";
+            p_qp1[31] = "mys";
+            p_qp2[31] = "yuan";
+            p_c2[32] = "绵羊";
+            p_c3[32] = "620";
+            p_c1[32] = "myslbsjs";
+            p_qp1[32] = "mys";
+            p_qp2[32] = "yang";
+            p_c2[33] = "满眼";
+            p_c3[33] = "620";
+            p_c1[33] = "mysmcjly";
+            p_qp1[33] = "mys";
+            p_qp2[33] = "yan";
+            p_c2[34] = "木椅";
+            p_c3[34] = "620";
+            p_c1[34] = "mysmpdnk";
+            p_qp1[34] = "mys";
+            p_qp2[34] = "yi";
+            p_c2[35] = "眉眼";
+            p_c3[35] = "620";
+            p_c1[35] = "mysmsjmy";
+            p_qp1[35] = "mys";
+            p_qp2[35] = "yan";
+            p_c2[36] = "满盈";
+            p_c3[36] = "620";
+            p_c1[36] = "mysncylm";
+            p_qp1[36] = "mys";
+            p_qp2[36] = "ying";
+            p_c2[37] = "木妖";
+            p_c3[37] = "620";
+            p_c1[37] = "mysnppnd";
+            p_qp1[37] = "mys";
+            p_qp2[37] = "yao";
+            p_c2[38] = "绵延";
+            p_c3[38] = "620";
+            p_c1[38] = "myspbbjy";
+            p_qp1[38] = "mys";
+            p_qp2[38] = "yan";
+            p_c2[39] = "木易";
+            p_c3[39] = "620";
+            p_c1[39] = "mysrpbnl";
+            p_qp1[39] = "mys";
+            p_qp2[39] = "yi";
+            p_c2[40] = "木伢";
+            p_c3[40] = "620";
+            p_c1[40] = "mysrpfnp";
+            p_qp1[40] = "mys";
+            p_qp2[40] = "ya";
+            p_c2[41] = "沐浴";
+            p_c3[41] = "620";
+            p_c1[41] = "mysscbnk";
+            p_qp1[41] = "mys";
+            p_qp2[41] = "yu";
+            p_c2[42] = "满源";
+            p_c3[42] = "620";
+            p_c1[42] = "mysscclx";
+            p_qp1[42] = "mys";
+            p_qp2[42] = "yuan";
+            p_c2[43] = "满溢";
+            p_c3[43] = "620";
+            p_c1[43] = "mysscllm";
+            p_qp1[43] = "mys";
+            p_qp2[43] = "yi";
+            p_c2[44] = "沐洋";
+            p_c3[44] = "620";
+            p_c1[44] = "myssclns";
+            p_qp1[44] = "mys";
+            p_qp2[44] = "yang";
+            p_c2[45] = "满油";
+            p_c3[45] = "620";
+            p_c1[45] = "mysscrls";
+            p_qp1[45] = "mys";
+            p_qp2[45] = "you";
+            p_c2[46] = "木渔";
+            p_c3[46] = "620";
+            p_c1[46] = "mysspdnh";
+            p_qp1[46] = "mys";
+            p_qp2[46] = "yu";
+            p_c2[47] = "缪沅";
+            p_c3[47] = "620";
+            p_c1[47] = "myssyese";
+            p_qp1[47] = "mys";
+            p_qp2[47] = "yuan";
+            p_c2[48] = "卖淫";
+            p_c3[48] = "620";
+            p_c1[48] = "mysszstr";
+            p_qp1[48] = "mys";
+            p_qp2[48] = "yin";
+            p_c2[49] = "卖艺";
+            p_c3[49] = "620";
+            p_c1[49] = "mysszstw";
+            p_qp1[49] = "mys";
+            p_qp2[49] = "yi";
+            p_c2[50] = "满运";
+            p_c3[50] = "620";
+            p_c1[50] = "mysycdlw";
+            p_qp1[50] = "mys";
+            p_qp2[50] = "yun";
+            p_c2[51] = "满又";
+            p_c3[51] = "620";
+            p_c1[51] = "myszcnln";
+            p_qp1[51] = "mys";
+            p_qp2[51] = "you";
+            p_c2[52] = "卖友";
+            p_c3[52] = "620";
+            p_c1[52] = "myszzztn";
+            p_qp1[52] = "mys";
+            p_qp2[52] = "you";
+            p_c2[53] = "卖予";
+            p_c3[53] = "4320";
+            p_c1[53] = "mysmzztz";
+            p_qp1[53] = "mys";
+            p_qp2[53] = "yu";
+            p_c2[54] = "漫游";
+            p_c3[54] = "4320";
+            p_c1[54] = "myssrfyz";
+            p_qp1[54] = "mys";
+            p_qp2[54] = "you";
+            p_c2[55] = "漫溢";
+            p_c3[55] = "4320";
+            p_c1[55] = "myssrlym";
+            p_qp1[55] = "mys";
+            p_qp2[55] = "yi";
+            p_c2[56] = "满悦";
+            p_c3[56] = "4320";
+            p_c1[56] = "mysxcllx";
+            p_qp1[56] = "mys";
+            p_qp2[56] = "yue";
+            p_c2[57] = "木雅";
+            p_c3[57] = "4320";
+            p_c1[57] = "mysypznh";
+            p_qp1[57] = "mys";
+            p_qp2[57] = "ya";
+            p_c2[58] = "满鹰";
+            p_c3[58] = "50320";
+            p_c1[58] = "mysgcrln";
+            p_qp1[58] = "mys";
+            p_qp2[58] = "ying";
+            p_c2[59] = "木鹰";
+            p_c3[59] = "50320";
+            p_c1[59] = "mysgprnn";
+            p_qp1[59] = "mys";
+            p_qp2[59] = "ying";
+            p_c2[60] = "满焱";
+            p_c3[60] = "50320";
+            // Same code as index 4. Both entries stay in the table under their own ranks, 321 and
+            // 50320.
+            p_c1[60] = "myshchlh";
+            p_qp1[60] = "mys";
+            p_qp2[60] = "yan";
+            p_c2[61] = "木鸢";
+            // The largest ranking values in this method, 600320 and 604020, sit in the last two
+            // slots. This keeps the nondecreasing order the list follows.
+            p_c3[61] = "600320";
+            p_c1[61] = "mysypsnh";
+            p_qp1[61] = "mys";
+            p_qp2[61] = "yuan";
+            p_c2[62] = "淼钰";
+            p_c3[62] = "604020";
+            p_c1[62] = "mysjswsd";
+            p_qp1[62] = "mys";
+            p_qp2[62] = "yu";
+        }
+        /// <summary>
+        /// Fills slots 0 to 5 with the six "myt" candidates, using the same five-array layout.
+        /// Slots from 6 upward are left as they were, so a caller must use the count of 6 for this
+        /// prefix.
+        /// </summary>
+        public static void myt1()
+        {
+            // The ranks here are 340 followed by five entries at 620. The entries at 620 are
+            // ordered by their p_c1 code.
+            p_c2[0] = "埋于";
+            p_c3[0] = "340";
+            p_c1[0] = "mythjhez";
+            p_qp1[0] = "myt";
+            p_qp2[0] = "yu";
+            p_c2[1] = "抹压";
+            p_c3[1] = "620";
+            p_c1[1] = "mytcetxd";
+            p_qp1[1] = "myt";
+            p_qp2[1] = "ya";
+            p_c2[2] = "埋压";
+            p_c3[2] = "620";
+            p_c1[2] = "mytcjted";
+            p_qp1[2] = "myt";
+            p_qp2[2] = "ya";
+            p_c2[3] = "摸鱼";
+            p_c3[3] = "620";
+            p_c1[3] = "mytdctdh";
+            p_qp1[3] = "myt";
+            p_qp2[3] = "yu";
+            p_c2[4] = "抹油";
+            p_c3[4] = "620";
+            p_c1[4] = "mytserxs";
+            p_qp1[4] = "myt";
+            p_qp2[4] = "you";
+            p_c2[5] = "埋怨";
+            p_c3[5] = "620";
+            p_c1[5] = "mytyjsev";
+            p_qp1[5] = "myt";
+            p_qp2[5] = "yuan";
+        }
+        /// <summary>
+        /// Fills slots 0 to 9 with the ten "myv" candidates. Every phrase here begins with "母", and
+        /// the ranks rise from 321 through 620 to 4320. Slots from 10 upward are not touched.
+        /// </summary>
+        public static void myv1()
+        {
+            p_c2[0] = "母一";
+            p_c3[0] = "321";
+            p_c1[0] = "myvhzhlh";
+            p_qp1[0] = "myv";
+            p_qp2[0] = "yi";
+            p_c2[1] = "母婴";
+            p_c3[1] = "620";
+            p_c1[1] = "myvbzbln";
+            p_qp1[1] = "myv";
+            p_qp2[1] = "ying";
+            // Within the 620 group the codes run in ascending order, from "myvbzbln" to
+            // "myvyzwlk". A new 620 entry goes at its alphabetical place among them.
+            p_c2[2] = "母曰";
+            p_c3[2] = "620";
+            p_c1[2] = "myvjzhlh";
+            p_qp1[2] = "myv";
+            p_qp2[2] = "yue";
+            p_c2[3] = "母鸭";
+            p_c3[3] = "620";
+            p_c1[3] = "myvjzslh";
+            p_qp1[3] = "myv";
+            p_qp2[3] = "ya";
+            p_c2[4] = "母羊";
+            p_c3[4] = "620";
+            p_c1[4] = "myvlzsls";
+            p_qp1[4] = "myv";
+            p_qp2[4] = "yang";
+            p_c2[5] = "母仪";
+            p_c3[5] = "620";
+            p_c1[5] = "myvrzdlx";
+            p_qp1[5] = "myv";
+            p_qp2[5] = "yi";
+            p_c2[6] = "母岩";
+            p_c3[6] = "620";
+            p_c1[6] = "myvszclk";
+            p_qp1[6] = "myv";
+            p_qp2[6] = "yan";
+            p_c2[7] = "母液";
+            p_c3[7] = "620";
+            p_c1[7] = "myvsztld";
+            p_qp1[7] = "myv";
+            p_qp2[7] = "ye";
+            p_c2[8] = "母语";
+            p_c3[8] = "620";
+            p_c1[8] = "myvyzwlk";
+            p_qp1[8] = "myv";
+            p_qp2[8] = "yu";
+            p_c2[9] = "母猿";
+            p_c3[9] = "4320";
+            p_c1[9] = "myvqztly";
+            p_qp1[9] = "myv";
+            p_qp2[9] = "yuan";
+        }
+        /// <summary>
+        /// Fills slots 0 to 4 with the five "myw" candidates, ranked 340, 620, 620, 620 and 4320.
+        /// Slots from 5 upward keep their earlier contents.
+        /// </summary>
+        public static void myw1()
+        {
+            p_c2[0] = "玛依";
+            p_c3[0] = "340";
+            p_c1[0] = "mywrzthy";
+            p_qp1[0] = "myw";
+            p_qp2[0] = "yi";
+            p_c2[1] = "迈耶";
+            p_c3[1] = "620";
+            p_c1[1] = "mywedwws";
+            p_qp1[1] = "myw";
+            p_qp2[1] = "ye";
+            p_c2[2] = "迈亚";
+            p_c3[2] = "620";
+            p_c1[2] = "mywgdswl";
+            p_qp1[2] = "myw";
+            p_qp2[2] = "ya";
+            p_c2[3] = "玛伊";
+            p_c3[3] = "620";
+            p_c1[3] = "mywrzjhp";
+            p_qp1[3] = "myw";
+            p_qp2[3] = "yi";
+            p_c2[4] = "玛雅";
+            p_c3[4] = "4320";
+            p_c1[4] = "mywyzzhh";
+            p_qp1[4] = "myw";
+            p_qp2[4] = "ya";
+        }
+        /// <summary>
+        /// Fills slots 0 to 27 with the 28 "myx" candidates, ranked in nondecreasing order from 60
+        /// to 50320. Slots from 28 upward are not cleared.
+        /// </summary>
+        public static void myx1()
+        {
+            // The two rank-60 entries come first. Their codes are not in alphabetical order with
+            // each other: "myxhthvz" comes before "myxltkvh" here.
+            p_c2[0] = "忙于";
+            p_c3[0] = "60";
+            p_c1[0] = "myxhthvz";
+            p_qp1[0] = "myx";
+            p_qp2[0] = "yu";
+            p_c2[1] = "忙音";
+            p_c3[1] = "60";
+            p_c1[1] = "myxltkvh";
+            p_qp1[1] = "myx";
+            p_qp2[1] = "yin";
+            p_c2[2] = "名一";
+            p_c3[2] = "321";
+            p_c1[2] = "myxhjhhh";
+            p_qp1[2] = "myx";
+            p_qp2[2] = "yi";
+            p_c2[3] = "名医";
+            p_c3[3] = "340";
+            p_c1[3] = "myxfjbhd";
+            p_qp1[3] = "myx";
+            p_qp2[3] = "yi";
+            p_c2[4] = "慢用";
+            p_c3[4] = "340";
+            p_c1[4] = "myxjreys";
+            p_qp1[4] = "myx";
+            p_qp2[4] = "yong";
+            p_c2[5] = "名亿";
+            p_c3[5] = "340";
+            p_c1[5] = "myxpjshw";
+            p_qp1[5] = "myx";
+            p_qp2[5] = "yi";
+            p_c2[6] = "名以";
+            p_c3[6] = "340";
+            p_c1[6] = "myxvjdhr";
+            p_qp1[6] = "myx";
+            p_qp2[6] = "yi";
+            p_c2[7] = "名苑";
+            p_c3[7] = "620";
+            p_c1[7] = "myxcjxhj";
+            p_qp1[7] = "myx";
+            p_qp2[7] = "yuan";
+            p_c2[8] = "名义";
+            p_c3[8] = "620";
+            p_c1[8] = "myxdjphn";
+            p_qp1[8] = "myx";
+            p_qp2[8] = "yi";
+            p_c2[9] = "名鱼";
+            p_c3[9] = "620";
+            p_c1[9] = "myxdjthh";
+            p_qp1[9] = "myx";
+            p_qp2[9] = "yu";
+            p_c2[10] = "名烟";
+            p_c3[10] = "620";
+            p_c1[10] = "myxhjkhd";
+            p_qp1[10] = "myx";
+            p_qp2[10] = "yan";
+            p_c2[11] = "慢移";
+            p_c3[11] = "620";
+            p_c1[11] = "myxhrxyx";
+            p_qp1[11] = "myx";
+            p_qp2[11] = "yi";
+            // Indices 12 ("名曰") and 13 ("名月") share the code "myxjjhhh" and the rank 620. Nothing
+            // in the tables tells them apart except their position and phrase.
+            p_c2[12] = "名曰";
+            p_c3[12] = "620";
+            p_c1[12] = "myxjjhhh";
+            p_qp1[12] = "myx";
+            p_qp2[12] = "yue";
+            p_c2[13] = "名月";
+            p_c3[13] = "620";
+            p_c1[13] = "myxjjhhh";
+            p_qp1[13] = "myx";
+            p_qp2[13] = "yue";
+            p_c2[14] = "名园";
+            p_c3[14] = "620";
+            p_c1[14] = "myxkjehe";
+            p_qp1[14] = "myx";
+            p_qp2[14] = "yuan";
+            p_c2[15] = "名羊";
+            p_c3[15] = "620";
+            p_c1[15] = "myxljshs";
+            p_qp1[15] = "myx";
+            p_qp2[15] = "yang";
+            p_c2[16] = "名驭";
+            p_c3[16] = "620";
+            p_c1[16] = "myxmjzhn";
+            p_qp1[16] = "myx";
+            p_qp2[16] = "yu";
+            p_c2[17] = "名岳";
+            p_c3[17] = "620";
+            p_c1[17] = "myxqjshk";
+            p_qp1[17] = "myx";
+            p_qp2[17] = "yue";
+            p_c2[18] = "名优";
+            p_c3[18] = "620";
+            p_c1[18] = "myxrjyhd";
+            p_qp1[18] = "myx";
+            p_qp2[18] = "you";
+            p_c2[19] = "名源";
+            p_c3[19] = "620";
+            p_c1[19] = "myxsjchx";
+            p_qp1[19] = "myx";
+            p_qp2[19] = "yuan";
+            p_c2[20] = "名誉";
+            p_c3[20] = "620";
+            p_c1[20] = "myxsjhhy";
+            p_qp1[20] = "myx";
+            p_qp2[20] = "yu";
+            p_c2[21] = "名言";
+            p_c3[21] = "620";
+            p_c1[21] = "myxtjehk";
+            p_qp1[21] = "myx";
+            p_qp2[21] = "yan";
+            p_c2[22] = "名扬";
+            p_c3[22] = "620";
+            p_c1[22] = "myxtjwhl";
+            p_qp1[22] = "myx";
+            p_qp2[22] = "yang";
+            p_c2[23] = "慢摇";
+            p_c3[23] = "620";
+            p_c1[23] = "myxtrsyf";
+            p_qp1[23] = "myx";
+            p_qp2[23] = "yao";
+            p_c2[24] = "名业";
+            p_c3[24] = "620";
+            p_c1[24] = "myxxjshh";
+            p_qp1[24] = "myx";
+            p_qp2[24] = "ye";
+            p_c2[25] = "名羽";
+            p_c3[25] = "620";
+            p_c1[25] = "myxxjzhl";
+            p_qp1[25] = "myx";
+            p_qp2[25] = "yu";
+            p_c2[26] = "名雅";
+            p_c3[26] = "4320";
+            p_c1[26] = "myxyjzhh";
+            p_qp1[26] = "myx";
+            p_qp2[26] = "ya";
+            p_c2[27] = "名鹰";
+            p_c3[27] = "50320";
+            p_c1[27] = "myxgjrhn";
+            p_qp1[27] = "myx";
+            p_qp2[27] = "ying";
+        }
+        /// <summary>
+        /// Fills slots 0 to 44 with the 45 "myy" candidates, ranked in nondecreasing order from 41
+        /// up to 4320. Slots from 45 upward keep whatever an earlier fill wrote.
+        /// </summary>
+        public static void myy1()
+        {
+            p_c2[0] = "美一";
+            p_c3[0] = "41";
+            p_c1[0] = "myyhzhnh";
+            p_qp1[0] = "myy";
+            p_qp2[0] = "yi";
+            // The two rank-60 entries are ordered by code, "myylzknh" before "myyyzsnv".
+            p_c2[1] = "美音";
+            p_c3[1] = "60";
+            p_c1[1] = "myylzknh";
+            p_qp1[1] = "myy";
+            p_qp2[1] = "yin";
+            p_c2[2] = "美意";
+            p_c3[2] = "60";
+            p_c1[2] = "myyyzsnv";
+            p_qp1[2] = "myy";
+            p_qp2[2] = "yi";
+            // The long 340 group runs from index 3 to index 28. It is sorted by p_c1 code, so a
+            // new 340 entry must be placed by its code and the indices after it shifted.
+            p_c2[3] = "美英";
+            p_c3[3] = "340";
+            p_c1[3] = "myyczknr";
+            p_qp1[3] = "myy";
+            p_qp2[3] = "ying";
+            p_c2[4] = "美苑";
+            p_c3[4] = "340";
+            p_c1[4] = "myyczxnj";
+            p_qp1[4] = "myy";
+            p_qp2[4] = "yuan";
+            p_c2[5] = "美鱼";
+            p_c3[5] = "340";
+            p_c1[5] = "myydztnh";
+            p_qp1[5] = "myy";
+            p_qp2[5] = "yu";
+            p_c2[6] = "美院";
+            p_c3[6] = "340";
+            p_c1[6] = "myyezgny";
+            p_qp1[6] = "myy";
+            p_qp2[6] = "yuan";
+            p_c2[7] = "美印";
+            p_c3[7] = "340";
+            p_c1[7] = "myyfzhnj";
+            p_qp1[7] = "myy";
+            p_qp2[7] = "yin";
+            p_c2[8] = "美玉";
+            p_c3[8] = "340";
+            p_c1[8] = "myygzhnd";
+            p_qp1[8] = "myy";
+            p_qp2[8] = "yu";
+            p_c2[9] = "美宴";
+            p_c3[9] = "340";
+            p_c1[9] = "myygzrnn";
+            p_qp1[9] = "myy";
+            p_qp2[9] = "yan";
+            p_c2[10] = "美亚";
+            p_c3[10] = "340";
+            p_c1[10] = "myygzsnl";
+            p_qp1[10] = "myy";
+            p_qp2[10] = "ya";
+            p_c2[11] = "美元";
+            p_c3[11] = "340";
+            p_c1[11] = "myyhzcnv";
+            p_qp1[11] = "myy";
+            p_qp2[11] = "yuan";
+            p_c2[12] = "美雨";
+            p_c3[12] = "340";
+            p_c1[12] = "myyhzjnh";
+            p_qp1[12] = "myy";
+            p_qp2[12] = "yu";
+            p_c2[13] = "美银";
+            p_c3[13] = "340";
+            p_c1[13] = "myyjzjny";
+            p_qp1[13] = "myy";
+            p_qp2[13] = "yin";
+            p_c2[14] = "美园";
+            p_c3[14] = "340";
+            p_c1[14] = "myykzene";
+            p_qp1[14] = "myy";
+            p_qp2[14] = "yuan";
+            p_c2[15] = "美益";
+            p_c3[15] = "340";
+            p_c1[15] = "myylzhnm";
+            p_qp1[15] = "myy";
+            p_qp2[15] = "yi";
+            p_c2[16] = "美羊";
+            p_c3[16] = "340";
+            p_c1[16] = "myylzsns";
+            p_qp1[16] = "myy";
+            p_qp2[16] = "yang";
+            p_c2[17] = "美粤";
+            p_c3[17] = "340";
+            p_c1[17] = "myypzknw";
+            p_qp1[17] = "myy";
+            p_qp2[17] = "yue";
+            p_c2[18] = "美仪";
+            p_c3[18] = "340";
+            p_c1[18] = "myyrzdnx";
+            p_qp1[18] = "myy";
+            p_qp2[18] = "yi";
+            p_c2[19] = "美誉";
+            p_c3[19] = "340";
+            p_c1[19] = "myyszhny";
+            p_qp1[19] = "myy";
+            p_qp2[19] = "yu";
+            p_c2[20] = "美溢";
+            p_c3[20] = "340";
+            p_c1[20] = "myyszlnm";
+            p_qp1[20] = "myy";
+            p_qp2[20] = "yi";
+            p_c2[21] = "美洋";
+            p_c3[21] = "340";
+            p_c1[21] = "myyszlns";
+            p_qp1[21] = "myy";
+            p_qp2[21] = "yang";
+            p_c2[22] = "美言";
+            p_c3[22] = "340";
+            p_c1[22] = "myytzenk";
+            p_qp1[22] = "myy";
+            p_qp2[22] = "yan";
+            p_c2[23] = "美域";
+            p_c3[23] = "340";
+            p_c1[23] = "myytzgnt";
+            p_qp1[23] = "myy";
+            p_qp2[23] = "yu";
+            p_c2[24] = "美育";
+            p_c3[24] = "340";
+            p_c1[24] = "myytzmny";
+            p_qp1[24] = "myy";
+            p_qp2[24] = "yu";
+            p_c2[25] = "美援";
+            p_c3[25] = "340";
+            p_c1[25] = "myytzsny";
+            p_qp1[25] = "myy";
+            p_qp2[25] = "yuan";
+            p_c2[26] = "美颜";
+            p_c3[26] = "340";
+            p_c1[26] = "myyyzcnb";
+            p_qp1[26] = "myy";
+            p_qp2[26] = "yan";
+            p_c2[27] = "蛮有";
+            p_c3[27] = "340";
+            p_c1[27] = "myyzzjde";
+            p_qp1[27] = "myy";
+            p_qp2[27] = "you";
+            p_c2[28] = "美也";
+            p_c3[28] = "340";
+            p_c1[28] = "myyzzsnv";
+            p_qp1[28] = "myy";
+            p_qp2[28] = "ye";
+            p_c2[29] = "膜压";
+            p_c3[29] = "620";
+            p_c1[29] = "myycctdd";
+            p_qp1[29] = "myy";
+            p_qp2[29] = "ya";
+            p_c2[30] = "脉压";
+            p_c3[30] = "620";
+            p_c1[30] = "myycdtsd";
+            p_qp1[30] = "myy";
+            p_qp2[30] = "ya";
+            p_c2[31] = "鳗鱼";
+            p_c3[31] = "620";
+            p_c1[31] = "myydrtyh";
+            p_qp1[31] = "myy";
+            p_qp2[31] = "yu";
+            p_c2[32] = "蛮夷";
+            p_c3[32] = "620";
+            p_c1[32] = "myydzgdw";
+            p_qp1[32] = "myy";
+            p_qp2[32] = "yi";
+            p_c2[33] = "蛮银";
+            p_c3[33] = "620";
+            p_c1[33] = "myyjzjdy";
+            p_qp1[33] = "myy";
+            p_qp2[33] = "yin";
+            p_c2[34] = "蛮妖";
+            p_c3[34] = "620";
+            p_c1[34] = "myynzpdd";
+            p_qp1[34] = "myy";
+            p_qp2[34] = "yao";
+            p_c2[35] = "蛮翼";
+            p_c3[35] = "620";
+            p_c1[35] = "myyyztdg";
+            p_qp1[35] = "myy";
+            p_qp2[35] = "yi";
+            p_c2[36] = "蛮腰";
+            p_c3[36] = "620";
+            p_c1[36] = "myyyzxdn";
+            p_qp1[36] = "myy";
+            p_qp2[36] = "yao";
+            p_c2[37] = "蛮勇";
+            p_c3[37] = "620";
+            p_c1[37] = "myyyzzdp";
+            p_qp1[37] = "myy";
+            p_qp2[37] = "yong";
+            p_c2[38] = "蛮友";
+            p_c3[38] = "620";
+            p_c1[38] = "myyzzzdn";
+            p_qp1[38] = "myy";
+            p_qp2[38] = "you";
+            p_c2[39] = "美艳";
+            // The rank 4040 lies between 620 and 4320 numerically, which is why these three
+            // entries sit before the 4320 group.
+            p_c3[39] = "4040";
+            p_c1[39] = "myyfzdnb";
+            p_qp1[39] = "myy";
+            p_qp2[39] = "yan";
+            p_c2[40] = "美悦";
+            p_c3[40] = "4040";
+            p_c1[40] = "myyxzlnx";
+            p_qp1[40] = "myy";
+            p_qp2[40] = "yue";
+            p_c2[41] = "美雅";
+            p_c3[41] = "4040";
+            p_c1[41] = "myyyzznh";
+            p_qp1[41] = "myy";
+            p_qp2[41] = "ya";
+            p_c2[42] = "谜样";
+            p_c3[42] = "4320";
+            p_c1[42] = "myymmlzs";
+            p_qp1[42] = "myy";
+            p_qp2[42] = "yang";
+            p_c2[43] = "霉运";
+            p_c3[43] = "4320";
+            p_c1[43] = "myyybdmw";
+            p_qp1[43] = "myy";
+            p_qp2[43] = "yun";
+            p_c2[44] = "谜语";
+            p_c3[44] = "4320";
+            p_c1[44] = "myyymwzk";
+            p_qp1[44] = "myy";
+            p_qp2[44] = "yu";
+        }
+    }
+}

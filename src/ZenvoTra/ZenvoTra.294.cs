@@ -1,0 +1,874 @@
+using System.Windows.Forms;
+using System.Runtime.InteropServices; //导入dll
+using System.Data.SqlClient; //连接access的语句
+using System.Data; //数据库
+using System.IO; //写txt
+using System.Diagnostics; //杀进程
+using System.Threading; //多线程
+using System.Text; //进程执行结果重定向
+
+
+namespace ZenvoTra
+{
+    //这个文件里面的方法都是写拼音词条的方法。
+    public partial class ZenvoTra
+    {
+        /// <summary>
+        /// Fills slots 0 to 76 of the shared tables with the two-character words whose first
+        /// syllable is bao and whose second syllable starts with l. The five tables are parallel:
+        /// one index holds one word in p_c2, its weight in p_c3, its shape code in p_c1, the typed
+        /// key in p_qp1 and the second syllable in p_qp2. Writing a field at one index and not the
+        /// others pairs a word with another word's data. Nothing here clears the tables, so slots
+        /// past 76 keep whatever an earlier call wrote there, and the caller has to know this
+        /// routine's count. The tables must hold at least 77 slots, or the last writes throw
+        /// IndexOutOfRangeException.
+        /// </summary>
+        static public void baol1()
+        {
+
+            // The weight is a digit string, not a number. Entries run in rising numeric order of
+            // weight (41, 60, 321, 340, 620, 4040, 4320, 50320, 54020), but the string order
+            // differs: "41" sorts after "340". Any comparison must parse the value first. A new
+            // entry goes in the run for its weight, and every index after it shifts up by one.
+            p_c2[0] = "保了";
+            p_c3[0] = "41";
+            // Each shape code is eight letters, and the first two are the initials of the two
+            // syllables, here b and l. The remaining six are per-word data.
+            p_c1[0] = "blrzkzmz";
+            // p_qp1 is the full first syllable plus the initial of the second, so every entry in
+            // this routine shares "baol". p_qp2 carries the full second syllable, which tells
+            // apart words under the same key, such as le, lai and li.
+            p_qp1[0] = "baol";
+            p_qp2[0] = "le";
+            // Shape codes are not unique: this entry and the one at index 37 both use "blgwwddd".
+            // A lookup by shape code can therefore return more than one word.
+            p_c2[1] = "宝来";
+            p_c3[1] = "60";
+            p_c1[1] = "blgwwddd";
+            p_qp1[1] = "baol";
+            p_qp2[1] = "lai";
+            // Several words share one spelling, such as 保了, 宝乐 and the 包了 group all under "baol"
+            // plus "le". They differ only in weight and shape code, so the index decides their
+            // order.
+            p_c2[2] = "宝乐";
+            p_c3[2] = "60";
+            p_c1[2] = "blgfwzdb";
+            p_qp1[2] = "baol";
+            p_qp2[2] = "le";
+            p_c2[3] = "爆力";
+            p_c3[3] = "60";
+            p_c1[3] = "blhzrpsp";
+            p_qp1[3] = "baol";
+            p_qp2[3] = "li";
+            p_c2[4] = "保联";
+            p_c3[4] = "60";
+            p_c1[4] = "blreklmt";
+            p_qp1[4] = "baol";
+            p_qp2[4] = "lian";
+            p_c2[5] = "宝龙";
+            p_c3[5] = "60";
+            p_c1[5] = "blgywpdd";
+            p_qp1[5] = "baol";
+            p_qp2[5] = "long";
+            p_c2[6] = "宝绿";
+            p_c3[6] = "60";
+            p_c1[6] = "blgswjds";
+            p_qp1[6] = "baol";
+            p_qp2[6] = "lu";
+            p_c2[7] = "包了";
+            p_c3[7] = "321";
+            p_c1[7] = "blbzgzvz";
+            p_qp1[7] = "baol";
+            p_qp2[7] = "le";
+            p_c2[8] = "饱了";
+            p_c3[8] = "321";
+            p_c1[8] = "blszbzsz";
+            p_qp1[8] = "baol";
+            p_qp2[8] = "le";
+            p_c2[9] = "抱了";
+            p_c3[9] = "321";
+            p_c1[9] = "bltzbzsz";
+            p_qp1[9] = "baol";
+            p_qp2[9] = "le";
+            p_c2[10] = "报了";
+            p_c3[10] = "321";
+            p_c1[10] = "bltzjzyz";
+            p_qp1[10] = "baol";
+            p_qp2[10] = "le";
+            p_c2[11] = "报来";
+            p_c3[11] = "340";
+            p_c1[11] = "bltwjdyd";
+            p_qp1[11] = "baol";
+            p_qp2[11] = "lai";
+            p_c2[12] = "宝蓝";
+            p_c3[12] = "340";
+            p_c1[12] = "blgcwddm";
+            p_qp1[12] = "baol";
+            p_qp2[12] = "lan";
+            p_c2[13] = "爆冷";
+            p_c3[13] = "340";
+            p_c1[13] = "blhlrrsm";
+            p_qp1[13] = "baol";
+            p_qp2[13] = "leng";
+            p_c2[14] = "包里";
+            p_c3[14] = "340";
+            p_c1[14] = "blbjghvh";
+            p_qp1[14] = "baol";
+            p_qp2[14] = "li";
+            p_c2[15] = "宝丽";
+            p_c3[15] = "340";
+            p_c1[15] = "blghwjdd";
+            p_qp1[15] = "baol";
+            p_qp2[15] = "li";
+            p_c2[16] = "宝利";
+            p_c3[16] = "340";
+            p_c1[16] = "blghwsdz";
+            p_qp1[16] = "baol";
+            p_qp2[16] = "li";
+            p_c2[17] = "宝理";
+            p_c3[17] = "340";
+            p_c1[17] = "blgwwjde";
+            p_qp1[17] = "baol";
+            p_qp2[17] = "li";
+            p_c2[18] = "保利";
+            p_c3[18] = "340";
+            p_c1[18] = "blrhksmz";
+            p_qp1[18] = "baol";
+            p_qp2[18] = "li";
+            p_c2[19] = "保理";
+            p_c3[19] = "340";
+            p_c1[19] = "blrwkjme";
+            p_qp1[19] = "baol";
+            p_qp2[19] = "li";
+            p_c2[20] = "暴力";
+            p_c3[20] = "340";
+            p_c1[20] = "blrznpsp";
+            p_qp1[20] = "baol";
+            p_qp2[20] = "li";
+            p_c2[21] = "宝莲";
+            p_c3[21] = "340";
+            p_c1[21] = "blgcwcdz";
+            p_qp1[21] = "baol";
+            p_qp2[21] = "lian";
+            p_c2[22] = "保量";
+            p_c3[22] = "340";
+            p_c1[22] = "blrrkhml";
+            p_qp1[22] = "baol";
+            p_qp2[22] = "liang";
+            p_c2[23] = "爆料";
+            p_c3[23] = "340";
+            p_c1[23] = "blhmrlss";
+            p_qp1[23] = "baol";
+            p_qp2[23] = "liao";
+            p_c2[24] = "爆裂";
+            p_c3[24] = "340";
+            p_c1[24] = "blhlrtsy";
+            p_qp1[24] = "baol";
+            p_qp2[24] = "lie";
+            p_c2[25] = "宝林";
+            p_c3[25] = "340";
+            p_c1[25] = "blgmwcdn";
+            p_qp1[25] = "baol";
+            p_qp2[25] = "lin";
+            p_c2[26] = "爆鳞";
+            p_c3[26] = "340";
+            p_c1[26] = "blhyrmsc";
+            p_qp1[26] = "baol";
+            p_qp2[26] = "lin";
+            p_c2[27] = "宝灵";
+            p_c3[27] = "340";
+            p_c1[27] = "blgjwldr";
+            p_qp1[27] = "baol";
+            p_qp2[27] = "ling";
+            p_c2[28] = "宝玲";
+            p_c3[28] = "340";
+            p_c1[28] = "blgwwrdm";
+            p_qp1[28] = "baol";
+            p_qp2[28] = "ling";
+            p_c2[29] = "保龄";
+            p_c3[29] = "340";
+            p_c1[29] = "blrckrmm";
+            p_qp1[29] = "baol";
+            p_qp2[29] = "ling";
+            p_c2[30] = "保留";
+            p_c3[30] = "340";
+            p_c1[30] = "blrfkdmt";
+            p_qp1[30] = "baol";
+            p_qp2[30] = "liu";
+            p_c2[31] = "包龙";
+            p_c3[31] = "340";
+            p_c1[31] = "blbygpvd";
+            p_qp1[31] = "baol";
+            p_qp2[31] = "long";
+            p_c2[32] = "暴龙";
+            p_c3[32] = "340";
+            p_c1[32] = "blrynpsd";
+            p_qp1[32] = "baol";
+            p_qp2[32] = "long";
+            p_c2[33] = "宝楼";
+            p_c3[33] = "340";
+            p_c1[33] = "blgmwmdn";
+            p_qp1[33] = "baol";
+            p_qp2[33] = "lou";
+            p_c2[34] = "保率";
+            p_c3[34] = "340";
+            p_c1[34] = "blrtkhms";
+            p_qp1[34] = "baol";
+            p_qp2[34] = "lu";
+            p_c2[35] = "暴乱";
+            p_c3[35] = "340";
+            p_c1[35] = "blrqnksv";
+            p_qp1[35] = "baol";
+            p_qp2[35] = "luan";
+            p_c2[36] = "宝轮";
+            p_c3[36] = "340";
+            p_c1[36] = "blgcwrdb";
+            p_qp1[36] = "baol";
+            p_qp2[36] = "lun";
+            p_c2[37] = "宝罗";
+            p_c3[37] = "340";
+            p_c1[37] = "blgwwddd";
+            p_qp1[37] = "baol";
+            p_qp2[37] = "luo";
+            p_c2[38] = "剥落";
+            p_c3[38] = "340";
+            p_c1[38] = "bllcsszg";
+            p_qp1[38] = "baol";
+            p_qp2[38] = "luo";
+            p_c2[39] = "保罗";
+            p_c3[39] = "340";
+            p_c1[39] = "blrwkdmd";
+            p_qp1[39] = "baol";
+            p_qp2[39] = "luo";
+            p_c2[40] = "饱览";
+            p_c3[40] = "620";
+            p_c1[40] = "blsdbbsj";
+            p_qp1[40] = "baol";
+            p_qp2[40] = "lan";
+            p_c2[41] = "报栏";
+            p_c3[41] = "620";
+            p_c1[41] = "bltmjlys";
+            p_qp1[41] = "baol";
+            p_qp2[41] = "lan";
+            p_c2[42] = "暴狼";
+            p_c3[42] = "620";
+            p_c1[42] = "blrqndsg";
+            p_qp1[42] = "baol";
+            p_qp2[42] = "lang";
+            p_c2[43] = "剥肋";
+            p_c3[43] = "620";
+            p_c1[43] = "bllyszzp";
+            p_qp1[43] = "baol";
+            p_qp2[43] = "lei";
+            p_c2[44] = "暴雷";
+            p_c3[44] = "620";
+            p_c1[44] = "blrynrss";
+            p_qp1[44] = "baol";
+            p_qp2[44] = "lei";
+            p_c2[45] = "暴戾";
+            p_c3[45] = "620";
+            p_c1[45] = "blrhndsd";
+            p_qp1[45] = "baol";
+            p_qp2[45] = "li";
+            p_c2[46] = "暴利";
+            p_c3[46] = "620";
+            p_c1[46] = "blrhnssz";
+            p_qp1[46] = "baol";
+            p_qp2[46] = "li";
+            p_c2[47] = "暴吏";
+            p_c3[47] = "620";
+            p_c1[47] = "blrznjsh";
+            p_qp1[47] = "baol";
+            p_qp2[47] = "li";
+            p_c2[48] = "包链";
+            p_c3[48] = "620";
+            p_c1[48] = "blbjgcvz";
+            p_qp1[48] = "baol";
+            p_qp2[48] = "lian";
+            p_c2[49] = "包料";
+            p_c3[49] = "620";
+            p_c1[49] = "blbmglvs";
+            p_qp1[49] = "baol";
+            p_qp2[49] = "liao";
+            // This code matches the one at index 41 ("bltmjlys"), so both words answer the same
+            // shape code.
+            p_c2[50] = "报料";
+            p_c3[50] = "620";
+            p_c1[50] = "bltmjlys";
+            p_qp1[50] = "baol";
+            p_qp2[50] = "liao";
+            p_c2[51] = "曝料";
+            p_c3[51] = "620";
+            p_c1[51] = "plrmrlss";
+            p_qp1[51] = "baol";
+            p_qp2[51] = "liao";
+            p_c2[52] = "剥裂";
+            p_c3[52] = "620";
+            p_c1[52] = "blllstzy";
+            p_qp1[52] = "baol";
+            p_qp2[52] = "lie";
+            p_c2[53] = "暴烈";
+            p_c3[53] = "620";
+            p_c1[53] = "blrlnssd";
+            p_qp1[53] = "baol";
+            p_qp2[53] = "lie";
+            p_c2[54] = "报领";
+            p_c3[54] = "620";
+            p_c1[54] = "bltljcyb";
+            p_qp1[54] = "baol";
+            p_qp2[54] = "ling";
+            p_c2[55] = "包流";
+            p_c3[55] = "620";
+            p_c1[55] = "blbsgtvc";
+            p_qp1[55] = "baol";
+            p_qp2[55] = "liu";
+            p_c2[56] = "报漏";
+            p_c3[56] = "620";
+            p_c1[56] = "bltsjsyy";
+            p_qp1[56] = "baol";
+            p_qp2[56] = "lou";
+            p_c2[57] = "包铝";
+            p_c3[57] = "620";
+            p_c1[57] = "blbjgkvk";
+            p_qp1[57] = "baol";
+            p_qp2[57] = "lu";
+            p_c2[58] = "暴露";
+            p_c3[58] = "620";
+            p_c1[58] = "blrynzsg";
+            p_qp1[58] = "baol";
+            p_qp2[58] = "lu";
+            p_c2[59] = "报率";
+            p_c3[59] = "620";
+            p_c1[59] = "blttjhys";
+            p_qp1[59] = "baol";
+            p_qp2[59] = "lu";
+            p_c2[60] = "包罗";
+            p_c3[60] = "620";
+            p_c1[60] = "blbwgdvd";
+            p_qp1[60] = "baol";
+            p_qp2[60] = "luo";
+            p_c2[61] = "宝莱";
+            p_c3[61] = "4040";
+            p_c1[61] = "blgcwwdl";
+            p_qp1[61] = "baol";
+            p_qp2[61] = "lai";
+            p_c2[62] = "保廉";
+            p_c3[62] = "4040";
+            p_c1[62] = "blrgkbmb";
+            p_qp1[62] = "baol";
+            p_qp2[62] = "lian";
+            p_c2[63] = "宝隆";
+            p_c3[63] = "4040";
+            p_c1[63] = "blgewfds";
+            p_qp1[63] = "baol";
+            p_qp2[63] = "long";
+            p_c2[64] = "包揽";
+            p_c3[64] = "4320";
+            p_c1[64] = "blbtgdvj";
+            p_qp1[64] = "baol";
+            p_qp2[64] = "lan";
+            p_c2[65] = "报廊";
+            p_c3[65] = "4320";
+            p_c1[65] = "bltgjdye";
+            p_qp1[65] = "baol";
+            p_qp2[65] = "lang";
+            p_c2[66] = "堡垒";
+            p_c3[66] = "4320";
+            p_c1[66] = "blbmsmht";
+            p_qp1[66] = "baol";
+            p_qp2[66] = "lei";
+            p_c2[67] = "包磊";
+            p_c3[67] = "4320";
+            p_c1[67] = "blbsgsvs";
+            p_qp1[67] = "baol";
+            p_qp2[67] = "lei";
+            p_c2[68] = "薄礼";
+            p_c3[68] = "4320";
+            p_c1[68] = "blcdpzcv";
+            p_qp1[68] = "baol";
+            p_qp2[68] = "li";
+            p_c2[69] = "薄利";
+            p_c3[69] = "4320";
+            p_c1[69] = "blchpscz";
+            p_qp1[69] = "baol";
+            p_qp2[69] = "li";
+            p_c2[70] = "剥离";
+            p_c3[70] = "4320";
+            p_c1[70] = "blltsxzm";
+            p_qp1[70] = "baol";
+            p_qp2[70] = "li";
+            p_c2[71] = "薄料";
+            p_c3[71] = "4320";
+            p_c1[71] = "blcmplcs";
+            p_qp1[71] = "baol";
+            p_qp2[71] = "liao";
+            p_c2[72] = "鲍李";
+            p_c3[72] = "50320";
+            p_c1[72] = "blymblsh";
+            p_qp1[72] = "baol";
+            p_qp2[72] = "li";
+            p_c2[73] = "豹粮";
+            p_c3[73] = "50320";
+            p_c1[73] = "blzmbddg";
+            p_qp1[73] = "baol";
+            p_qp2[73] = "liang";
+            p_c2[74] = "鲍林";
+            p_c3[74] = "50320";
+            p_c1[74] = "blymbcsn";
+            p_qp1[74] = "baol";
+            p_qp2[74] = "lin";
+            p_c2[75] = "包络";
+            p_c3[75] = "50320";
+            p_c1[75] = "blbsgfvk";
+            p_qp1[75] = "baol";
+            p_qp2[75] = "luo";
+            p_c2[76] = "鲍隆";
+            p_c3[76] = "54020";
+            p_c1[76] = "blyebfss";
+            p_qp1[76] = "baol";
+            p_qp2[76] = "long";
+
+        }
+
+        /// <summary>
+        /// Fills slots 0 to 32 for the key "baom", with the same parallel-table layout and rising
+        /// weight order as baol1. Slots from 33 upward are not touched, so the tables must hold at
+        /// least 33 slots, and a caller reading past 32 sees leftover data.
+        /// </summary>
+        static public void baom1()
+        {
+
+            p_c2[0] = "宝马";
+            p_c3[0] = "60";
+            p_c1[0] = "bmgzwwdh";
+            p_qp1[0] = "baom";
+            p_qp2[0] = "ma";
+            p_c2[1] = "宝美";
+            p_c3[1] = "60";
+            p_c1[1] = "bmgywzdn";
+            p_qp1[1] = "baom";
+            p_qp2[1] = "mei";
+            p_c2[2] = "保民";
+            p_c3[2] = "60";
+            p_c1[2] = "bmrgkvmv";
+            p_qp1[2] = "baom";
+            p_qp2[2] = "min";
+            p_c2[3] = "爆满";
+            p_c3[3] = "340";
+            p_c1[3] = "bmhsrcsl";
+            p_qp1[3] = "baom";
+            p_qp2[3] = "man";
+            p_c2[4] = "暴盲";
+            p_c3[4] = "340";
+            p_c1[4] = "bmrwnrsh";
+            p_qp1[4] = "baom";
+            p_qp2[4] = "mang";
+            p_c2[5] = "保媒";
+            p_c3[5] = "340";
+            p_c1[5] = "bmrnkgmm";
+            p_qp1[5] = "baom";
+            p_qp2[5] = "mei";
+            p_c2[6] = "胞妹";
+            p_c3[6] = "340";
+            p_c1[6] = "bmynbesx";
+            p_qp1[6] = "baom";
+            p_qp2[6] = "mei";
+            p_c2[7] = "豹妹";
+            p_c3[7] = "340";
+            p_c1[7] = "bmznbedx";
+            p_qp1[7] = "baom";
+            p_qp2[7] = "mei";
+            p_c2[8] = "保盟";
+            p_c3[8] = "340";
+            p_c1[8] = "bmrmkkmd";
+            p_qp1[8] = "baom";
+            p_qp2[8] = "meng";
+            p_c2[9] = "包米";
+            p_c3[9] = "340";
+            p_c1[9] = "bmblgcvn";
+            p_qp1[9] = "baom";
+            p_qp2[9] = "mi";
+            p_c2[10] = "保密";
+            p_c3[10] = "340";
+            p_c1[10] = "bmrgkbms";
+            p_qp1[10] = "baom";
+            p_qp2[10] = "mi";
+            p_c2[11] = "保苗";
+            p_c3[11] = "340";
+            p_c1[11] = "bmrckrms";
+            p_qp1[11] = "baom";
+            p_qp2[11] = "miao";
+            p_c2[12] = "暴民";
+            p_c3[12] = "340";
+            p_c1[12] = "bmrgnvsv";
+            p_qp1[12] = "baom";
+            p_qp2[12] = "min";
+            p_c2[13] = "宝明";
+            p_c3[13] = "340";
+            p_c1[13] = "bmgrwjde";
+            p_qp1[13] = "baom";
+            p_qp2[13] = "ming";
+            p_c2[14] = "保命";
+            p_c3[14] = "340";
+            p_c1[14] = "bmrhkzms";
+            p_qp1[14] = "baom";
+            p_qp2[14] = "ming";
+            p_c2[15] = "保姆";
+            p_c3[15] = "340";
+            p_c1[15] = "bmrnkvml";
+            p_qp1[15] = "baom";
+            p_qp2[15] = "mu";
+            p_c2[16] = "包埋";
+            p_c3[16] = "620";
+            p_c1[16] = "bmbtgjve";
+            p_qp1[16] = "baom";
+            p_qp2[16] = "mai";
+            p_c2[17] = "胞脉";
+            p_c3[17] = "620";
+            p_c1[17] = "bmyybdss";
+            p_qp1[17] = "baom";
+            p_qp2[17] = "mai";
+            p_c2[18] = "饱满";
+            p_c3[18] = "620";
+            p_c1[18] = "bmssbcsl";
+            p_qp1[18] = "baom";
+            p_qp2[18] = "man";
+            p_c2[19] = "报媒";
+            p_c3[19] = "620";
+            p_c1[19] = "bmtnjgym";
+            p_qp1[19] = "baom";
+            p_qp2[19] = "mei";
+            p_c2[20] = "报命";
+            p_c3[20] = "620";
+            p_c1[20] = "bmthjzys";
+            p_qp1[20] = "baom";
+            p_qp2[20] = "ming";
+            p_c2[21] = "报名";
+            p_c3[21] = "620";
+            p_c1[21] = "bmtxjjyh";
+            p_qp1[21] = "baom";
+            p_qp2[21] = "ming";
+            p_c2[22] = "鸨母";
+            p_c3[22] = "620";
+            p_c1[22] = "bmbvsznl";
+            p_qp1[22] = "baom";
+            p_qp2[22] = "mu";
+            p_c2[23] = "苞米";
+            p_c3[23] = "4040";
+            p_c1[23] = "bmclbcsn";
+            p_qp1[23] = "baom";
+            p_qp2[23] = "mi";
+            p_c2[24] = "薄面";
+            p_c3[24] = "4040";
+            p_c1[24] = "bmcepech";
+            p_qp1[24] = "baom";
+            p_qp2[24] = "mian";
+            p_c2[25] = "薄命";
+            p_c3[25] = "4320";
+            p_c1[25] = "bmchpzcs";
+            p_qp1[25] = "baom";
+            p_qp2[25] = "ming";
+            p_c2[26] = "薄膜";
+            p_c3[26] = "4320";
+            p_c1[26] = "bmcypccd";
+            p_qp1[26] = "baom";
+            p_qp2[26] = "mo";
+            p_c2[27] = "薄暮";
+            p_c3[27] = "4320";
+            p_c1[27] = "bmcmpkch";
+            p_qp1[27] = "baom";
+            p_qp2[27] = "mu";
+            p_c2[28] = "薄木";
+            p_c3[28] = "4320";
+            p_c1[28] = "bmcsppcn";
+            p_qp1[28] = "baom";
+            p_qp2[28] = "mu";
+            p_c2[29] = "报幕";
+            p_c3[29] = "4320";
+            p_c1[29] = "bmtmjjys";
+            p_qp1[29] = "baom";
+            p_qp2[29] = "mu";
+            p_c2[30] = "鲍马";
+            // "50040" falls between 4320 and 50320 in numeric order, which keeps the rising
+            // sequence when the weight is read as a number.
+            p_c3[30] = "50040";
+            p_c1[30] = "bmyzbwsh";
+            p_qp1[30] = "baom";
+            p_qp2[30] = "ma";
+            p_c2[31] = "鲍曼";
+            p_c3[31] = "50320";
+            p_c1[31] = "bmyrbwsy";
+            p_qp1[31] = "baom";
+            p_qp2[31] = "man";
+            p_c2[32] = "鲍姆";
+            p_c3[32] = "50320";
+            p_c1[32] = "bmynbvsl";
+            p_qp1[32] = "baom";
+            p_qp2[32] = "mu";
+
+        }
+
+
+
+        /// <summary>
+        /// Fills slots 0 to 22 for the key "baon". Higher slots keep earlier contents, and the
+        /// tables must hold at least 23 slots.
+        /// </summary>
+        static public void baon1()
+        {
+
+            // The weight "41" is the lowest in this routine, so this entry stays first when
+            // weights are compared as numbers.
+            p_c2[0] = "保你";
+            p_c3[0] = "41";
+            p_c1[0] = "bnrrkdmx";
+            p_qp1[0] = "baon";
+            p_qp2[0] = "ni";
+            p_c2[1] = "宝能";
+            p_c3[1] = "60";
+            p_c1[1] = "bngmwydb";
+            p_qp1[1] = "baon";
+            p_qp2[1] = "neng";
+            p_c2[2] = "保您";
+            p_c3[2] = "60";
+            p_c1[2] = "bnrnksmv";
+            p_qp1[2] = "baon";
+            p_qp2[2] = "nin";
+            p_c2[3] = "保暖";
+            p_c3[3] = "60";
+            p_c1[3] = "bnrrksmy";
+            p_qp1[3] = "baon";
+            p_qp2[3] = "nuan";
+            p_c2[4] = "包你";
+            p_c3[4] = "321";
+            p_c1[4] = "bnbrgdvx";
+            p_qp1[4] = "baon";
+            p_qp2[4] = "ni";
+            p_c2[5] = "煲你";
+            p_c3[5] = "321";
+            p_c1[5] = "bnbrldrx";
+            p_qp1[5] = "baon";
+            p_qp2[5] = "ni";
+            p_c2[6] = "抱你";
+            p_c3[6] = "321";
+            p_c1[6] = "bntrbdsx";
+            p_qp1[6] = "baon";
+            p_qp2[6] = "ni";
+            p_c2[7] = "包内";
+            p_c3[7] = "340";
+            p_c1[7] = "bnbjgpvd";
+            p_qp1[7] = "baon";
+            p_qp2[7] = "nei";
+            p_c2[8] = "报能";
+            p_c3[8] = "340";
+            p_c1[8] = "bntmjyyb";
+            p_qp1[8] = "baon";
+            p_qp2[8] = "neng";
+            p_c2[9] = "包年";
+            p_c3[9] = "340";
+            p_c1[9] = "bnbwghvs";
+            p_qp1[9] = "baon";
+            p_qp2[9] = "nian";
+            p_c2[10] = "宝鸟";
+            p_c3[10] = "340";
+            p_c1[10] = "bngswwdh";
+            p_qp1[10] = "baon";
+            p_qp2[10] = "niao";
+            p_c2[11] = "宝宁";
+            p_c3[11] = "340";
+            p_c1[11] = "bnggwhdz";
+            p_qp1[11] = "baon";
+            p_qp2[11] = "ning";
+            p_c2[12] = "饱暖";
+            p_c3[12] = "340";
+            p_c1[12] = "bnsrbssy";
+            p_qp1[12] = "baon";
+            p_qp2[12] = "nuan";
+            p_c2[13] = "宝诺";
+            p_c3[13] = "340";
+            p_c1[13] = "bngywcdy";
+            p_qp1[13] = "baon";
+            p_qp2[13] = "nuo";
+            p_c2[14] = "保诺";
+            p_c3[14] = "340";
+            p_c1[14] = "bnrykcmy";
+            p_qp1[14] = "baon";
+            p_qp2[14] = "nuo";
+            p_c2[15] = "包纳";
+            p_c3[15] = "620";
+            p_c1[15] = "bnbsgjvr";
+            p_qp1[15] = "baon";
+            p_qp2[15] = "na";
+            p_c2[16] = "包囊";
+            p_c3[16] = "620";
+            p_c1[16] = "bnbsgkvy";
+            p_qp1[16] = "baon";
+            p_qp2[16] = "nang";
+            p_c2[17] = "豹奴";
+            p_c3[17] = "620";
+            p_c1[17] = "bnznbzdn";
+            p_qp1[17] = "baon";
+            p_qp2[17] = "nu";
+            p_c2[18] = "暴虐";
+            p_c3[18] = "620";
+            p_c1[18] = "bnrhnfsh";
+            p_qp1[18] = "baon";
+            p_qp2[18] = "nue";
+            p_c2[19] = "薄呢";
+            p_c3[19] = "4320";
+            p_c1[19] = "bnckpscb";
+            p_qp1[19] = "baon";
+            p_qp2[19] = "ne";
+            p_c2[20] = "鲍宁";
+            p_c3[20] = "50320";
+            p_c1[20] = "bnygbhsz";
+            p_qp1[20] = "baon";
+            p_qp2[20] = "ning";
+            p_c2[21] = "暴怒";
+            p_c3[21] = "50320";
+            p_c1[21] = "bnrnnssv";
+            p_qp1[21] = "baon";
+            p_qp2[21] = "nu";
+            p_c2[22] = "葆旎";
+            // "600320" is the largest weight here, and it stays last only under numeric
+            // comparison. As a string it would sort ahead of "620".
+            p_c3[22] = "600320";
+            p_c1[22] = "bncfrbkn";
+            p_qp1[22] = "baon";
+            p_qp2[22] = "ni";
+
+        }
+
+
+
+        /// <summary>
+        /// Fills slots 0 to 22 for the key "baop". The layout and rules match baol1, and slots past
+        /// 22 are left as they were.
+        /// </summary>
+        static public void baop1()
+        {
+
+            // Two entries share the weight "41" and the syllable "ping". Only their index order
+            // and shape codes tell them apart.
+            p_c2[0] = "宝平";
+            p_c3[0] = "41";
+            p_c1[0] = "bpggwddd";
+            p_qp1[0] = "baop";
+            p_qp2[0] = "ping";
+            p_c2[1] = "保平";
+            p_c3[1] = "41";
+            p_c1[1] = "bprgkdmd";
+            p_qp1[1] = "baop";
+            p_qp2[1] = "ping";
+            p_c2[2] = "宝牌";
+            p_c3[2] = "340";
+            p_c1[2] = "bpgpwbdq";
+            p_qp1[2] = "baop";
+            p_qp2[2] = "pai";
+            p_c2[3] = "报盘";
+            p_c3[3] = "340";
+            p_c1[3] = "bptzjkyd";
+            p_qp1[3] = "baop";
+            p_qp2[3] = "pan";
+            p_c2[4] = "保赔";
+            p_c3[4] = "340";
+            p_c1[4] = "bprbklmk";
+            p_qp1[4] = "baop";
+            p_qp2[4] = "pei";
+            p_c2[5] = "宝盆";
+            p_c3[5] = "340";
+            p_c1[5] = "bpgfwkdd";
+            p_qp1[5] = "baop";
+            p_qp2[5] = "pen";
+            p_c2[6] = "剥片";
+            p_c3[6] = "340";
+            p_c1[6] = "bplpsszz";
+            p_qp1[6] = "baop";
+            p_qp2[6] = "pian";
+            p_c2[7] = "宝瓶";
+            p_c3[7] = "340";
+            p_c1[7] = "bpgbwfdd";
+            p_qp1[7] = "baop";
+            p_qp2[7] = "ping";
+            p_c2[8] = "包牌";
+            p_c3[8] = "620";
+            p_c1[8] = "bpbpgbvq";
+            p_qp1[8] = "baop";
+            p_qp2[8] = "pai";
+            p_c2[9] = "报牌";
+            p_c3[9] = "620";
+            p_c1[9] = "bptpjbyq";
+            p_qp1[9] = "baop";
+            p_qp2[9] = "pai";
+            p_c2[10] = "包赔";
+            p_c3[10] = "620";
+            p_c1[10] = "bpbbglvk";
+            p_qp1[10] = "baop";
+            p_qp2[10] = "pei";
+            p_c2[11] = "包配";
+            p_c3[11] = "620";
+            p_c1[11] = "bpbyggvv";
+            p_qp1[11] = "baop";
+            p_qp2[11] = "pei";
+            p_c2[12] = "包皮";
+            p_c3[12] = "620";
+            p_c1[12] = "bpbcgsvy";
+            p_qp1[12] = "baop";
+            p_qp2[12] = "pi";
+            p_c2[13] = "剥皮";
+            p_c3[13] = "620";
+            p_c1[13] = "bplcsszy";
+            p_qp1[13] = "baop";
+            p_qp2[13] = "pi";
+            p_c2[14] = "报批";
+            p_c3[14] = "620";
+            p_c1[14] = "bpttjbyb";
+            p_qp1[14] = "baop";
+            p_qp2[14] = "pi";
+            p_c2[15] = "豹皮";
+            p_c3[15] = "620";
+            p_c1[15] = "bpzcbsdy";
+            p_qp1[15] = "baop";
+            p_qp2[15] = "pi";
+            p_c2[16] = "包票";
+            p_c3[16] = "620";
+            p_c1[16] = "bpbxgevx";
+            p_qp1[16] = "baop";
+            p_qp2[16] = "piao";
+            p_c2[17] = "剥谱";
+            p_c3[17] = "620";
+            p_c1[17] = "bplyslzr";
+            p_qp1[17] = "baop";
+            p_qp2[17] = "pu";
+            p_c2[18] = "抱朴";
+            p_c3[18] = "620";
+            p_c1[18] = "bptmbssd";
+            p_qp1[18] = "baop";
+            p_qp2[18] = "pu";
+            p_c2[19] = "爆棚";
+            p_c3[19] = "4040";
+            p_c1[19] = "bphmrysy";
+            p_qp1[19] = "baop";
+            p_qp2[19] = "peng";
+            p_c2[20] = "薄片";
+            p_c3[20] = "4040";
+            p_c1[20] = "bpcppscz";
+            p_qp1[20] = "baop";
+            p_qp2[20] = "pian";
+            p_c2[21] = "爆破";
+            p_c3[21] = "4040";
+            p_c1[21] = "bphsrcsy";
+            p_qp1[21] = "baop";
+            p_qp2[21] = "po";
+            p_c2[22] = "鲍片";
+            p_c3[22] = "50040";
+            p_c1[22] = "bpypbssz";
+            p_qp1[22] = "baop";
+            p_qp2[22] = "pian";
+
+        }
+
+
+
+    }
+}

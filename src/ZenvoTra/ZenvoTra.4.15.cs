@@ -1,0 +1,187 @@
+using System.Windows.Forms;
+using System.Data.Design;
+
+namespace ZenvoTra
+{
+       public partial class ZenvoTra
+    {
+        /// <summary>
+        /// Writes the "bing" + x phrases into indexes 0 to 32 of the shared arrays. The arrays need
+        /// at least 33 slots for this fill.
+        /// </summary>
+        public static void bingx1()
+        {
+p_c2[0]="并下";
+// Five entries share the lowest weight, 60. Among equal weights, the order here is simply the
+// order in which they are written.
+p_c3[0]="60";
+// The code starts with "bx", the initials of the pinyin in p_qp1 and p_qp2.
+p_c1[0]="bxlhesdd";
+p_qp1[0]="bingx";
+p_qp2[0]="xia";
+p_c2[1]="并向";
+p_c3[1]="60";
+p_c1[1]="bxlpejdk";
+p_qp1[1]="bingx";
+p_qp2[1]="xiang";
+p_c2[2]="并行";
+p_c3[2]="60";
+p_c1[2]="bxlceedz";
+p_qp1[2]="bingx";
+p_qp2[2]="xing";
+p_c2[3]="并须";
+p_c3[3]="60";
+p_c1[3]="bxlsecdb";
+p_qp1[3]="bingx";
+p_qp2[3]="xu";
+p_c2[4]="并选";
+p_c3[4]="60";
+p_c1[4]="bxlxeddw";
+p_qp1[4]="bingx";
+p_qp2[4]="xuan";
+p_c2[5]="并希";
+p_c3[5]="340";
+p_c1[5]="bxlxezdj";
+p_qp1[5]="bingx";
+p_qp2[5]="xi";
+p_c2[6]="并线";
+p_c3[6]="340";
+p_c1[6]="bxlsegdh";
+p_qp1[6]="bingx";
+p_qp2[6]="xian";
+p_c2[7]="并享";
+p_c3[7]="340";
+p_c1[7]="bxltekdz";
+p_qp1[7]="bingx";
+p_qp2[7]="xiang";
+p_c2[8]="兵饷";
+p_c3[8]="340";
+p_c1[8]="bxqsppdj";
+p_qp1[8]="bingx";
+p_qp2[8]="xiang";
+p_c2[9]="并写";
+p_c3[9]="340";
+p_c1[9]="bxlgehdh";
+p_qp1[9]="bingx";
+p_qp2[9]="xie";
+p_c2[10]="冰心";
+p_c3[10]="340";
+p_c1[10]="bxllzvnd";
+p_qp1[10]="bingx";
+p_qp2[10]="xin";
+p_c2[11]="柄新";
+p_c3[11]="340";
+p_c1[11]="bxmqhcns";
+p_qp1[11]="bingx";
+p_qp2[11]="xin";
+p_c2[12]="饼形";
+p_c3[12]="340";
+p_c1[12]="bxskllkp";
+p_qp1[12]="bingx";
+p_qp2[12]="xing";
+p_c2[13]="病休";
+p_c3[13]="340";
+p_c1[13]="bxbrhcnn";
+p_qp1[13]="bingx";
+p_qp2[13]="xiu";
+p_c2[14]="并蓄";
+p_c3[14]="340";
+p_c1[14]="bxlcexdt";
+p_qp1[14]="bingx";
+p_qp2[14]="xu";
+p_c2[15]="冰须";
+p_c3[15]="340";
+p_c1[15]="bxlszcnb";
+p_qp1[15]="bingx";
+p_qp2[15]="xu";
+p_c2[16]="病锡";
+p_c3[16]="620";
+p_c1[16]="bxbjhrnw";
+p_qp1[16]="bingx";
+p_qp2[16]="xi";
+p_c2[17]="丙烯";
+p_c3[17]="620";
+p_c1[17]="bxhhjxrb";
+p_qp1[17]="bingx";
+p_qp2[17]="xi";
+p_c2[18]="冰隙";
+p_c3[18]="620";
+p_c1[18]="bxlezxnx";
+p_qp1[18]="bingx";
+p_qp2[18]="xi";
+p_c2[19]="冰系";
+p_c3[19]="620";
+p_c1[19]="bxlpzynx";
+p_qp1[19]="bingx";
+p_qp2[19]="xi";
+p_c2[20]="冰箱";
+p_c3[20]="620";
+p_c1[20]="bxlzzmnm";
+p_qp1[20]="bingx";
+p_qp2[20]="xiang";
+p_c2[21]="冰鞋";
+p_c3[21]="620";
+p_c1[21]="bxlgztnt";
+p_qp1[21]="bingx";
+p_qp2[21]="xie";
+p_c2[22]="冰屑";
+p_c3[22]="620";
+// This code recurs at entry 30 ("冰消"), so a code can map to more than one phrase. Keep both
+// entries.
+p_c1[22]="bxlszxny";
+p_qp1[22]="bingx";
+p_qp2[22]="xie";
+p_c2[23]="饼屑";
+p_c3[23]="620";
+p_c1[23]="bxsslxky";
+p_qp1[23]="bingx";
+p_qp2[23]="xie";
+p_c2[24]="柄芯";
+p_c3[24]="620";
+p_c1[24]="bxmchsnv";
+p_qp1[24]="bingx";
+p_qp2[24]="xin";
+p_c2[25]="秉性";
+p_c3[25]="620";
+p_c1[25]="bxhxgnhh";
+p_qp1[25]="bingx";
+p_qp2[25]="xing";
+p_c2[26]="冰熊";
+p_c3[26]="620";
+p_c1[26]="bxlnzsnd";
+p_qp1[26]="bingx";
+p_qp2[26]="xiong";
+p_c2[27]="冰穴";
+p_c3[27]="620";
+p_c1[27]="bxlgzpnn";
+p_qp1[27]="bingx";
+p_qp2[27]="xue";
+p_c2[28]="冰血";
+p_c3[28]="620";
+p_c1[28]="bxlpzknd";
+p_qp1[28]="bingx";
+p_qp2[28]="xue";
+p_c2[29]="冰雪";
+p_c3[29]="620";
+p_c1[29]="bxlyzgnh";
+p_qp1[29]="bingx";
+p_qp2[29]="xue";
+p_c2[30]="冰消";
+p_c3[30]="4320";
+p_c1[30]="bxlszxny";
+p_qp1[30]="bingx";
+p_qp2[30]="xiao";
+p_c2[31]="丙戌";
+p_c3[31]="4320";
+p_c1[31]="bxhgjprh";
+p_qp1[31]="bingx";
+p_qp2[31]="xu";
+p_c2[32]="禀性";
+// The weight 50320 is the largest in this method and comes last, as in the other fills.
+p_c3[32]="50320";
+p_c1[32]="bxtxhnsh";
+p_qp1[32]="bingx";
+p_qp2[32]="xing";
+        }
+    }
+}

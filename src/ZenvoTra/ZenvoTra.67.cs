@@ -1,0 +1,794 @@
+using System.Windows.Forms;
+
+namespace ZenvoTra
+{
+    /// <summary>
+    /// Static holder for one block of two-character word entries. The five arrays are parallel:
+    /// index i in each describes the same word. Nothing here allocates them, so they must be
+    /// created before fuj1 or fuk1 runs, or the first store throws NullReferenceException.
+    /// </summary>
+    public class ZenvoTra
+    {
+        /// <summary>
+        /// Letter code per entry, always eight letters here. The first two are the initials of both
+        /// syllables ("fj" or "fk"). Lookup by typed initials can rely on that prefix.
+        /// </summary>
+        public static string[] p_c1;
+        /// <summary>
+        /// The two-character word itself, the text offered as a candidate.
+        /// </summary>
+        public static string[] p_c2;
+        /// <summary>
+        /// Rank value kept as a string. Within each block the values only rise with the index (321,
+        /// 340, 620, 4320, 50320, 600320). Compared as text, "4320" sorts before "620", so any
+        /// ordering by this field must parse it as a number first.
+        /// </summary>
+        public static string[] p_c3;
+        /// <summary>
+        /// Pinyin of the first syllable. Every entry in a block carries the same value ("fuj" in
+        /// fuj1, "fuk" in fuk1), so it names the block rather than the exact syllable "fu".
+        /// </summary>
+        public static string[] p_qp1;
+        /// <summary>
+        /// Pinyin of the second syllable, such as "jiu" or "kang". Words that share it can be told
+        /// apart only by p_c2 and p_c1.
+        /// </summary>
+        public static string[] p_qp2;
+
+        /// <summary>
+        /// Fills indices 0 through 101, so every array needs at least 102 slots or an
+        /// IndexOutOfRangeException stops the load partway. Each index is written in all five
+        /// arrays in turn. An index left out of any one array would pair one word's fields with
+        /// another's. Entries appear in ascending rank, and within one rank they are grouped by
+        /// second syllable. A new entry should go where its rank puts it, and every index after it
+        /// must shift so the arrays stay parallel.
+        /// </summary>
+        public static void fuj1()
+        {
+            // Index 0 holds the lowest rank in the block, 321. It is the only entry at that value
+            // here, and fuk1 does the same.
+            p_c2[0] = "佛就";
+            p_c3[0] = "321";
+            p_c1[0] = "fjrjgydd";
+            p_qp1[0] = "fuj";
+            p_qp2[0] = "jiu";
+            p_c2[1] = "俯就";
+            p_c3[1] = "321";
+            p_c1[1] = "fjrjgyfd";
+            p_qp1[1] = "fuj";
+            p_qp2[1] = "jiu";
+            p_c2[2] = "辅机";
+            p_c3[2] = "340";
+            p_c1[2] = "fjcmfpdw";
+            p_qp1[2] = "fuj";
+            p_qp2[2] = "ji";
+            p_c2[3] = "附机";
+            p_c3[3] = "340";
+            p_c1[3] = "fjemrpcw";
+            p_qp1[3] = "fuj";
+            p_qp2[3] = "ji";
+            p_c2[4] = "副机";
+            p_c3[4] = "340";
+            p_c1[4] = "fjfmspzw";
+            p_qp1[4] = "fuj";
+            p_qp2[4] = "ji";
+            p_c2[5] = "福机";
+            p_c3[5] = "340";
+            p_c1[5] = "fjsmhptw";
+            p_qp1[5] = "fuj";
+            p_qp2[5] = "ji";
+            p_c2[6] = "夫家";
+            p_c3[6] = "340";
+            p_c1[6] = "fjegpcnn";
+            p_qp1[6] = "fuj";
+            p_qp2[6] = "jia";
+            p_c2[7] = "附加";
+            p_c3[7] = "340";
+            p_c1[7] = "fjelrjch";
+            p_qp1[7] = "fuj";
+            p_qp2[7] = "jia";
+            p_c2[8] = "富家";
+            p_c3[8] = "340";
+            p_c1[8] = "fjgghctn";
+            p_qp1[8] = "fuj";
+            p_qp2[8] = "jia";
+            p_c2[9] = "佛家";
+            p_c3[9] = "340";
+            p_c1[9] = "fjrggcdn";
+            p_qp1[9] = "fuj";
+            p_qp2[9] = "jia";
+            p_c2[10] = "付家";
+            p_c3[10] = "340";
+            p_c1[10] = "fjrgscdn";
+            p_qp1[10] = "fuj";
+            p_qp2[10] = "jia";
+            p_c2[11] = "福家";
+            p_c3[11] = "340";
+            p_c1[11] = "fjsghctn";
+            p_qp1[11] = "fuj";
+            p_qp2[11] = "jia";
+            p_c2[12] = "符家";
+            p_c3[12] = "340";
+            p_c1[12] = "fjzgrccn";
+            p_qp1[12] = "fuj";
+            p_qp2[12] = "jia";
+            p_c2[13] = "符江";
+            p_c3[13] = "340";
+            p_c1[13] = "fjzsrecs";
+            p_qp1[13] = "fuj";
+            p_qp2[13] = "jiang";
+            p_c2[14] = "佛教";
+            p_c3[14] = "340";
+            p_c1[14] = "fjrxgbdx";
+            p_qp1[14] = "fuj";
+            p_qp2[14] = "jiao";
+            p_c2[15] = "副阶";
+            p_c3[15] = "340";
+            p_c1[15] = "fjfesrzd";
+            p_qp1[15] = "fuj";
+            p_qp2[15] = "jie";
+            p_c2[16] = "附近";
+            p_c3[16] = "340";
+            p_c1[16] = "fjejrdcw";
+            p_qp1[16] = "fuj";
+            p_qp2[16] = "jin";
+            p_c2[17] = "福金";
+            p_c3[17] = "340";
+            p_c1[17] = "fjsqhdtd";
+            p_qp1[17] = "fuj";
+            p_qp2[17] = "jin";
+            p_c2[18] = "佛经";
+            p_c3[18] = "340";
+            p_c1[18] = "fjrsgzdg";
+            p_qp1[18] = "fuj";
+            p_qp2[18] = "jing";
+            p_c2[19] = "复句";
+            p_c3[19] = "340";
+            p_c1[19] = "fjbbrjfh";
+            p_qp1[19] = "fuj";
+            p_qp2[19] = "ju";
+            p_c2[20] = "傅娟";
+            p_c3[20] = "340";
+            p_c1[20] = "fjrnfkcy";
+            p_qp1[20] = "fuj";
+            p_qp2[20] = "juan";
+            // The rank rises from 340 to 620 here, and the second syllables start again from "ji".
+            // Grouping by syllable applies only within one rank value.
+            p_c2[21] = "复击";
+            p_c3[21] = "620";
+            p_c1[21] = "fjbersfk";
+            p_qp1[21] = "fuj";
+            p_qp2[21] = "ji";
+            p_c2[22] = "复基";
+            p_c3[22] = "620";
+            p_c1[22] = "fjbqrsfh";
+            p_qp1[22] = "fuj";
+            p_qp2[22] = "ji";
+            p_c2[23] = "负极";
+            p_c3[23] = "620";
+            p_c1[23] = "fjdmjwrr";
+            p_qp1[23] = "fuj";
+            p_qp2[23] = "ji";
+            p_c2[24] = "富集";
+            p_c3[24] = "620";
+            p_c1[24] = "fjgzhctn";
+            p_qp1[24] = "fuj";
+            p_qp2[24] = "ji";
+            p_c2[25] = "伏击";
+            p_c3[25] = "620";
+            p_c1[25] = "fjredsdk";
+            p_qp1[25] = "fuj";
+            p_qp2[25] = "ji";
+            p_c2[26] = "付给";
+            p_c3[26] = "620";
+            p_c1[26] = "fjrssrdk";
+            p_qp1[26] = "fuj";
+            p_qp2[26] = "ji";
+            p_c2[27] = "福基";
+            p_c3[27] = "620";
+            p_c1[27] = "fjsqhsth";
+            p_qp1[27] = "fuj";
+            p_qp2[27] = "ji";
+            p_c2[28] = "福吉";
+            p_c3[28] = "620";
+            p_c1[28] = "fjsshjth";
+            p_qp1[28] = "fuj";
+            p_qp2[28] = "ji";
+            p_c2[29] = "福记";
+            p_c3[29] = "620";
+            p_c1[29] = "fjsyhgtv";
+            p_qp1[29] = "fuj";
+            p_qp2[29] = "ji";
+            p_c2[30] = "符记";
+            p_c3[30] = "620";
+            p_c1[30] = "fjzyrgcv";
+            p_qp1[30] = "fuj";
+            p_qp2[30] = "ji";
+            p_c2[31] = "负价";
+            p_c3[31] = "620";
+            p_c1[31] = "fjdrjrrd";
+            p_qp1[31] = "fuj";
+            p_qp2[31] = "jia";
+            p_c2[32] = "副价";
+            p_c3[32] = "620";
+            p_c1[32] = "fjfrsrzd";
+            p_qp1[32] = "fuj";
+            p_qp2[32] = "jia";
+            p_c2[33] = "富甲";
+            p_c3[33] = "620";
+            p_c1[33] = "fjgkhhts";
+            p_qp1[33] = "fuj";
+            p_qp2[33] = "jia";
+            p_c2[34] = "傅佳";
+            p_c3[34] = "620";
+            p_c1[34] = "fjrrftct";
+            p_qp1[34] = "fuj";
+            p_qp2[34] = "jia";
+            p_c2[35] = "付价";
+            p_c3[35] = "620";
+            p_c1[35] = "fjrrsrdd";
+            p_qp1[35] = "fuj";
+            p_qp2[35] = "jia";
+            p_c2[36] = "浮架";
+            p_c3[36] = "620";
+            p_c1[36] = "fjsjsczn";
+            p_qp1[36] = "fuj";
+            p_qp2[36] = "jia";
+            p_c2[37] = "福贾";
+            p_c3[37] = "620";
+            p_c1[37] = "fjsxhjtr";
+            p_qp1[37] = "fuj";
+            p_qp2[37] = "jia";
+            p_c2[38] = "复见";
+            p_c3[38] = "620";
+            p_c1[38] = "fjbjrpfv";
+            p_qp1[38] = "fuj";
+            p_qp2[38] = "jian";
+            p_c2[39] = "复检";
+            p_c3[39] = "620";
+            p_c1[39] = "fjbmrrfe";
+            p_qp1[39] = "fuj";
+            p_qp2[39] = "jian";
+            p_c2[40] = "复件";
+            p_c3[40] = "620";
+            p_c1[40] = "fjbrrbfs";
+            p_qp1[40] = "fuj";
+            p_qp2[40] = "jian";
+            p_c2[41] = "复建";
+            p_c3[41] = "620";
+            p_c1[41] = "fjbyrwfn";
+            p_qp1[41] = "fuj";
+            p_qp2[41] = "jian";
+            p_c2[42] = "辅剪";
+            p_c3[42] = "620";
+            p_c1[42] = "fjcqfzdp";
+            p_qp1[42] = "fuj";
+            p_qp2[42] = "jian";
+            p_c2[43] = "附件";
+            p_c3[43] = "620";
+            p_c1[43] = "fjerrbcs";
+            p_qp1[43] = "fuj";
+            p_qp2[43] = "jian";
+            p_c2[44] = "富建";
+            p_c3[44] = "620";
+            p_c1[44] = "fjgyhwtn";
+            p_qp1[44] = "fuj";
+            p_qp2[44] = "jian";
+            p_c2[45] = "伏见";
+            p_c3[45] = "620";
+            p_c1[45] = "fjrjdpdv";
+            p_qp1[45] = "fuj";
+            p_qp2[45] = "jian";
+            p_c2[46] = "福建";
+            p_c3[46] = "620";
+            p_c1[46] = "fjsyhwtn";
+            p_qp1[46] = "fuj";
+            p_qp2[46] = "jian";
+            p_c2[47] = "腹间";
+            p_c3[47] = "620";
+            p_c1[47] = "fjymbkfh";
+            p_qp1[47] = "fuj";
+            p_qp2[47] = "jian";
+            p_c2[48] = "副将";
+            p_c3[48] = "620";
+            p_c1[48] = "fjfpsxzc";
+            p_qp1[48] = "fuj";
+            p_qp2[48] = "jiang";
+            p_c2[49] = "府将";
+            p_c3[49] = "620";
+            p_c1[49] = "fjgprxcc";
+            p_qp1[49] = "fuj";
+            p_qp2[49] = "jiang";
+            p_c2[50] = "福将";
+            p_c3[50] = "620";
+            p_c1[50] = "fjsphxtc";
+            p_qp1[50] = "fuj";
+            p_qp2[50] = "jiang";
+            p_c2[51] = "复交";
+            p_c3[51] = "620";
+            p_c1[51] = "fjblrpfn";
+            p_qp1[51] = "fuj";
+            p_qp2[51] = "jiao";
+            p_c2[52] = "复绞";
+            p_c3[52] = "620";
+            p_c1[52] = "fjbsrlfx";
+            p_qp1[52] = "fuj";
+            p_qp2[52] = "jiao";
+            p_c2[53] = "敷脚";
+            p_c3[53] = "620";
+            p_c1[53] = "fjfybqxj";
+            p_qp1[53] = "fuj";
+            p_qp2[53] = "jiao";
+            p_c2[54] = "釜脚";
+            p_c3[54] = "620";
+            p_c1[54] = "fjfywqlj";
+            p_qp1[54] = "fuj";
+            p_qp2[54] = "jiao";
+            p_c2[55] = "俯角";
+            p_c3[55] = "620";
+            p_c1[55] = "fjrdgyfs";
+            p_qp1[55] = "fuj";
+            p_qp2[55] = "jiao";
+            p_c2[56] = "富杰";
+            p_c3[56] = "620";
+            p_c1[56] = "fjgmhstd";
+            p_qp1[56] = "fuj";
+            p_qp2[56] = "jie";
+            p_c2[57] = "富姐";
+            p_c3[57] = "620";
+            p_c1[57] = "fjgnhyth";
+            p_qp1[57] = "fuj";
+            p_qp2[57] = "jie";
+            p_c2[58] = "腹结";
+            p_c3[58] = "620";
+            p_c1[58] = "fjysbsfk";
+            p_qp1[58] = "fuj";
+            p_qp2[58] = "jie";
+            p_c2[59] = "符节";
+            p_c3[59] = "620";
+            p_c1[59] = "fjzcrzcs";
+            p_qp1[59] = "fuj";
+            p_qp2[59] = "jie";
+            p_c2[60] = "复进";
+            p_c3[60] = "620";
+            p_c1[60] = "fjbjrdfw";
+            p_qp1[60] = "fuj";
+            p_qp2[60] = "jin";
+            p_c2[61] = "富锦";
+            p_c3[61] = "620";
+            p_c1[61] = "fjgjhbtj";
+            p_qp1[61] = "fuj";
+            p_qp2[61] = "jin";
+            p_c2[62] = "富津";
+            p_c3[62] = "620";
+            p_c1[62] = "fjgshyte";
+            p_qp1[62] = "fuj";
+            p_qp2[62] = "jin";
+            p_c2[63] = "福进";
+            p_c3[63] = "620";
+            p_c1[63] = "fjsjhdtw";
+            p_qp1[63] = "fuj";
+            p_qp2[63] = "jin";
+            p_c2[64] = "福津";
+            p_c3[64] = "620";
+            p_c1[64] = "fjsshyte";
+            p_qp1[64] = "fuj";
+            p_qp2[64] = "jin";
+            p_c2[65] = "扶进";
+            p_c3[65] = "620";
+            p_c1[65] = "fjtjedrw";
+            p_qp1[65] = "fuj";
+            p_qp2[65] = "jin";
+            p_c2[66] = "复晶";
+            p_c3[66] = "620";
+            p_c1[66] = "fjbrrrfr";
+            p_qp1[66] = "fuj";
+            p_qp2[66] = "jing";
+            p_c2[67] = "负荆";
+            p_c3[67] = "620";
+            p_c1[67] = "fjdcjkrd";
+            p_qp1[67] = "fuj";
+            p_qp2[67] = "jing";
+            p_c2[68] = "副井";
+            p_c3[68] = "620";
+            p_c1[68] = "fjfespzs";
+            p_qp1[68] = "fuj";
+            p_qp2[68] = "jing";
+            p_c2[69] = "副景";
+            p_c3[69] = "620";
+            p_c1[69] = "fjfrstzx";
+            p_qp1[69] = "fuj";
+            p_qp2[69] = "jing";
+            p_c2[70] = "富景";
+            p_c3[70] = "620";
+            p_c1[70] = "fjgrhttx";
+            p_qp1[70] = "fuj";
+            p_qp2[70] = "jing";
+            p_c2[71] = "富京";
+            p_c3[71] = "620";
+            p_c1[71] = "fjgthktx";
+            p_qp1[71] = "fuj";
+            p_qp2[71] = "jing";
+            p_c2[72] = "付静";
+            p_c3[72] = "620";
+            p_c1[72] = "fjrqsddz";
+            p_qp1[72] = "fuj";
+            p_qp2[72] = "jing";
+            p_c2[73] = "福井";
+            p_c3[73] = "620";
+            p_c1[73] = "fjsehpts";
+            p_qp1[73] = "fuj";
+            p_qp2[73] = "jing";
+            p_c2[74] = "福景";
+            p_c3[74] = "620";
+            p_c1[74] = "fjsrhttx";
+            p_qp1[74] = "fuj";
+            p_qp2[74] = "jing";
+            p_c2[75] = "腹径";
+            p_c3[75] = "620";
+            p_c1[75] = "fjycbzfg";
+            p_qp1[75] = "fuj";
+            p_qp2[75] = "jing";
+            p_c2[76] = "赴京";
+            p_c3[76] = "620";
+            p_c1[76] = "fjztskdx";
+            p_qp1[76] = "fuj";
+            p_qp2[76] = "jing";
+            p_c2[77] = "复旧";
+            p_c3[77] = "620";
+            p_c1[77] = "fjbsrkfh";
+            p_qp1[77] = "fuj";
+            p_qp2[77] = "jiu";
+            p_c2[78] = "负疚";
+            p_c3[78] = "620";
+            p_c1[78] = "fjdbjdrn";
+            p_qp1[78] = "fuj";
+            p_qp2[78] = "jiu";
+            p_c2[79] = "腐旧";
+            p_c3[79] = "620";
+            p_c1[79] = "fjfsnkrh";
+            p_qp1[79] = "fuj";
+            p_qp2[79] = "jiu";
+            p_c2[80] = "福久";
+            p_c3[80] = "620";
+            p_c1[80] = "fjsphztn";
+            p_qp1[80] = "fuj";
+            p_qp2[80] = "jiu";
+            p_c2[81] = "赴救";
+            p_c3[81] = "620";
+            p_c1[81] = "fjzqsbdx";
+            p_qp1[81] = "fuj";
+            p_qp2[81] = "jiu";
+            p_c2[82] = "复局";
+            p_c3[82] = "620";
+            p_c1[82] = "fjbsrzfk";
+            p_qp1[82] = "fuj";
+            p_qp2[82] = "ju";
+            p_c2[83] = "附具";
+            p_c3[83] = "620";
+            p_c1[83] = "fjemrhcb";
+            p_qp1[83] = "fuj";
+            p_qp2[83] = "ju";
+            p_c2[84] = "附聚";
+            p_c3[84] = "620";
+            p_c1[84] = "fjeqrrcn";
+            p_qp1[84] = "fuj";
+            p_qp2[84] = "ju";
+            p_c2[85] = "福聚";
+            p_c3[85] = "620";
+            p_c1[85] = "fjsqhrtn";
+            p_qp1[85] = "fuj";
+            p_qp2[85] = "ju";
+            p_c2[86] = "福居";
+            p_c3[86] = "620";
+            p_c1[86] = "fjsshstk";
+            p_qp1[86] = "fuj";
+            p_qp2[86] = "ju";
+            p_c2[87] = "附卷";
+            p_c3[87] = "620";
+            p_c1[87] = "fjelrfcj";
+            p_qp1[87] = "fuj";
+            p_qp2[87] = "juan";
+            p_c2[88] = "附捐";
+            p_c3[88] = "620";
+            p_c1[88] = "fjetrkcy";
+            p_qp1[88] = "fuj";
+            p_qp2[88] = "juan";
+            p_c2[89] = "复决";
+            p_c3[89] = "620";
+            p_c1[89] = "fjblrgfr";
+            p_qp1[89] = "fuj";
+            p_qp2[89] = "jue";
+            p_c2[90] = "肤觉";
+            p_c3[90] = "620";
+            p_c1[90] = "fjysegrj";
+            p_qp1[90] = "fuj";
+            p_qp2[90] = "jue";
+            p_c2[91] = "夫君";
+            p_c3[91] = "620";
+            p_c1[91] = "fjeypjnh";
+            p_qp1[91] = "fuj";
+            p_qp2[91] = "jun";
+            p_c2[92] = "副军";
+            p_c3[92] = "620";
+            p_c1[92] = "fjfgsfzs";
+            p_qp1[92] = "fuj";
+            p_qp2[92] = "jun";
+            p_c2[93] = "富君";
+            p_c3[93] = "620";
+            p_c1[93] = "fjgyhjth";
+            p_qp1[93] = "fuj";
+            p_qp2[93] = "jun";
+            // The 4320 entries start here. The rank string grows longer as well as larger, from
+            // three digits to four, five and then six.
+            p_c2[94] = "附骥";
+            p_c3[94] = "4320";
+            p_c1[94] = "fjemrbcg";
+            p_qp1[94] = "fuj";
+            p_qp2[94] = "ji";
+            p_c2[95] = "腹肌";
+            p_c3[95] = "4320";
+            p_c1[95] = "fjyybpfw";
+            p_qp1[95] = "fuj";
+            p_qp2[95] = "ji";
+            p_c2[96] = "苻坚";
+            p_c3[96] = "4320";
+            p_c1[96] = "fjcdryct";
+            p_qp1[96] = "fuj";
+            p_qp2[96] = "jian";
+            p_c2[97] = "复接";
+            p_c3[97] = "4320";
+            p_c1[97] = "fjbtrlfn";
+            p_qp1[97] = "fuj";
+            p_qp2[97] = "jie";
+            p_c2[98] = "负筋";
+            p_c3[98] = "4320";
+            p_c1[98] = "fjdzjyrl";
+            p_qp1[98] = "fuj";
+            p_qp2[98] = "jin";
+            p_c2[99] = "福晋";
+            p_c3[99] = "4320";
+            p_c1[99] = "fjsyhkth";
+            p_qp1[99] = "fuj";
+            p_qp2[99] = "jin";
+            // Only one entry each carries rank 50320 and 600320, and they are the last two in the
+            // block. A word added at a higher rank belongs after index 101, which raises the array
+            // size this method needs.
+            p_c2[100] = "复榘";
+            p_c3[100] = "50320";
+            p_c1[100] = "fjbjrcfn";
+            p_qp1[100] = "fuj";
+            p_qp2[100] = "ju";
+            // Last index written by fuj1. Slots above 101 are left as they were.
+            p_c2[101] = "傅珏";
+            p_c3[101] = "600320";
+            p_c1[101] = "fjrwfwcd";
+            p_qp1[101] = "fuj";
+            p_qp2[101] = "jue";
+            //end of fuj1
+        }
+
+
+
+
+
+        /// <summary>
+        /// Fills indices 0 through 39, so the arrays need at least 40 slots. This writes into the
+        /// same static arrays as fuj1 and does not clear them. If fuj1 ran first, indices 40
+        /// through 101 still hold its "fuj" entries after this returns. Any reader that walks past
+        /// index 39 for this block would see them, unless it stops at 40 or checks p_qp1.
+        /// </summary>
+        public static void fuk1()
+        {
+            // As in fuj1, the single 321 entry comes first, followed by the 340 group.
+            p_c2[0] = "佛可";
+            p_c3[0] = "321";
+            p_c1[0] = "fkrdgjdh";
+            p_qp1[0] = "fuk";
+            p_qp2[0] = "ke";
+            p_c2[1] = "富凯";
+            p_c3[1] = "340";
+            p_c1[1] = "fkgqhptw";
+            p_qp1[1] = "fuk";
+            p_qp2[1] = "kai";
+            p_c2[2] = "赴考";
+            p_c3[2] = "340";
+            p_c1[2] = "fkzlshdw";
+            p_qp1[2] = "fuk";
+            p_qp2[2] = "kao";
+            p_c2[3] = "复课";
+            p_c3[3] = "340";
+            p_c1[3] = "fkbyrjfb";
+            p_qp1[3] = "fuk";
+            p_qp2[3] = "ke";
+            p_c2[4] = "副科";
+            p_c3[4] = "340";
+            p_c1[4] = "fkfhslzs";
+            p_qp1[4] = "fuk";
+            p_qp2[4] = "ke";
+            p_c2[5] = "妇科";
+            p_c3[5] = "340";
+            p_c1[5] = "fknhglhs";
+            p_qp1[5] = "fuk";
+            p_qp2[5] = "ke";
+            p_c2[6] = "福克";
+            p_c3[6] = "340";
+            p_c1[6] = "fksghptv";
+            p_qp1[6] = "fuk";
+            p_qp2[6] = "ke";
+            p_c2[7] = "浮克";
+            p_c3[7] = "340";
+            p_c1[7] = "fksgspzv";
+            p_qp1[7] = "fuk";
+            p_qp2[7] = "ke";
+            p_c2[8] = "浮空";
+            p_c3[8] = "340";
+            p_c1[8] = "fksxsezs";
+            p_qp1[8] = "fuk";
+            p_qp2[8] = "kong";
+            p_c2[9] = "腹空";
+            p_c3[9] = "340";
+            p_c1[9] = "fkyxbefs";
+            p_qp1[9] = "fuk";
+            p_qp2[9] = "kong";
+            p_c2[10] = "富口";
+            p_c3[10] = "340";
+            p_c1[10] = "fkgshzth";
+            p_qp1[10] = "fuk";
+            p_qp2[10] = "kou";
+            p_c2[11] = "福口";
+            p_c3[11] = "340";
+            p_c1[11] = "fksshzth";
+            p_qp1[11] = "fuk";
+            p_qp2[11] = "kou";
+            p_c2[12] = "浮框";
+            p_c3[12] = "340";
+            p_c1[12] = "fksmsfzw";
+            p_qp1[12] = "fuk";
+            p_qp2[12] = "kuang";
+            // Rank 620 begins at index 13 here, so group boundaries differ between the two blocks.
+            // Code that assumes fixed index ranges per rank would need separate ranges for fuj1
+            // and fuk1.
+            p_c2[13] = "夫卡";
+            p_c3[13] = "620";
+            p_c1[13] = "fkespsnd";
+            p_qp1[13] = "fuk";
+            p_qp2[13] = "ka";
+            p_c2[14] = "复刊";
+            p_c3[14] = "620";
+            p_c1[14] = "fkbgrsfz";
+            p_qp1[14] = "fuk";
+            p_qp2[14] = "kan";
+            p_c2[15] = "附刊";
+            p_c3[15] = "620";
+            p_c1[15] = "fkegrscz";
+            p_qp1[15] = "fuk";
+            p_qp2[15] = "kan";
+            p_c2[16] = "副刊";
+            p_c3[16] = "620";
+            p_c1[16] = "fkfgsszz";
+            p_qp1[16] = "fuk";
+            p_qp2[16] = "kan";
+            p_c2[17] = "俯看";
+            p_c3[17] = "620";
+            p_c1[17] = "fkrsgrfh";
+            p_qp1[17] = "fuk";
+            p_qp2[17] = "kan";
+            p_c2[18] = "富康";
+            p_c3[18] = "620";
+            p_c1[18] = "fkgghjts";
+            p_qp1[18] = "fuk";
+            p_qp2[18] = "kang";
+            p_c2[19] = "阜康";
+            p_c3[19] = "620";
+            p_c1[19] = "fkhggjss";
+            p_qp1[19] = "fuk";
+            p_qp2[19] = "kang";
+            p_c2[20] = "福康";
+            p_c3[20] = "620";
+            p_c1[20] = "fksghjts";
+            p_qp1[20] = "fuk";
+            p_qp2[20] = "kang";
+            p_c2[21] = "福烤";
+            p_c3[21] = "620";
+            p_c1[21] = "fkshhltw";
+            p_qp1[21] = "fuk";
+            p_qp2[21] = "kao";
+            p_c2[22] = "副壳";
+            p_c3[22] = "620";
+            p_c1[22] = "fkfssgzj";
+            p_qp1[22] = "fuk";
+            p_qp2[22] = "ke";
+            p_c2[23] = "福客";
+            p_c3[23] = "620";
+            p_c1[23] = "fksghftk";
+            p_qp1[23] = "fuk";
+            p_qp2[23] = "ke";
+            p_c2[24] = "复垦";
+            p_c3[24] = "620";
+            p_c1[24] = "fkbgrsfh";
+            p_qp1[24] = "fuk";
+            p_qp2[24] = "ken";
+            p_c2[25] = "府库";
+            p_c3[25] = "620";
+            p_c1[25] = "fkggrfcs";
+            p_qp1[25] = "fuk";
+            p_qp2[25] = "ku";
+            p_c2[26] = "佛窟";
+            p_c3[26] = "620";
+            p_c1[26] = "fkrxgsdc";
+            p_qp1[26] = "fuk";
+            p_qp2[26] = "ku";
+            p_c2[27] = "福库";
+            p_c3[27] = "620";
+            p_c1[27] = "fksghfts";
+            p_qp1[27] = "fuk";
+            p_qp2[27] = "ku";
+            p_c2[28] = "浮夸";
+            p_c3[28] = "620";
+            p_c1[28] = "fksdsezw";
+            p_qp1[28] = "fuk";
+            p_qp2[28] = "kua";
+            p_c2[29] = "幅宽";
+            p_c3[29] = "620";
+            p_c1[29] = "fkjghctj";
+            p_qp1[29] = "fuk";
+            p_qp2[29] = "kuan";
+            p_c2[30] = "付款";
+            p_c3[30] = "620";
+            p_c1[30] = "fkrsssdq";
+            p_qp1[30] = "fuk";
+            p_qp2[30] = "kuan";
+            p_c2[31] = "富矿";
+            p_c3[31] = "620";
+            p_c1[31] = "fkgshttp";
+            p_qp1[31] = "fuk";
+            p_qp2[31] = "kuang";
+            p_c2[32] = "浮亏";
+            p_c3[32] = "620";
+            p_c1[32] = "fkshshzw";
+            p_qp1[32] = "fuk";
+            p_qp2[32] = "kui";
+            p_c2[33] = "富坤";
+            p_c3[33] = "620";
+            p_c1[33] = "fkgthrts";
+            p_qp1[33] = "fuk";
+            p_qp2[33] = "kun";
+            p_c2[34] = "扶困";
+            p_c3[34] = "620";
+            p_c1[34] = "fktkecrd";
+            p_qp1[34] = "fuk";
+            p_qp2[34] = "kun";
+            // The 4320 group starts at index 35 and ends at 36.
+            p_c2[35] = "佛龛";
+            p_c3[35] = "4320";
+            p_c1[35] = "fkrhgydp";
+            p_qp1[35] = "fuk";
+            p_qp2[35] = "kan";
+            p_c2[36] = "俯瞰";
+            p_c3[36] = "4320";
+            p_c1[36] = "fkrmggff";
+            p_qp1[36] = "fuk";
+            p_qp2[36] = "kan";
+            // Two entries share rank 50320 here, where fuj1 has one.
+            p_c2[37] = "富坑";
+            p_c3[37] = "50320";
+            p_c1[37] = "fkgthttj";
+            p_qp1[37] = "fuk";
+            p_qp2[37] = "keng";
+            p_c2[38] = "付坑";
+            p_c3[38] = "50320";
+            p_c1[38] = "fkrtstdj";
+            p_qp1[38] = "fuk";
+            p_qp2[38] = "keng";
+            // Index 39 is the last slot written and the only entry with rank 600040. That differs
+            // from the 600320 that ends fuj1, so the top rank value is not shared between blocks.
+            p_c2[39] = "滏口";
+            p_c3[39] = "600040";
+            p_c1[39] = "fkssfzwh";
+            p_qp1[39] = "fuk";
+            p_qp2[39] = "kou";
+            //end of fuk
+        }
+    }
+}

@@ -1,0 +1,239 @@
+namespace ZenvoTra
+{
+    public partial class ZenvoTra
+    {
+        /// <summary>
+        /// Fills entries 0 to 41 of the shared tables for syllable group "gec". Each entry is five
+        /// parallel values at the same index: the word in p_c2, its weight in p_c3, its code in
+        /// p_c1, the first syllable group in p_qp1 and the second syllable in p_qp2. Slots past 41
+        /// are not touched here. If any table is shorter than 42, the first write past its end
+        /// throws IndexOutOfRangeException.
+        /// </summary>
+        public static void gec1()
+        {
+            // Entries run in ascending numeric order of the p_c3 weight: 41, 60, 321, 340, 620,
+            // then 4320. The order is numeric, not string order, since "41" comes before "321". A
+            // new entry goes inside the block with its weight, and everything after it shifts up
+            // one index.
+            p_c2[0]="个产";
+            p_c3[0]="41";
+            // The first two letters of each code are the initials of the two syllables. Here "gec"
+            // gives g and "chan" gives c, so the code starts "gc". All other entries in this group
+            // share that prefix.
+            p_c1[0]="gcptnlsc";
+            p_qp1[0]="gec";
+            // p_qp2 holds the full second syllable and is kept separate from the code. Different
+            // words can share it, as 个产, 各厂 and 各场 show.
+            p_qp2[0]="chan";
+            p_c2[1]="个车";
+            p_c3[1]="41";
+            p_c1[1]="gcpfnhss";
+            p_qp1[1]="gec";
+            p_qp2[1]="che";
+            p_c2[2]="个从";
+            p_c3[2]="41";
+            // Words with different first characters can share a weight and a second syllable, as
+            // 割除 and 革除 do. The code is the only field that tells them apart.
+            p_c1[2]="gcprnpsn";
+            p_qp1[2]="gec";
+            p_qp2[2]="cong";
+            p_c2[3]="个错";
+            p_c3[3]="41";
+            p_c1[3]="gcpjnnsr";
+            p_qp1[3]="gec";
+            p_qp2[3]="cuo";
+            p_c2[4]="各厂";
+            p_c3[4]="60";
+            p_c1[4]="gcfhjphp";
+            p_qp1[4]="gec";
+            p_qp2[4]="chang";
+            p_c2[5]="各车";
+            // The 4320 block is last and closes the table at index 41. An entry added after it
+            // becomes index 42.
+            p_c3[5]="60";
+            p_c1[5]="gcffjhhs";
+            p_qp1[5]="gec";
+            p_qp2[5]="che";
+            p_c2[6]="各次";
+            p_c3[6]="60";
+            p_c1[6]="gcfljdhr";
+            p_qp1[6]="gec";
+            p_qp2[6]="ci";
+            p_c2[7]="个菜";
+            p_c3[7]="321";
+            p_c1[7]="gcpcnssm";
+            p_qp1[7]="gec";
+            p_qp2[7]="cai";
+            p_c2[8]="个唱";
+            p_c3[8]="321";
+            p_c1[8]="gcpknrsr";
+            p_qp1[8]="gec";
+            p_qp2[8]="chang";
+            p_c2[9]="个冲";
+            p_c3[9]="321";
+            p_c1[9]="gcplnkss";
+            p_qp1[9]="gec";
+            p_qp2[9]="chong";
+            p_c2[10]="个臭";
+            p_c3[10]="321";
+            p_c1[10]="gcpzndsd";
+            p_qp1[10]="gec";
+            p_qp2[10]="chou";
+            p_c2[11]="个穿";
+            p_c3[11]="321";
+            p_c1[11]="gcpxnfsp";
+            p_qp1[11]="gec";
+            p_qp2[11]="chuan";
+            p_c2[12]="个词";
+            p_c3[12]="321";
+            p_c1[12]="gcpynzsk";
+            p_qp1[12]="gec";
+            p_qp2[12]="ci";
+            p_c2[13]="个粗";
+            p_c3[13]="321";
+            p_c1[13]="gcpmnysh";
+            p_qp1[13]="gec";
+            p_qp2[13]="cu";
+            p_c2[14]="个村";
+            p_c3[14]="321";
+            p_c1[14]="gcpmnssd";
+            p_qp1[14]="gec";
+            p_qp2[14]="cun";
+            p_c2[15]="各参";
+            p_c3[15]="340";
+            p_c1[15]="gcfmjdhs";
+            p_qp1[15]="gec";
+            p_qp2[15]="can";
+            p_c2[16]="各舱";
+            p_c3[16]="340";
+            p_c1[16]="gcfzjrhj";
+            p_qp1[16]="gec";
+            p_qp2[16]="cang";
+            p_c2[17]="各层";
+            p_c3[17]="340";
+            p_c1[17]="gcfsjhhm";
+            p_qp1[17]="gec";
+            p_qp2[17]="ceng";
+            p_c2[18]="各场";
+            p_c3[18]="340";
+            p_c1[18]="gcftjwhl";
+            p_qp1[18]="gec";
+            p_qp2[18]="chang";
+            p_c2[19]="各朝";
+            p_c3[19]="340";
+            p_c1[19]="gcfsjzhy";
+            p_qp1[19]="gec";
+            p_qp2[19]="chao";
+            p_c2[20]="各城";
+            p_c3[20]="340";
+            p_c1[20]="gcftjwhz";
+            p_qp1[20]="gec";
+            p_qp2[20]="cheng";
+            p_c2[21]="各持";
+            p_c3[21]="340";
+            p_c1[21]="gcftjthc";
+            p_qp1[21]="gec";
+            p_qp2[21]="chi";
+            p_c2[22]="各处";
+            p_c3[22]="340";
+            p_c1[22]="gcffjshd";
+            p_qp1[22]="gec";
+            p_qp2[22]="chu";
+            p_c2[23]="割除";
+            p_c3[23]="340";
+            p_c1[23]="gchesrzx";
+            p_qp1[23]="gec";
+            p_qp2[23]="chu";
+            p_c2[24]="革除";
+            p_c3[24]="340";
+            p_c1[24]="gcnezrhx";
+            p_qp1[24]="gec";
+            p_qp2[24]="chu";
+            p_c2[25]="各村";
+            p_c3[25]="340";
+            p_c1[25]="gcfmjshd";
+            p_qp1[25]="gec";
+            p_qp2[25]="cun";
+            p_c2[26]="隔仓";
+            p_c3[26]="620";
+            p_c1[26]="gcerhzsv";
+            p_qp1[26]="gec";
+            p_qp2[26]="cang";
+            p_c2[27]="隔舱";
+            p_c3[27]="620";
+            p_c1[27]="gcezhrsj";
+            p_qp1[27]="gec";
+            p_qp2[27]="cang";
+            p_c2[28]="割草";
+            p_c3[28]="620";
+            p_c1[28]="gchcsrzs";
+            p_qp1[28]="gec";
+            p_qp2[28]="cao";
+            p_c2[29]="隔层";
+            p_c3[29]="620";
+            p_c1[29]="gceshhsm";
+            p_qp1[29]="gec";
+            p_qp2[29]="ceng";
+            p_c2[30]="铬层";
+            p_c3[30]="620";
+            p_c1[30]="gcjsfhkm";
+            p_qp1[30]="gec";
+            p_qp2[30]="ceng";
+            p_c2[31]="阁层";
+            p_c3[31]="620";
+            p_c1[31]="gcmsfhkm";
+            p_qp1[31]="gec";
+            p_qp2[31]="ceng";
+            p_c2[32]="歌唱";
+            p_c3[32]="620";
+            p_c1[32]="gcgkdrrr";
+            p_qp1[32]="gec";
+            p_qp2[32]="chang";
+            p_c2[33]="隔潮";
+            p_c3[33]="620";
+            p_c1[33]="gceshssy";
+            p_qp1[33]="gec";
+            p_qp2[33]="chao";
+            p_c2[34]="隔成";
+            p_c3[34]="620";
+            p_c1[34]="gceghpsz";
+            p_qp1[34]="gec";
+            p_qp2[34]="cheng";
+            p_c2[35]="隔窗";
+            p_c3[35]="620";
+            p_c1[35]="gcexhpsx";
+            p_qp1[35]="gec";
+            p_qp2[35]="chuang";
+            p_c2[36]="歌词";
+            p_c3[36]="620";
+            p_c1[36]="gcgydzrk";
+            p_qp1[36]="gec";
+            p_qp2[36]="ci";
+            p_c2[37]="格仓";
+            p_c3[37]="4320";
+            p_c1[37]="gcmrfzkv";
+            p_qp1[37]="gec";
+            p_qp2[37]="cang";
+            p_c2[38]="阁臣";
+            p_c3[38]="4320";
+            p_c1[38]="gcmffsks";
+            p_qp1[38]="gec";
+            p_qp2[38]="chen";
+            p_c2[39]="格茨";
+            p_c3[39]="4320";
+            p_c1[39]="gcmcflkq";
+            p_qp1[39]="gec";
+            p_qp2[39]="ci";
+            p_c2[40]="葛村";
+            p_c3[40]="4320";
+            p_c1[40]="gccmrsrd";
+            p_qp1[40]="gec";
+            p_qp2[40]="cun";
+            p_c2[41]="格村";
+            p_c3[41]="4320";
+            p_c1[41]="gcmmfskd";
+            p_qp1[41]="gec";
+            p_qp2[41]="cun";
+        }
+    }
+}

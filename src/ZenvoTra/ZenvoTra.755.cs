@@ -1,0 +1,1006 @@
+using System.Windows.Forms;
+using System.Runtime.Serialization.Json;
+using System.Net.NetworkInformation;
+using System.Drawing.Imaging ;
+using Gma.UserActivityMonitor;
+
+
+//方差
+//房产
+//房车
+//方车
+//方尺
+//方从
+//放错
+//方才
+//方舱
+//方槽
+//访查
+//防长
+//方朝
+//方超
+//纺车
+//方辰
+//方程
+//方城
+//房虫
+//放出
+//放船
+//方创
+//方床
+//方窗
+//放醋
+//房村
+//方寸
+//方村
+//芳草
+//防拆
+//防潮
+//防尘
+//芳城
+//防城
+//纺成
+//坊城
+//防虫
+//防臭
+//纺绸
+//芳唇
+//芳醇
+//防刺
+//防磁
+//仿瓷
+//芳村
+//枋材
+//方岑
+//纺锤
+//房厝
+//方厝
+//放的
+//方的
+//放大
+//方大
+//放得
+//方得
+//房地
+//放点
+//房东
+//放对
+//方队
+//方对
+//方多
+//防的
+//放贷
+//房贷
+//方袋
+//放单
+//放胆
+//放荡
+//放倒
+//放到
+//方导
+//方德
+//方凳
+//方登
+//方灯
+//方底
+//方迪
+//放电
+//方垫
+//放刁
+//放碟
+//方碟
+//房顶
+//方定
+//方丁
+//方斗
+//放毒
+//方都
+//方盾
+//方墩
+//防弹
+//防盗
+//防倒
+//芳德
+//芳等
+//防敌
+//防滴
+//防丁
+//纺锭
+//防冻
+//芳都
+//防毒
+//坊都
+//防盾
+//放掉
+//防痘
+//方二
+//访俄
+//方法
+//放放
+//方方
+//放飞
+//放风
+//房费
+//防风
+//防范
+//芳芳
+//芳菲
+//防腐
+//仿佛
+//方凤
+//放个
+//房改
+//放高
+//方各
+//方根
+//放工
+//放狗
+//房管
+//方观
+//方管
+//访管
+//放光
+//方广
+//放过
+//方国
+//方杆
+//方缸
+//方钢
+//访港
+//方糕
+//方告
+//放歌
+//方更
+//仿古
+//放归
+//芳阁
+//防割
+//防刮
+//方格
+//方罐
+//方淦
+namespace ZenvoTra
+{
+    public partial class ZenvoTra
+    {
+        /// <summary>
+        /// Fills slots 0 to 49 of the shared tables for the prefix fangc. Slots from 50 up are not
+        /// written, so they keep whatever an earlier routine left there. A reader must take the
+        /// count of 50 from here rather than scanning for empty slots. The arrays must hold at
+        /// least 50 entries, or the last writes throw IndexOutOfRangeException.
+        /// </summary>
+        public static void fangc1()
+        {
+            // The five tables run in parallel: the same index in p_c2, p_c3, p_c1, p_qp1 and p_qp2
+            // describes one word. An entry added or removed must touch all five at the same slot,
+            // or words get paired with the wrong code or pinyin.
+            p_c2[0]="方差";
+            // The rank is kept as a string. Within this routine the slots run from the lowest rank
+            // to the highest: 60, then 340, 620, 4040, 4320 and 600040. Compared as text, "4040"
+            // sorts before "60" and "600040" before "620". Any ordering by rank therefore has to
+            // parse the number first.
+            p_c3[0]="60";
+            // Every shape code here has eight letters. The first two are the initials of the two
+            // syllables: f for fang and c for the second syllable, giving "fc". The third letter
+            // follows the first character, so each of 方, 房, 放, 防 and 纺 keeps its own letter across
+            // all entries.
+            p_c1[0]="fctypezs";
+            // p_qp1 holds the first full syllable plus only the initial of the second, and is the
+            // same for every slot in the routine. p_qp2 carries the full second syllable.
+            p_qp1[0]="fangc";
+            p_qp2[0]="cha";
+            p_c2[1]="房产";
+            p_c3[1]="60";
+            p_c1[1]="fchttlzc";
+            p_qp1[1]="fangc";
+            p_qp2[1]="chan";
+            p_c2[2]="房车";
+            p_c3[2]="60";
+            p_c1[2]="fchfthzs";
+            p_qp1[2]="fangc";
+            p_qp2[2]="che";
+            p_c2[3]="方车";
+            p_c3[3]="60";
+            p_c1[3]="fctfphzs";
+            p_qp1[3]="fangc";
+            p_qp2[3]="che";
+            p_c2[4]="方尺";
+            p_c3[4]="60";
+            p_c1[4]="fctgppzn";
+            p_qp1[4]="fangc";
+            p_qp2[4]="chi";
+            p_c2[5]="方从";
+            p_c3[5]="60";
+            p_c1[5]="fctrppzn";
+            p_qp1[5]="fangc";
+            p_qp2[5]="cong";
+            p_c2[6]="放错";
+            p_c3[6]="60";
+            p_c1[6]="fcfjbnxr";
+            p_qp1[6]="fangc";
+            p_qp2[6]="cuo";
+            // From here the rank steps up from 60 to 340; the same-rank run continues until the
+            // 620 block starts at slot 28.
+            p_c2[7]="方才";
+            p_c3[7]="340";
+            p_c1[7]="fcthpzzp";
+            p_qp1[7]="fangc";
+            p_qp2[7]="cai";
+            p_c2[8]="方舱";
+            p_c3[8]="340";
+            p_c1[8]="fctzprzj";
+            p_qp1[8]="fangc";
+            p_qp2[8]="cang";
+            p_c2[9]="方槽";
+            p_c3[9]="340";
+            p_c1[9]="fctmpczr";
+            p_qp1[9]="fangc";
+            p_qp2[9]="cao";
+            p_c2[10]="访查";
+            p_c3[10]="340";
+            p_c1[10]="fcymtrzh";
+            p_qp1[10]="fangc";
+            p_qp2[10]="cha";
+            p_c2[11]="防长";
+            p_c3[11]="340";
+            p_c1[11]="fcepthzn";
+            p_qp1[11]="fangc";
+            p_qp2[11]="chang";
+            p_c2[12]="方朝";
+            p_c3[12]="340";
+            p_c1[12]="fctspzzy";
+            p_qp1[12]="fangc";
+            p_qp2[12]="chao";
+            p_c2[13]="方超";
+            p_c3[13]="340";
+            p_c1[13]="fctzpdzk";
+            p_qp1[13]="fangc";
+            p_qp2[13]="chao";
+            p_c2[14]="纺车";
+            p_c3[14]="340";
+            p_c1[14]="fcsfthzs";
+            p_qp1[14]="fangc";
+            p_qp2[14]="che";
+            p_c2[15]="方辰";
+            p_c3[15]="340";
+            p_c1[15]="fctcpezy";
+            p_qp1[15]="fangc";
+            p_qp2[15]="chen";
+            p_c2[16]="方程";
+            p_c3[16]="340";
+            p_c1[16]="fcthpkzw";
+            p_qp1[16]="fangc";
+            p_qp2[16]="cheng";
+            p_c2[17]="方城";
+            p_c3[17]="340";
+            p_c1[17]="fcttpwzz";
+            p_qp1[17]="fangc";
+            p_qp2[17]="cheng";
+            p_c2[18]="房虫";
+            p_c3[18]="340";
+            p_c1[18]="fchzthzd";
+            p_qp1[18]="fangc";
+            p_qp2[18]="chong";
+            p_c2[19]="放出";
+            p_c3[19]="340";
+            p_c1[19]="fcfcbvxs";
+            p_qp1[19]="fangc";
+            p_qp2[19]="chu";
+            p_c2[20]="放船";
+            p_c3[20]="340";
+            p_c1[20]="fcfzbjxk";
+            p_qp1[20]="fangc";
+            p_qp2[20]="chuan";
+            p_c2[21]="方创";
+            p_c3[21]="340";
+            p_c1[21]="fctcpszz";
+            p_qp1[21]="fangc";
+            p_qp2[21]="chuang";
+            p_c2[22]="方床";
+            p_c3[22]="340";
+            p_c1[22]="fctgpczn";
+            p_qp1[22]="fangc";
+            p_qp2[22]="chuang";
+            p_c2[23]="方窗";
+            p_c3[23]="340";
+            p_c1[23]="fctxppzx";
+            p_qp1[23]="fangc";
+            p_qp2[23]="chuang";
+            p_c2[24]="放醋";
+            p_c3[24]="340";
+            p_c1[24]="fcfybnxr";
+            p_qp1[24]="fangc";
+            p_qp2[24]="cu";
+            p_c2[25]="房村";
+            p_c3[25]="340";
+            p_c1[25]="fchmtszd";
+            p_qp1[25]="fangc";
+            p_qp2[25]="cun";
+            p_c2[26]="方寸";
+            p_c3[26]="340";
+            p_c1[26]="fcthpzzd";
+            p_qp1[26]="fangc";
+            p_qp2[26]="cun";
+            p_c2[27]="方村";
+            p_c3[27]="340";
+            p_c1[27]="fctmpszd";
+            p_qp1[27]="fangc";
+            p_qp2[27]="cun";
+            p_c2[28]="芳草";
+            p_c3[28]="620";
+            p_c1[28]="fccctrzs";
+            p_qp1[28]="fangc";
+            p_qp2[28]="cao";
+            p_c2[29]="防拆";
+            p_c3[29]="620";
+            p_c1[29]="fcettjzd";
+            p_qp1[29]="fangc";
+            p_qp2[29]="chai";
+            p_c2[30]="防潮";
+            p_c3[30]="620";
+            p_c1[30]="fcestszy";
+            p_qp1[30]="fangc";
+            p_qp2[30]="chao";
+            p_c2[31]="防尘";
+            p_c3[31]="620";
+            p_c1[31]="fcextszh";
+            p_qp1[31]="fangc";
+            p_qp2[31]="chen";
+            p_c2[32]="芳城";
+            p_c3[32]="620";
+            p_c1[32]="fccttwzz";
+            p_qp1[32]="fangc";
+            p_qp2[32]="cheng";
+            p_c2[33]="防城";
+            p_c3[33]="620";
+            p_c1[33]="fcettwzz";
+            p_qp1[33]="fangc";
+            p_qp2[33]="cheng";
+            p_c2[34]="纺成";
+            p_c3[34]="620";
+            p_c1[34]="fcsgtpzz";
+            p_qp1[34]="fangc";
+            p_qp2[34]="cheng";
+            p_c2[35]="坊城";
+            p_c3[35]="620";
+            p_c1[35]="fctttwzz";
+            p_qp1[35]="fangc";
+            p_qp2[35]="cheng";
+            p_c2[36]="防虫";
+            p_c3[36]="620";
+            p_c1[36]="fcezthzd";
+            p_qp1[36]="fangc";
+            p_qp2[36]="chong";
+            p_c2[37]="防臭";
+            p_c3[37]="620";
+            p_c1[37]="fceztdzd";
+            p_qp1[37]="fangc";
+            p_qp2[37]="chou";
+            p_c2[38]="纺绸";
+            p_c3[38]="620";
+            p_c1[38]="fcsstjzj";
+            p_qp1[38]="fangc";
+            p_qp2[38]="chou";
+            p_c2[39]="芳唇";
+            p_c3[39]="620";
+            p_c1[39]="fccctjzh";
+            p_qp1[39]="fangc";
+            p_qp2[39]="chun";
+            p_c2[40]="芳醇";
+            p_c3[40]="620";
+            p_c1[40]="fccyttzz";
+            p_qp1[40]="fangc";
+            p_qp2[40]="chun";
+            p_c2[41]="防刺";
+            p_c3[41]="620";
+            p_c1[41]="fcectszz";
+            p_qp1[41]="fangc";
+            p_qp2[41]="ci";
+            p_c2[42]="防磁";
+            p_c3[42]="620";
+            p_c1[42]="fcestlzy";
+            p_qp1[42]="fangc";
+            p_qp2[42]="ci";
+            p_c2[43]="仿瓷";
+            p_c3[43]="620";
+            p_c1[43]="fcrctfzd";
+            p_qp1[43]="fangc";
+            p_qp2[43]="ci";
+            p_c2[44]="芳村";
+            p_c3[44]="620";
+            p_c1[44]="fccmtszd";
+            p_qp1[44]="fangc";
+            p_qp2[44]="cun";
+            // Ranks 4040 and above mark the rarer words at the tail of this prefix.
+            p_c2[45]="枋材";
+            p_c3[45]="4040";
+            p_c1[45]="fcmmtszp";
+            p_qp1[45]="fangc";
+            p_qp2[45]="cai";
+            p_c2[46]="方岑";
+            p_c3[46]="4040";
+            p_c1[46]="fctsprzz";
+            p_qp1[46]="fangc";
+            p_qp2[46]="cen";
+            p_c2[47]="纺锤";
+            p_c3[47]="4320";
+            p_c1[47]="fcsjtqze";
+            p_qp1[47]="fangc";
+            p_qp2[47]="chui";
+            // 房厝 and 方厝 share the rank 600040, the largest in this routine. Their codes still
+            // differ in the third letter, h against t.
+            p_c2[48]="房厝";
+            p_c3[48]="600040";
+            p_c1[48]="fchctnzr";
+            p_qp1[48]="fangc";
+            p_qp2[48]="cuo";
+            p_c2[49]="方厝";
+            p_c3[49]="600040";
+            p_c1[49]="fctcpnzr";
+            p_qp1[49]="fangc";
+            p_qp2[49]="cuo";
+        }
+        /// <summary>
+        /// Fills slots 0 to 57 for the prefix fangd, 58 entries and the longest of these routines.
+        /// Slots from 58 up are left untouched.
+        /// </summary>
+        public static void fangd1()
+        {
+            // 41 is the lowest rank in this file, so these two 的 words lead the list. The order
+            // within a rank follows slot order.
+            p_c2[0]="放的";
+            p_c3[0]="41";
+            p_c1[0]="fdfbbbxd";
+            p_qp1[0]="fangd";
+            p_qp2[0]="de";
+            p_c2[1]="方的";
+            p_c3[1]="41";
+            p_c1[1]="fdtbpbzd";
+            p_qp1[1]="fangd";
+            p_qp2[1]="de";
+            p_c2[2]="放大";
+            p_c3[2]="60";
+            p_c1[2]="fdfhbpxn";
+            p_qp1[2]="fangd";
+            p_qp2[2]="da";
+            p_c2[3]="方大";
+            p_c3[3]="60";
+            p_c1[3]="fdthppzn";
+            p_qp1[3]="fangd";
+            p_qp2[3]="da";
+            p_c2[4]="放得";
+            p_c3[4]="60";
+            p_c1[4]="fdfcbrxc";
+            p_qp1[4]="fangd";
+            p_qp2[4]="de";
+            p_c2[5]="方得";
+            p_c3[5]="60";
+            p_c1[5]="fdtcprzc";
+            p_qp1[5]="fangd";
+            p_qp2[5]="de";
+            p_c2[6]="房地";
+            p_c3[6]="60";
+            p_c1[6]="fdhttzzv";
+            p_qp1[6]="fangd";
+            p_qp2[6]="di";
+            p_c2[7]="放点";
+            p_c3[7]="60";
+            p_c1[7]="fdfzbsxd";
+            p_qp1[7]="fangd";
+            p_qp2[7]="dian";
+            p_c2[8]="房东";
+            p_c3[8]="60";
+            p_c1[8]="fdhftzzb";
+            p_qp1[8]="fangd";
+            p_qp2[8]="dong";
+            p_c2[9]="放对";
+            p_c3[9]="60";
+            p_c1[9]="fdfybsxd";
+            p_qp1[9]="fangd";
+            p_qp2[9]="dui";
+            p_c2[10]="方队";
+            p_c3[10]="60";
+            p_c1[10]="fdteppzn";
+            p_qp1[10]="fangd";
+            p_qp2[10]="dui";
+            p_c2[11]="方对";
+            p_c3[11]="60";
+            p_c1[11]="fdtypszd";
+            p_qp1[11]="fangd";
+            p_qp2[11]="dui";
+            p_c2[12]="方多";
+            p_c3[12]="60";
+            p_c1[12]="fdtxpdzd";
+            p_qp1[12]="fangd";
+            p_qp2[12]="duo";
+            // Rank 321 sits between the 60 and 340 blocks, which keeps the ascending order of the
+            // slots.
+            p_c2[13]="防的";
+            p_c3[13]="321";
+            p_c1[13]="fdebtbzd";
+            p_qp1[13]="fangd";
+            p_qp2[13]="de";
+            p_c2[14]="放贷";
+            p_c3[14]="340";
+            p_c1[14]="fdfdbjxr";
+            p_qp1[14]="fangd";
+            p_qp2[14]="dai";
+            p_c2[15]="房贷";
+            p_c3[15]="340";
+            p_c1[15]="fdhdtjzr";
+            p_qp1[15]="fangd";
+            p_qp2[15]="dai";
+            p_c2[16]="方袋";
+            p_c3[16]="340";
+            p_c1[16]="fdtdptzy";
+            p_qp1[16]="fangd";
+            p_qp2[16]="dai";
+            p_c2[17]="放单";
+            p_c3[17]="340";
+            p_c1[17]="fdflbjxh";
+            p_qp1[17]="fangd";
+            p_qp2[17]="dan";
+            p_c2[18]="放胆";
+            p_c3[18]="340";
+            p_c1[18]="fdfybrxh";
+            p_qp1[18]="fangd";
+            p_qp2[18]="dan";
+            p_c2[19]="放荡";
+            p_c3[19]="340";
+            p_c1[19]="fdfcbsxl";
+            p_qp1[19]="fangd";
+            p_qp2[19]="dang";
+            // 放倒 and 放到 carry the identical code "fdfzbsxz" and the same rank 340. Slot order, 20
+            // before 21, is the only thing that separates them.
+            p_c2[20]="放倒";
+            p_c3[20]="340";
+            p_c1[20]="fdfzbsxz";
+            p_qp1[20]="fangd";
+            p_qp2[20]="dao";
+            // The code is the same as slot 20; see the note there.
+            p_c2[21]="放到";
+            p_c3[21]="340";
+            p_c1[21]="fdfzbsxz";
+            p_qp1[21]="fangd";
+            p_qp2[21]="dao";
+            p_c2[22]="方导";
+            p_c3[22]="340";
+            p_c1[22]="fdtspszd";
+            p_qp1[22]="fangd";
+            p_qp2[22]="dao";
+            p_c2[23]="方德";
+            p_c3[23]="340";
+            p_c1[23]="fdtcpszx";
+            p_qp1[23]="fangd";
+            p_qp2[23]="de";
+            p_c2[24]="方凳";
+            p_c3[24]="340";
+            p_c1[24]="fdtbpdzj";
+            p_qp1[24]="fangd";
+            p_qp2[24]="deng";
+            p_c2[25]="方登";
+            p_c3[25]="340";
+            p_c1[25]="fdtbphzt";
+            p_qp1[25]="fangd";
+            p_qp2[25]="deng";
+            p_c2[26]="方灯";
+            p_c3[26]="340";
+            p_c1[26]="fdthphzz";
+            p_qp1[26]="fangd";
+            p_qp2[26]="deng";
+            p_c2[27]="方底";
+            p_c3[27]="340";
+            p_c1[27]="fdtgpszd";
+            p_qp1[27]="fangd";
+            p_qp2[27]="di";
+            p_c2[28]="方迪";
+            p_c3[28]="340";
+            p_c1[28]="fdtypdzw";
+            p_qp1[28]="fangd";
+            p_qp2[28]="di";
+            p_c2[29]="放电";
+            p_c3[29]="340";
+            p_c1[29]="fdfkbhxv";
+            p_qp1[29]="fangd";
+            p_qp2[29]="dian";
+            p_c2[30]="方垫";
+            p_c3[30]="340";
+            p_c1[30]="fdtzpszh";
+            p_qp1[30]="fangd";
+            p_qp2[30]="dian";
+            p_c2[31]="放刁";
+            p_c3[31]="340";
+            p_c1[31]="fdfzbtxt";
+            p_qp1[31]="fangd";
+            p_qp2[31]="diao";
+            p_c2[32]="放碟";
+            p_c3[32]="340";
+            p_c1[32]="fdfsbsxm";
+            p_qp1[32]="fangd";
+            p_qp2[32]="die";
+            p_c2[33]="方碟";
+            p_c3[33]="340";
+            p_c1[33]="fdtspszm";
+            p_qp1[33]="fangd";
+            p_qp2[33]="die";
+            p_c2[34]="房顶";
+            p_c3[34]="340";
+            p_c1[34]="fdhdtczb";
+            p_qp1[34]="fangd";
+            p_qp2[34]="ding";
+            p_c2[35]="方定";
+            p_c3[35]="340";
+            p_c1[35]="fdtgphzr";
+            p_qp1[35]="fangd";
+            p_qp2[35]="ding";
+            p_c2[36]="方丁";
+            p_c3[36]="340";
+            p_c1[36]="fdthpzzz";
+            p_qp1[36]="fangd";
+            p_qp2[36]="ding";
+            p_c2[37]="方斗";
+            p_c3[37]="340";
+            p_c1[37]="fdtlphzs";
+            p_qp1[37]="fangd";
+            p_qp2[37]="dou";
+            p_c2[38]="放毒";
+            p_c3[38]="340";
+            p_c1[38]="fdffbvxl";
+            p_qp1[38]="fangd";
+            p_qp2[38]="du";
+            p_c2[39]="方都";
+            p_c3[39]="340";
+            p_c1[39]="fdtzpwzs";
+            p_qp1[39]="fangd";
+            p_qp2[39]="du";
+            p_c2[40]="方盾";
+            p_c3[40]="340";
+            p_c1[40]="fdtcpgze";
+            p_qp1[40]="fangd";
+            p_qp2[40]="dun";
+            p_c2[41]="方墩";
+            p_c3[41]="340";
+            p_c1[41]="fdttpxzf";
+            p_qp1[41]="fangd";
+            p_qp2[41]="dun";
+            p_c2[42]="防弹";
+            p_c3[42]="620";
+            p_c1[42]="fdegtlzj";
+            p_qp1[42]="fangd";
+            p_qp2[42]="dan";
+            p_c2[43]="防盗";
+            p_c3[43]="620";
+            p_c1[43]="fdectkzd";
+            p_qp1[43]="fangd";
+            p_qp2[43]="dao";
+            p_c2[44]="防倒";
+            p_c3[44]="620";
+            p_c1[44]="fdeztszz";
+            p_qp1[44]="fangd";
+            p_qp2[44]="dao";
+            p_c2[45]="芳德";
+            p_c3[45]="620";
+            p_c1[45]="fdcctszx";
+            p_qp1[45]="fangd";
+            p_qp2[45]="de";
+            p_c2[46]="芳等";
+            p_c3[46]="620";
+            p_c1[46]="fdczttzc";
+            p_qp1[46]="fangd";
+            p_qp2[46]="deng";
+            p_c2[47]="防敌";
+            p_c3[47]="620";
+            p_c1[47]="fdestbzx";
+            p_qp1[47]="fangd";
+            p_qp2[47]="di";
+            p_c2[48]="防滴";
+            p_c3[48]="620";
+            p_c1[48]="fdesttzg";
+            p_qp1[48]="fangd";
+            p_qp2[48]="di";
+            p_c2[49]="防丁";
+            p_c3[49]="620";
+            p_c1[49]="fdehtzzz";
+            p_qp1[49]="fangd";
+            p_qp2[49]="ding";
+            p_c2[50]="纺锭";
+            p_c3[50]="620";
+            p_c1[50]="fdsjtgzr";
+            p_qp1[50]="fangd";
+            p_qp2[50]="ding";
+            p_c2[51]="防冻";
+            p_c3[51]="620";
+            p_c1[51]="fdeltfzx";
+            p_qp1[51]="fangd";
+            p_qp2[51]="dong";
+            p_c2[52]="芳都";
+            p_c3[52]="620";
+            p_c1[52]="fdcztwzs";
+            p_qp1[52]="fangd";
+            p_qp2[52]="du";
+            p_c2[53]="防毒";
+            p_c3[53]="620";
+            p_c1[53]="fdeftvzl";
+            p_qp1[53]="fangd";
+            p_qp2[53]="du";
+            p_c2[54]="坊都";
+            p_c3[54]="620";
+            p_c1[54]="fdtztwzs";
+            p_qp1[54]="fangd";
+            p_qp2[54]="du";
+            p_c2[55]="防盾";
+            p_c3[55]="620";
+            p_c1[55]="fdectgze";
+            p_qp1[55]="fangd";
+            p_qp2[55]="dun";
+            p_c2[56]="放掉";
+            p_c3[56]="4040";
+            p_c1[56]="fdftbbxz";
+            p_qp1[56]="fangd";
+            p_qp2[56]="diao";
+            p_c2[57]="防痘";
+            // 50320 is the highest rank for fangd and sits in the last slot.
+            p_c3[57]="50320";
+            p_c1[57]="fdebthzh";
+            p_qp1[57]="fangd";
+            p_qp2[57]="dou";
+        }
+        /// <summary>
+        /// Writes only slots 0 and 1 for the prefix fange. After another routine has run, slots
+        /// from 2 up still hold that routine's words. A caller must stop at two entries, not at the
+        /// first empty slot.
+        /// </summary>
+        public static void fange1()
+        {
+            p_c2[0]="方二";
+            p_c3[0]="60";
+            p_c1[0]="fethphzh";
+            p_qp1[0]="fange";
+            p_qp2[0]="er";
+            p_c2[1]="访俄";
+            p_c3[1]="340";
+            p_c1[1]="feyrtszd";
+            p_qp1[1]="fange";
+            // The second syllable e has no separate initial, so the prefix ends in its first
+            // letter and the code starts with "fe".
+            p_qp2[1]="e";
+        }
+        /// <summary>
+        /// Fills slots 0 to 12 for the prefix fangf; higher slots are left as they were.
+        /// </summary>
+        public static void fangf1()
+        {
+            p_c2[0]="方法";
+            p_c3[0]="60";
+            p_c1[0]="fftsptzm";
+            p_qp1[0]="fangf";
+            p_qp2[0]="fa";
+            // In a doubled word, the shape letters come in pairs: "ffff" and then "bbxx". p_qp2
+            // holds the full repeated syllable fang.
+            p_c2[1]="放放";
+            p_c3[1]="60";
+            p_c1[1]="ffffbbxx";
+            p_qp1[1]="fangf";
+            p_qp2[1]="fang";
+            p_c2[2]="方方";
+            p_c3[2]="60";
+            p_c1[2]="ffttppzz";
+            p_qp1[2]="fangf";
+            p_qp2[2]="fang";
+            p_c2[3]="放飞";
+            p_c3[3]="60";
+            p_c1[3]="fffwbpxd";
+            p_qp1[3]="fangf";
+            p_qp2[3]="fei";
+            p_c2[4]="放风";
+            p_c3[4]="60";
+            p_c1[4]="fffjbpxd";
+            p_qp1[4]="fangf";
+            p_qp2[4]="feng";
+            p_c2[5]="房费";
+            p_c3[5]="340";
+            p_c1[5]="ffhftjzr";
+            p_qp1[5]="fangf";
+            p_qp2[5]="fei";
+            p_c2[6]="防风";
+            p_c3[6]="340";
+            p_c1[6]="ffejtpzd";
+            p_qp1[6]="fangf";
+            p_qp2[6]="feng";
+            p_c2[7]="防范";
+            p_c3[7]="620";
+            p_c1[7]="ffectszj";
+            p_qp1[7]="fangf";
+            p_qp2[7]="fan";
+            p_c2[8]="芳芳";
+            p_c3[8]="620";
+            p_c1[8]="ffccttzz";
+            p_qp1[8]="fangf";
+            p_qp2[8]="fang";
+            p_c2[9]="芳菲";
+            p_c3[9]="620";
+            p_c1[9]="ffcctszs";
+            p_qp1[9]="fangf";
+            p_qp2[9]="fei";
+            p_c2[10]="防腐";
+            p_c3[10]="620";
+            p_c1[10]="ffeftnzr";
+            p_qp1[10]="fangf";
+            p_qp2[10]="fu";
+            p_c2[11]="仿佛";
+            p_c3[11]="620";
+            p_c1[11]="ffrrtgzd";
+            p_qp1[11]="fangf";
+            p_qp2[11]="fu";
+            p_c2[12]="方凤";
+            p_c3[12]="4040";
+            p_c1[12]="fftjpzzd";
+            p_qp1[12]="fangf";
+            p_qp2[12]="feng";
+        }
+        /// <summary>
+        /// Fills slots 0 to 30 for the prefix fangg; higher slots are left as they were.
+        /// </summary>
+        public static void fangg1()
+        {
+            p_c2[0]="放个";
+            // 41 ranks ahead of the block of 60 that follows, so 放个 stays first.
+            p_c3[0]="41";
+            p_c1[0]="fgfpbnxs";
+            p_qp1[0]="fangg";
+            p_qp2[0]="ge";
+            p_c2[1]="房改";
+            p_c3[1]="60";
+            p_c1[1]="fghjtbzx";
+            p_qp1[1]="fangg";
+            p_qp2[1]="gai";
+            p_c2[2]="放高";
+            p_c3[2]="60";
+            p_c1[2]="fgftblxj";
+            p_qp1[2]="fangg";
+            p_qp2[2]="gao";
+            p_c2[3]="方各";
+            p_c3[3]="60";
+            p_c1[3]="fgtfpjzh";
+            p_qp1[3]="fangg";
+            p_qp2[3]="ge";
+            p_c2[4]="方根";
+            p_c3[4]="60";
+            p_c1[4]="fgtmpjzy";
+            p_qp1[4]="fangg";
+            p_qp2[4]="gen";
+            p_c2[5]="放工";
+            p_c3[5]="60";
+            p_c1[5]="fgfhbsxh";
+            p_qp1[5]="fangg";
+            p_qp2[5]="gong";
+            p_c2[6]="放狗";
+            p_c3[6]="60";
+            p_c1[6]="fgfqbbxk";
+            p_qp1[6]="fangg";
+            p_qp2[6]="gou";
+            p_c2[7]="房管";
+            p_c3[7]="60";
+            p_c1[7]="fghztgzg";
+            p_qp1[7]="fangg";
+            p_qp2[7]="guan";
+            p_c2[8]="方观";
+            p_c3[8]="60";
+            p_c1[8]="fgtypjze";
+            p_qp1[8]="fangg";
+            p_qp2[8]="guan";
+            p_c2[9]="方管";
+            p_c3[9]="60";
+            p_c1[9]="fgtzpgzg";
+            p_qp1[9]="fangg";
+            p_qp2[9]="guan";
+            p_c2[10]="访管";
+            p_c3[10]="60";
+            p_c1[10]="fgyztgzg";
+            p_qp1[10]="fangg";
+            p_qp2[10]="guan";
+            p_c2[11]="放光";
+            p_c3[11]="60";
+            p_c1[11]="fgfxbhxe";
+            p_qp1[11]="fangg";
+            p_qp2[11]="guang";
+            p_c2[12]="方广";
+            p_c3[12]="60";
+            p_c1[12]="fgtdphzp";
+            p_qp1[12]="fangg";
+            p_qp2[12]="guang";
+            p_c2[13]="放过";
+            p_c3[13]="60";
+            p_c1[13]="fgfcbdxw";
+            p_qp1[13]="fangg";
+            p_qp2[13]="guo";
+            p_c2[14]="方国";
+            p_c3[14]="60";
+            p_c1[14]="fgtkpwzd";
+            p_qp1[14]="fangg";
+            p_qp2[14]="guo";
+            p_c2[15]="方杆";
+            p_c3[15]="340";
+            p_c1[15]="fgtmpezs";
+            p_qp1[15]="fangg";
+            p_qp2[15]="gan";
+            p_c2[16]="方缸";
+            p_c3[16]="340";
+            p_c1[16]="fgtfpezs";
+            p_qp1[16]="fangg";
+            p_qp2[16]="gang";
+            p_c2[17]="方钢";
+            p_c3[17]="340";
+            p_c1[17]="fgtjpjzx";
+            p_qp1[17]="fangg";
+            p_qp2[17]="gang";
+            p_c2[18]="访港";
+            p_c3[18]="340";
+            p_c1[18]="fgystnzs";
+            p_qp1[18]="fangg";
+            p_qp2[18]="gang";
+            p_c2[19]="方糕";
+            p_c3[19]="340";
+            p_c1[19]="fgtmpyzh";
+            p_qp1[19]="fangg";
+            p_qp2[19]="gao";
+            p_c2[20]="方告";
+            p_c3[20]="340";
+            p_c1[20]="fgtnpjzh";
+            p_qp1[20]="fangg";
+            p_qp2[20]="gao";
+            p_c2[21]="放歌";
+            p_c3[21]="340";
+            p_c1[21]="fgfgbdxr";
+            p_qp1[21]="fangg";
+            p_qp2[21]="ge";
+            p_c2[22]="方更";
+            p_c3[22]="340";
+            p_c1[22]="fgtcprzn";
+            p_qp1[22]="fangg";
+            p_qp2[22]="geng";
+            p_c2[23]="仿古";
+            p_c3[23]="340";
+            p_c1[23]="fgrstjzh";
+            p_qp1[23]="fangg";
+            p_qp2[23]="gu";
+            p_c2[24]="放归";
+            p_c3[24]="340";
+            p_c1[24]="fgfdbgxh";
+            p_qp1[24]="fangg";
+            p_qp2[24]="gui";
+            p_c2[25]="芳阁";
+            p_c3[25]="620";
+            p_c1[25]="fgcmtfzk";
+            p_qp1[25]="fangg";
+            p_qp2[25]="ge";
+            p_c2[26]="防割";
+            p_c3[26]="620";
+            p_c1[26]="fgehtszz";
+            p_qp1[26]="fangg";
+            p_qp2[26]="ge";
+            p_c2[27]="防刮";
+            p_c3[27]="620";
+            p_c1[27]="fgestszz";
+            p_qp1[27]="fangg";
+            p_qp2[27]="gua";
+            p_c2[28]="方格";
+            p_c3[28]="4040";
+            p_c1[28]="fgtmpfzk";
+            p_qp1[28]="fangg";
+            p_qp2[28]="ge";
+            p_c2[29]="方罐";
+            p_c3[29]="4040";
+            p_c1[29]="fgtfpczz";
+            p_qp1[29]="fangg";
+            p_qp2[29]="guan";
+            // 方淦 shares rank 600040 with the 厝 words in fangc1, the highest rank used in this
+            // file.
+            p_c2[30]="方淦";
+            p_c3[30]="600040";
+            p_c1[30]="fgtspqzl";
+            p_qp1[30]="fangg";
+            p_qp2[30]="gan";
+        }
+    }
+}

@@ -1,0 +1,841 @@
+using System.Data.OleDb;
+using System.Windows.Forms;
+using System.Windows.Forms;
+
+namespace ZenvoTra
+{
+    public partial class ZenvoTra
+    {
+        /// <summary>
+        /// Fills slots 0 to 18 of the five parallel arrays (p_c2 word, p_c1 code, p_c3 rank, p_qp1
+        /// and p_qp2 pinyin keys) with 19 words for "an" plus f. Slots from 19 up are not touched,
+        /// so whatever an earlier, longer fill left there stays. Readers need to know that 19
+        /// entries are valid, because nothing here records the count.
+        /// </summary>
+        public static void anf1()
+        {
+            // Entries are grouped by rank in ascending numeric order (41, 60, 340, 620). The order
+            // holds only if the ranks are read as numbers. Compared as strings, "340" sorts before
+            // "41".
+            p_c2[0] = "案发";
+            // Every code in this method starts with "af": "a" for the first syllable, then the
+            // initial of the second. The remaining six letters tell apart words that share that
+            // prefix.
+            p_c1[0] = "afavcpnd";
+            p_c3[0] = "41";
+            // p_qp1 is the same "anf" for every entry, so the first key only picks the group. The
+            // second key, such as "fa", "fan" or "fang", is what separates the entries.
+            p_qp1[0] = "anf";
+            p_qp2[0] = "fa";
+            p_c2[1] = "按法";
+            p_c1[1] = "aftsgtnm";
+            p_c3[1] = "60";
+            p_qp1[1] = "anf";
+            p_qp2[1] = "fa";
+            p_c2[2] = "暗反";
+            p_c1[2] = "afrclzrn";
+            p_c3[2] = "60";
+            p_qp1[2] = "anf";
+            p_qp2[2] = "fan";
+            p_c2[3] = "安放";
+            p_c1[3] = "afgfvbcx";
+            p_c3[3] = "60";
+            p_qp1[3] = "anf";
+            p_qp2[3] = "fang";
+            p_c2[4] = "暗房";
+            p_c1[4] = "afrhltrz";
+            p_c3[4] = "60";
+            p_qp1[4] = "anf";
+            p_qp2[4] = "fang";
+            p_c2[5] = "暗访";
+            p_c1[5] = "afryltrz";
+            p_c3[5] = "60";
+            p_qp1[5] = "anf";
+            p_qp2[5] = "fang";
+            p_c2[6] = "安分";
+            p_c1[6] = "afgbvzcp";
+            p_c3[6] = "60";
+            p_qp1[6] = "anf";
+            p_qp2[6] = "fen";
+            p_c2[7] = "氨阀";
+            p_c1[7] = "afqmgrng";
+            p_c3[7] = "340";
+            p_qp1[7] = "anf";
+            p_qp2[7] = "fa";
+            p_c2[8] = "案犯";
+            p_c1[8] = "afaqcznv";
+            p_c3[8] = "340";
+            p_qp1[8] = "anf";
+            p_qp2[8] = "fan";
+            p_c2[9] = "安防";
+            p_c1[9] = "afgevtcz";
+            p_c3[9] = "340";
+            p_qp1[9] = "anf";
+            p_qp2[9] = "fang";
+            p_c2[10] = "安丰";
+            p_c1[10] = "afgevhcs";
+            p_c3[10] = "340";
+            p_qp1[10] = "anf";
+            p_qp2[10] = "feng";
+            p_c2[11] = "暗缝";
+            p_c1[11] = "afrslfrz";
+            p_c3[11] = "340";
+            p_qp1[11] = "anf";
+            p_qp2[11] = "feng";
+            p_c2[12] = "暗讽";
+            p_c1[12] = "afryljrx";
+            p_c3[12] = "340";
+            p_qp1[12] = "anf";
+            p_qp2[12] = "feng";
+            p_c2[13] = "安否";
+            p_c1[13] = "afgbvjch";
+            p_c3[13] = "340";
+            p_qp1[13] = "anf";
+            p_qp2[13] = "fou";
+            p_c2[14] = "安富";
+            p_c1[14] = "afggvhct";
+            p_c3[14] = "340";
+            p_qp1[14] = "anf";
+            p_qp2[14] = "fu";
+            p_c2[15] = "安福";
+            p_c1[15] = "afgsvhct";
+            p_c3[15] = "340";
+            p_qp1[15] = "anf";
+            p_qp2[15] = "fu";
+            p_c2[16] = "安抚";
+            p_c1[16] = "afgtvece";
+            p_c3[16] = "340";
+            p_qp1[16] = "anf";
+            p_qp2[16] = "fu";
+            p_c2[17] = "暗敷";
+            p_c1[17] = "afrflbrx";
+            p_c3[17] = "340";
+            p_qp1[17] = "anf";
+            p_qp2[17] = "fu";
+            // A single entry at rank 620 ends the list. It shares p_qp2 "fang" with entries 3, 4,
+            // 5 and 9, so the second key alone does not make an entry unique.
+            p_c2[18] = "岸防";
+            p_c1[18] = "afsectgz";
+            p_c3[18] = "620";
+            p_qp1[18] = "anf";
+            p_qp2[18] = "fang";
+        }
+
+        /// <summary>
+        /// Writes 17 entries (slots 0 to 16) for "an" plus g. Slots 17 and higher keep earlier
+        /// contents, so only the first 17 are valid after this call.
+        /// </summary>
+        public static void ang1()
+        {
+            p_c2[0] = "按各";
+            p_c1[0] = "agtfgjnh";
+            p_c3[0] = "60";
+            p_qp1[0] = "ang";
+            p_qp2[0] = "ge";
+            p_c2[1] = "安根";
+            p_c1[1] = "aggmvjcy";
+            p_c3[1] = "60";
+            p_qp1[1] = "ang";
+            p_qp2[1] = "gen";
+            p_c2[2] = "暗管";
+            p_c1[2] = "agrzlgrg";
+            p_c3[2] = "60";
+            p_qp1[2] = "ang";
+            p_qp2[2] = "guan";
+            p_c2[3] = "安国";
+            p_c1[3] = "aggkvwcd";
+            p_c3[3] = "60";
+            p_qp1[3] = "ang";
+            p_qp2[3] = "guo";
+            p_c2[4] = "按该";
+            p_c1[4] = "agtygtnr";
+            p_c3[4] = "340";
+            p_qp1[4] = "ang";
+            p_qp2[4] = "gai";
+            p_c2[5] = "安敢";
+            p_c1[5] = "agggvdcf";
+            p_c3[5] = "340";
+            p_qp1[5] = "ang";
+            p_qp2[5] = "gan";
+            p_c2[6] = "安港";
+            p_c1[6] = "aggsvncs";
+            p_c3[6] = "340";
+            p_qp1[6] = "ang";
+            p_qp2[6] = "gang";
+            p_c2[7] = "暗杠";
+            p_c1[7] = "agrmlers";
+            p_c3[7] = "340";
+            p_qp1[7] = "ang";
+            p_qp2[7] = "gang";
+            p_c2[8] = "按岗";
+            p_c1[8] = "agtsgjnx";
+            p_c3[8] = "340";
+            p_qp1[8] = "ang";
+            p_qp2[8] = "gang";
+            p_c2[9] = "暗沟";
+            p_c1[9] = "agrslbrm";
+            p_c3[9] = "340";
+            p_qp1[9] = "ang";
+            p_qp2[9] = "gou";
+            p_c2[10] = "安谷";
+            p_c1[10] = "aggbvrck";
+            p_c3[10] = "340";
+            p_qp1[10] = "ang";
+            p_qp2[10] = "gu";
+            p_c2[11] = "安固";
+            p_c1[11] = "aggkvsck";
+            p_c3[11] = "340";
+            p_qp1[11] = "ang";
+            p_qp2[11] = "gu";
+            p_c2[12] = "安规";
+            p_c1[12] = "aggfvjce";
+            p_c3[12] = "340";
+            p_qp1[12] = "ang";
+            p_qp2[12] = "gui";
+            p_c2[13] = "按规";
+            p_c1[13] = "agtfgjne";
+            p_c3[13] = "340";
+            p_qp1[13] = "ang";
+            p_qp2[13] = "gui";
+            p_c2[14] = "俺跟";
+            p_c1[14] = "agrzdjdy";
+            p_c3[14] = "620";
+            p_qp1[14] = "ang";
+            p_qp2[14] = "gen";
+            p_c2[15] = "鞍管";
+            // Ranks rise to 4040 and then 4320 here. These values are longer strings than the
+            // earlier ones, and callers that compare ranks as text would put them out of order.
+            p_c1[15] = "aggzggng";
+            p_c3[15] = "4040";
+            p_qp1[15] = "ang";
+            p_qp2[15] = "guan";
+            p_c2[16] = "鞍钢";
+            p_c1[16] = "aggjgjnx";
+            p_c3[16] = "4320";
+            p_qp1[16] = "ang";
+            p_qp2[16] = "gang";
+        }
+
+        /// <summary>
+        /// Writes 30 entries (slots 0 to 29) for "an" plus h. Each array must hold at least 30
+        /// elements, or the last assignments throw IndexOutOfRangeException.
+        /// </summary>
+        public static void anh1()
+        {
+            // Entry 0 is the only one at rank 41, the lowest rank in this group. It is followed by
+            // eight entries at 60.
+            p_c2[0] = "安好";
+            p_c1[0] = "ahgnvlch";
+            p_c3[0] = "41";
+            p_qp1[0] = "anh";
+            p_qp2[0] = "hao";
+            p_c2[1] = "安海";
+            p_c1[1] = "ahgsvbcm";
+            p_c3[1] = "60";
+            p_qp1[1] = "anh";
+            p_qp2[1] = "hai";
+            // Entries 2 and 3 have the same pinyin keys ("anh", "he") and different words. The
+            // code is what tells them apart: "ahahcjnh" against "ahghvjch".
+            p_c2[2] = "案和";
+            p_c1[2] = "ahahcjnh";
+            p_c3[2] = "60";
+            p_qp1[2] = "anh";
+            p_qp2[2] = "he";
+            p_c2[3] = "安和";
+            p_c1[3] = "ahghvjch";
+            p_c3[3] = "60";
+            p_qp1[3] = "anh";
+            p_qp2[3] = "he";
+            p_c2[4] = "案后";
+            p_c1[4] = "ahacchnk";
+            p_c3[4] = "60";
+            p_qp1[4] = "anh";
+            p_qp2[4] = "hou";
+            p_c2[5] = "安后";
+            p_c1[5] = "ahgcvhck";
+            p_c3[5] = "60";
+            p_qp1[5] = "anh";
+            p_qp2[5] = "hou";
+            p_c2[6] = "安华";
+            p_c1[6] = "ahghvhcs";
+            p_c3[6] = "60";
+            p_qp1[6] = "anh";
+            p_qp2[6] = "hua";
+            p_c2[7] = "暗话";
+            p_c1[7] = "ahrylqrk";
+            p_c3[7] = "60";
+            p_qp1[7] = "anh";
+            p_qp2[7] = "hua";
+            p_c2[8] = "暗火";
+            p_c1[8] = "ahrllprn";
+            p_c3[8] = "60";
+            p_qp1[8] = "anh";
+            p_qp2[8] = "huo";
+            p_c2[9] = "暗害";
+            p_c1[9] = "ahrglfrk";
+            p_c3[9] = "340";
+            p_qp1[9] = "anh";
+            p_qp2[9] = "hai";
+            p_c2[10] = "安汉";
+            p_c1[10] = "ahgsvzcn";
+            p_c3[10] = "340";
+            p_qp1[10] = "anh";
+            p_qp2[10] = "han";
+            p_c2[11] = "暗含";
+            p_c1[11] = "ahrjljrh";
+            p_c3[11] = "340";
+            p_qp1[11] = "anh";
+            p_qp2[11] = "han";
+            p_c2[12] = "暗涵";
+            p_c1[12] = "ahrsllrk";
+            p_c3[12] = "340";
+            p_qp1[12] = "anh";
+            p_qp2[12] = "han";
+            p_c2[13] = "安航";
+            p_c1[13] = "ahgzvtcj";
+            p_c3[13] = "340";
+            p_qp1[13] = "anh";
+            p_qp2[13] = "hang";
+            p_c2[14] = "暗号";
+            p_c1[14] = "ahrklhrw";
+            p_c3[14] = "340";
+            p_qp1[14] = "anh";
+            p_qp2[14] = "hao";
+            p_c2[15] = "暗盒";
+            p_c1[15] = "ahrhlkrd";
+            p_c3[15] = "340";
+            p_qp1[15] = "anh";
+            p_qp2[15] = "he";
+            p_c2[16] = "暗合";
+            p_c1[16] = "ahrrlhrk";
+            p_c3[16] = "340";
+            p_qp1[16] = "anh";
+            p_qp2[16] = "he";
+            p_c2[17] = "暗河";
+            p_c1[17] = "ahrsldrk";
+            p_c3[17] = "340";
+            p_qp1[17] = "anh";
+            p_qp2[17] = "he";
+            p_c2[18] = "暗黑";
+            p_c1[18] = "ahrsltrh";
+            p_c3[18] = "340";
+            p_qp1[18] = "anh";
+            p_qp2[18] = "hei";
+            p_c2[19] = "安恒";
+            p_c1[19] = "ahgxvecr";
+            p_c3[19] = "340";
+            p_qp1[19] = "anh";
+            p_qp2[19] = "heng";
+            p_c2[20] = "暗红";
+            p_c1[20] = "ahrslers";
+            p_c3[20] = "340";
+            p_qp1[20] = "anh";
+            p_qp2[20] = "hong";
+            p_c2[21] = "安化";
+            p_c1[21] = "ahgrvvcp";
+            p_c3[21] = "340";
+            p_qp1[21] = "anh";
+            p_qp2[21] = "hua";
+            p_c2[22] = "暗花";
+            p_c1[22] = "ahrclrrb";
+            p_c3[22] = "340";
+            p_qp1[22] = "anh";
+            p_qp2[22] = "hua";
+            p_c2[23] = "暗黄";
+            p_c1[23] = "ahrnlyrb";
+            p_c3[23] = "340";
+            p_qp1[23] = "anh";
+            p_qp2[23] = "huang";
+            p_c2[24] = "安魂";
+            p_c1[24] = "ahgyvbcm";
+            p_c3[24] = "340";
+            p_qp1[24] = "anh";
+            p_qp2[24] = "hun";
+            p_c2[25] = "暗魂";
+            p_c1[25] = "ahrylbrm";
+            p_c3[25] = "340";
+            p_qp1[25] = "anh";
+            p_qp2[25] = "hun";
+            p_c2[26] = "暗嚎";
+            p_c1[26] = "ahrkltrs";
+            p_c3[26] = "4040";
+            p_qp1[26] = "anh";
+            p_qp2[26] = "hao";
+            p_c2[27] = "安琥";
+            p_c1[27] = "ahgwvhcj";
+            p_c3[27] = "4040";
+            p_qp1[27] = "anh";
+            p_qp2[27] = "hu";
+            p_c2[28] = "安徽";
+            p_c1[28] = "ahgcvscf";
+            p_c3[28] = "4040";
+            p_qp1[28] = "anh";
+            p_qp2[28] = "hui";
+            p_c2[29] = "胺化";
+            p_c1[29] = "ahyrgvnp";
+            p_c3[29] = "4320";
+            p_qp1[29] = "anh";
+            p_qp2[29] = "hua";
+        }
+
+        /// <summary>
+        /// Writes 37 entries (slots 0 to 36) for "an" plus j. With anl1, this is the largest fill
+        /// in the file, so the shared arrays need at least 37 slots.
+        /// </summary>
+        public static void anj1()
+        {
+            // This group has no entry at rank 41. The list starts directly at 60.
+            p_c2[0] = "案几";
+            p_c1[0] = "ajapcwnw";
+            p_c3[0] = "60";
+            p_qp1[0] = "anj";
+            p_qp2[0] = "ji";
+            p_c2[1] = "按季";
+            p_c1[1] = "ajthglnh";
+            p_c3[1] = "60";
+            p_qp1[1] = "anj";
+            p_qp2[1] = "ji";
+            p_c2[2] = "安家";
+            p_c1[2] = "ajggvccn";
+            p_c3[2] = "60";
+            p_qp1[2] = "anj";
+            p_qp2[2] = "jia";
+            p_c2[3] = "安江";
+            p_c1[3] = "ajgsvecs";
+            p_c3[3] = "60";
+            p_qp1[3] = "anj";
+            p_qp2[3] = "jiang";
+            p_c2[4] = "暗叫";
+            p_c1[4] = "ajrklvrs";
+            p_c3[4] = "60";
+            p_qp1[4] = "anj";
+            p_qp2[4] = "jiao";
+            p_c2[5] = "按金";
+            p_c1[5] = "ajtqgdnd";
+            p_c3[5] = "60";
+            p_qp1[5] = "anj";
+            p_qp2[5] = "jin";
+            p_c2[6] = "安吉";
+            p_c1[6] = "ajgsvjch";
+            p_c3[6] = "340";
+            p_qp1[6] = "anj";
+            p_qp2[6] = "ji";
+            p_c2[7] = "安记";
+            p_c1[7] = "ajgyvgcv";
+            p_c3[7] = "340";
+            p_qp1[7] = "anj";
+            p_qp2[7] = "ji";
+            p_c2[8] = "铵基";
+            p_c1[8] = "ajjqgsnh";
+            p_c3[8] = "340";
+            p_qp1[8] = "anj";
+            p_qp2[8] = "ji";
+            p_c2[9] = "暗疾";
+            p_c1[9] = "ajrblbrd";
+            p_c3[9] = "340";
+            p_qp1[9] = "anj";
+            p_qp2[9] = "ji";
+            p_c2[10] = "暗记";
+            p_c1[10] = "ajrylgrv";
+            p_c3[10] = "340";
+            p_qp1[10] = "anj";
+            p_qp2[10] = "ji";
+            p_c2[11] = "按级";
+            p_c1[11] = "ajtsgwnr";
+            p_c3[11] = "340";
+            p_qp1[11] = "anj";
+            p_qp2[11] = "ji";
+            p_c2[12] = "俺家";
+            p_c1[12] = "ajrgdcdn";
+            p_c3[12] = "340";
+            p_qp1[12] = "anj";
+            p_qp2[12] = "jia";
+            p_c2[13] = "案件";
+            p_c1[13] = "ajarcbns";
+            p_c3[13] = "340";
+            p_qp1[13] = "anj";
+            p_qp2[13] = "jian";
+            p_c2[14] = "安键";
+            p_c1[14] = "ajgjvycy";
+            p_c3[14] = "340";
+            p_qp1[14] = "anj";
+            p_qp2[14] = "jian";
+            p_c2[15] = "安检";
+            p_c1[15] = "ajgmvrce";
+            p_c3[15] = "340";
+            p_qp1[15] = "anj";
+            p_qp2[15] = "jian";
+            p_c2[16] = "安健";
+            p_c1[16] = "ajgrvycy";
+            p_c3[16] = "340";
+            p_qp1[16] = "anj";
+            p_qp2[16] = "jian";
+            p_c2[17] = "暗间";
+            p_c1[17] = "ajrmlkrh";
+            p_c3[17] = "340";
+            p_qp1[17] = "anj";
+            p_qp2[17] = "jian";
+            p_c2[18] = "暗箭";
+            p_c1[18] = "ajrzllrd";
+            p_c3[18] = "340";
+            p_qp1[18] = "anj";
+            p_qp2[18] = "jian";
+            p_c2[19] = "按键";
+            p_c1[19] = "ajtjgyny";
+            p_c3[19] = "340";
+            p_qp1[19] = "anj";
+            p_qp2[19] = "jian";
+            p_c2[20] = "暗角";
+            p_c1[20] = "ajrdlyrs";
+            p_c3[20] = "340";
+            p_qp1[20] = "anj";
+            p_qp2[20] = "jiao";
+            p_c2[21] = "氨解";
+            p_c1[21] = "ajqjgdnn";
+            p_c3[21] = "340";
+            p_qp1[21] = "anj";
+            p_qp2[21] = "jie";
+            p_c2[22] = "按揭";
+            p_c1[22] = "ajttgrnr";
+            p_c3[22] = "340";
+            p_qp1[22] = "anj";
+            p_qp2[22] = "jie";
+            p_c2[23] = "安井";
+            p_c1[23] = "ajgevpcs";
+            p_c3[23] = "340";
+            p_qp1[23] = "anj";
+            p_qp2[23] = "jing";
+            p_c2[24] = "安静";
+            p_c1[24] = "ajgqvdcz";
+            p_c3[24] = "340";
+            p_qp1[24] = "anj";
+            p_qp2[24] = "jing";
+            p_c2[25] = "暗警";
+            p_c1[25] = "ajrjltrk";
+            p_c3[25] = "340";
+            p_qp1[25] = "anj";
+            p_qp2[25] = "jing";
+            p_c2[26] = "暗精";
+            p_c1[26] = "ajrmlfry";
+            p_c3[26] = "340";
+            p_qp1[26] = "anj";
+            p_qp2[26] = "jing";
+            p_c2[27] = "安久";
+            p_c1[27] = "ajgpvzcn";
+            p_c3[27] = "340";
+            p_qp1[27] = "anj";
+            p_qp2[27] = "jiu";
+            p_c2[28] = "安居";
+            p_c1[28] = "ajgsvsck";
+            p_c3[28] = "340";
+            p_qp1[28] = "anj";
+            p_qp2[28] = "ju";
+            p_c2[29] = "案卷";
+            p_c1[29] = "ajalcfnj";
+            p_c3[29] = "340";
+            p_qp1[29] = "anj";
+            p_qp2[29] = "juan";
+            p_c2[30] = "岸基";
+            p_c1[30] = "ajsqcsgh";
+            p_c3[30] = "620";
+            p_qp1[30] = "anj";
+            p_qp2[30] = "ji";
+            p_c2[31] = "暗礁";
+            p_c1[31] = "ajrslzrh";
+            p_c3[31] = "4040";
+            p_qp1[31] = "anj";
+            p_qp2[31] = "jiao";
+            p_c2[32] = "氨浸";
+            p_c1[32] = "ajqsgjny";
+            p_c3[32] = "4040";
+            p_qp1[32] = "anj";
+            p_qp2[32] = "jin";
+            p_c2[33] = "岸礁";
+            p_c1[33] = "ajssczgh";
+            p_c3[33] = "4320";
+            p_qp1[33] = "anj";
+            p_qp2[33] = "jiao";
+            p_c2[34] = "鞍具";
+            p_c1[34] = "ajgmghnb";
+            p_c3[34] = "4320";
+            p_qp1[34] = "anj";
+            p_qp2[34] = "ju";
+            p_c2[35] = "按劲";
+            p_c1[35] = "ajtzgdnl";
+            // The last two entries use rank 50040, the highest value in this file. Numerically it
+            // is still above 4320, so the ascending order holds.
+            p_c3[35] = "50040";
+            p_qp1[35] = "anj";
+            p_qp2[35] = "jin";
+            p_c2[36] = "安浚";
+            p_c1[36] = "ajgsvmcf";
+            p_c3[36] = "50040";
+            p_qp1[36] = "anj";
+            p_qp2[36] = "jun";
+        }
+
+        /// <summary>
+        /// Writes 11 entries (slots 0 to 10) for "an" plus k. Slots 11 and higher keep the data
+        /// from any earlier, longer fill, such as up to 36 from anj1 or anl1.
+        /// </summary>
+        public static void ank1()
+        {
+            p_c2[0] = "安可";
+            p_c1[0] = "akgdvjch";
+            p_c3[0] = "41";
+            p_qp1[0] = "ank";
+            p_qp2[0] = "ke";
+            p_c2[1] = "安克";
+            p_c1[1] = "akggvpcv";
+            p_c3[1] = "60";
+            p_qp1[1] = "ank";
+            p_qp2[1] = "ke";
+            p_c2[2] = "安卡";
+            p_c1[2] = "akgsvscd";
+            p_c3[2] = "340";
+            p_qp1[2] = "ank";
+            p_qp2[2] = "ka";
+            p_c2[3] = "安康";
+            p_c1[3] = "akggvjcs";
+            p_c3[3] = "340";
+            p_qp1[3] = "ank";
+            p_qp2[3] = "kang";
+            p_c2[4] = "暗抗";
+            // Entries 4 and 10 share the code "akrtltrj" but hold different words with different
+            // ranks and keys. A lookup by p_c1 alone can therefore match two entries.
+            p_c1[4] = "akrtltrj";
+            p_c3[4] = "340";
+            p_qp1[4] = "ank";
+            p_qp2[4] = "kang";
+            p_c2[5] = "岸控";
+            p_c1[5] = "akstcxgg";
+            p_c3[5] = "340";
+            p_qp1[5] = "ank";
+            p_qp2[5] = "kong";
+            p_c2[6] = "暗扣";
+            p_c1[6] = "akrtljrh";
+            p_c3[6] = "340";
+            p_qp1[6] = "ank";
+            p_qp2[6] = "kou";
+            p_c2[7] = "暗亏";
+            p_c1[7] = "akrhlhrw";
+            p_c3[7] = "340";
+            p_qp1[7] = "ank";
+            p_qp2[7] = "kui";
+            p_c2[8] = "俺看";
+            p_c1[8] = "akrsdrdh";
+            p_c3[8] = "620";
+            p_qp1[8] = "ank";
+            p_qp2[8] = "kan";
+            p_c2[9] = "安咖";
+            p_c1[9] = "akgkvlck";
+            p_c3[9] = "4040";
+            p_qp1[9] = "ank";
+            p_qp2[9] = "ka";
+            p_c2[10] = "暗坑";
+            p_c1[10] = "akrtltrj";
+            p_c3[10] = "50040";
+            p_qp1[10] = "ank";
+            p_qp2[10] = "keng";
+        }
+
+        /// <summary>
+        /// Writes 37 entries (slots 0 to 36) for "an" plus l, the same count as anj1.
+        /// </summary>
+        public static void anl1()
+        {
+            // Entries 0 and 1 both have rank 41 and the keys "anl"/"le". Their relative order is
+            // only the order of assignment.
+            p_c2[0] = "暗了";
+            p_c1[0] = "alrzlzrz";
+            p_c3[0] = "41";
+            p_qp1[0] = "anl";
+            p_qp2[0] = "le";
+            p_c2[1] = "按了";
+            p_c1[1] = "altzgznz";
+            p_c3[1] = "41";
+            p_qp1[1] = "anl";
+            p_qp2[1] = "le";
+            p_c2[2] = "安老";
+            p_c1[2] = "alglvpcv";
+            p_c3[2] = "60";
+            p_qp1[2] = "anl";
+            p_qp2[2] = "lao";
+            p_c2[3] = "安乐";
+            p_c1[3] = "algfvzcb";
+            p_c3[3] = "60";
+            p_qp1[3] = "anl";
+            p_qp2[3] = "le";
+            p_c2[4] = "暗里";
+            p_c1[4] = "alrjlhrh";
+            p_c3[4] = "60";
+            p_qp1[4] = "anl";
+            p_qp2[4] = "li";
+            p_c2[5] = "安联";
+            p_c1[5] = "algevlct";
+            p_c3[5] = "60";
+            p_qp1[5] = "anl";
+            p_qp2[5] = "lian";
+            p_c2[6] = "暗令";
+            p_c1[6] = "alrrldrm";
+            p_c3[6] = "60";
+            p_qp1[6] = "anl";
+            p_qp2[6] = "ling";
+            p_c2[7] = "安龙";
+            p_c1[7] = "algyvpcd";
+            p_c3[7] = "60";
+            p_qp1[7] = "anl";
+            p_qp2[7] = "long";
+            p_c2[8] = "暗绿";
+            p_c1[8] = "alrsljrs";
+            p_c3[8] = "60";
+            p_qp1[8] = "anl";
+            p_qp2[8] = "lu";
+            p_c2[9] = "安朗";
+            // The code "algdvjcy" appears again at entry 16 with another word and key, so codes
+            // are not unique within a group.
+            p_c1[9] = "algdvjcy";
+            p_c3[9] = "340";
+            p_qp1[9] = "anl";
+            p_qp2[9] = "lang";
+            p_c2[10] = "暗雷";
+            p_c1[10] = "alrylrrs";
+            p_c3[10] = "340";
+            p_qp1[10] = "anl";
+            p_qp2[10] = "lei";
+            p_c2[11] = "案例";
+            p_c1[11] = "alarcdnd";
+            p_c3[11] = "340";
+            p_qp1[11] = "anl";
+            p_qp2[11] = "li";
+            p_c2[12] = "安利";
+            p_c1[12] = "alghvscz";
+            p_c3[12] = "340";
+            p_qp1[12] = "anl";
+            p_qp2[12] = "li";
+            p_c2[13] = "按例";
+            p_c1[13] = "altrgdnd";
+            p_c3[13] = "340";
+            p_qp1[13] = "anl";
+            p_qp2[13] = "li";
+            p_c2[14] = "按理";
+            p_c1[14] = "altwgjne";
+            p_c3[14] = "340";
+            p_qp1[14] = "anl";
+            p_qp2[14] = "li";
+            p_c2[15] = "暗恋";
+            p_c1[15] = "alrylsrv";
+            p_c3[15] = "340";
+            p_qp1[15] = "anl";
+            p_qp2[15] = "lian";
+            p_c2[16] = "安良";
+            p_c1[16] = "algdvjcy";
+            p_c3[16] = "340";
+            p_qp1[16] = "anl";
+            p_qp2[16] = "liang";
+            p_c2[17] = "暗梁";
+            p_c1[17] = "alrslrrm";
+            p_c3[17] = "340";
+            p_qp1[17] = "anl";
+            p_qp2[17] = "liang";
+            p_c2[18] = "按量";
+            p_c1[18] = "altrghnl";
+            p_c3[18] = "340";
+            p_qp1[18] = "anl";
+            p_qp2[18] = "liang";
+            p_c2[19] = "安林";
+            p_c1[19] = "algmvccn";
+            p_c3[19] = "340";
+            p_qp1[19] = "anl";
+            p_qp2[19] = "lin";
+            p_c2[20] = "暗鳞";
+            p_c1[20] = "alrylmrc";
+            p_c3[20] = "340";
+            p_qp1[20] = "anl";
+            p_qp2[20] = "lin";
+            p_c2[21] = "安岭";
+            p_c1[21] = "algsvrcm";
+            p_c3[21] = "340";
+            p_qp1[21] = "anl";
+            p_qp2[21] = "ling";
+            p_c2[22] = "暗灵";
+            p_c1[22] = "alrjllrr";
+            p_c3[22] = "340";
+            p_qp1[22] = "anl";
+            p_qp2[22] = "ling";
+            p_c2[23] = "按铃";
+            p_c1[23] = "altjgrnm";
+            p_c3[23] = "340";
+            p_qp1[23] = "anl";
+            p_qp2[23] = "ling";
+            p_c2[24] = "暗流";
+            p_c1[24] = "alrsltrc";
+            p_c3[24] = "340";
+            p_qp1[24] = "anl";
+            p_qp2[24] = "liu";
+            p_c2[25] = "安陆";
+            p_c1[25] = "algevecs";
+            p_c3[25] = "340";
+            p_qp1[25] = "anl";
+            p_qp2[25] = "lu";
+            p_c2[26] = "安路";
+            p_c1[26] = "algzvfck";
+            p_c3[26] = "340";
+            p_qp1[26] = "anl";
+            p_qp2[26] = "lu";
+            p_c2[27] = "暗炉";
+            p_c1[27] = "alrhldrs";
+            p_c3[27] = "340";
+            p_qp1[27] = "anl";
+            p_qp2[27] = "lu";
+            p_c2[28] = "岸恋";
+            p_c1[28] = "alsycsgv";
+            p_c3[28] = "620";
+            p_qp1[28] = "anl";
+            p_qp2[28] = "lian";
+            p_c2[29] = "安莱";
+            p_c1[29] = "algcvwcl";
+            p_c3[29] = "4040";
+            p_qp1[29] = "anl";
+            p_qp2[29] = "lai";
+            p_c2[30] = "安澜";
+            p_c1[30] = "algsvmcj";
+            p_c3[30] = "4040";
+            p_qp1[30] = "anl";
+            p_qp2[30] = "lan";
+            p_c2[31] = "胺类";
+            p_c1[31] = "alymgznn";
+            p_c3[31] = "4040";
+            p_qp1[31] = "anl";
+            p_qp2[31] = "lei";
+            p_c2[32] = "谙练";
+            // This word starts with a different first character than the rest of the group, yet
+            // its code still begins with "al" and its first key is "anl". Grouping is by pinyin
+            // initials, not by character.
+            p_c1[32] = "alyslfrx";
+            p_c3[32] = "4320";
+            p_qp1[32] = "anl";
+            p_qp2[32] = "lian";
+            p_c2[33] = "安拉";
+            p_c1[33] = "algtvtch";
+            p_c3[33] = "50040";
+            p_qp1[33] = "anl";
+            p_qp2[33] = "la";
+            p_c2[34] = "安粮";
+            p_c1[34] = "algmvdcg";
+            p_c3[34] = "50040";
+            p_qp1[34] = "anl";
+            p_qp2[34] = "liang";
+            p_c2[35] = "氨纶";
+            p_c1[35] = "alqsgrnb";
+            p_c3[35] = "50040";
+            p_qp1[35] = "anl";
+            p_qp2[35] = "lun";
+            p_c2[36] = "氨络";
+            p_c1[36] = "alqsgfnk";
+            p_c3[36] = "50040";
+            p_qp1[36] = "anl";
+            p_qp2[36] = "luo";
+        }
+    }
+}

@@ -1,0 +1,272 @@
+namespace ZenvoTra
+{
+    public partial class ZenvoTra
+    {
+        /// <summary>
+        /// Fills one group of five parallel arrays, so slot i of p_c2, p_c3, p_c1, p_qp1 and p_qp2
+        /// together makes one phrase entry. This method writes slots 0 to 47, 48 entries in all.
+        /// Each array must therefore hold at least 48 elements, or the first out-of-range write
+        /// throws IndexOutOfRangeException partway through, leaving the arrays half filled. Slots
+        /// from 48 upward are never written here and keep whatever an earlier fill left in them.
+        /// </summary>
+        public static void xiaof1()
+        {
+            // Each entry is five assignments in a fixed order: word, p_c3 value, 8-letter code,
+            // first pinyin key, second syllable. When adding or moving an entry, change all five
+            // with the same index, or one word ends up paired with another word's code or
+            // syllable.
+            p_c2[0]="晓方";
+            // p_c3 is stored as a string, but across the method the entries run in non-decreasing
+            // numeric order: 60, then 321, 340, 620, 4040, 4320. New entries should go at the
+            // position that keeps this order, and the later indices should be shifted to match.
+            p_c3[0]="60";
+            // The first two letters of every p_c1 code are the initials of the two syllables, here
+            // x and f. Every code in this method starts with "xf".
+            p_c1[0]="xfrtypwz";
+            // p_qp1 is the whole first syllable plus the first letter of the second syllable:
+            // "xiao" + "f" gives "xiaof". The value is the same for every entry in this method,
+            // and p_qp2 holds the full second syllable.
+            p_qp1[0]="xiaof";
+            p_qp2[0]="fang";
+            p_c2[1]="小房";
+            p_c3[1]="60";
+            p_c1[1]="xfzhptdz";
+            p_qp1[1]="xiaof";
+            p_qp2[1]="fang";
+            p_c2[2]="小方";
+            p_c3[2]="60";
+            p_c1[2]="xfztppdz";
+            p_qp1[2]="xiaof";
+            p_qp2[2]="fang";
+            p_c2[3]="晓飞";
+            p_c3[3]="60";
+            p_c1[3]="xfrwypwd";
+            p_qp1[3]="xiaof";
+            p_qp2[3]="fei";
+            p_c2[4]="小飞";
+            p_c3[4]="60";
+            p_c1[4]="xfzwppdd";
+            p_qp1[4]="xiaof";
+            p_qp2[4]="fei";
+            p_c2[5]="小分";
+            p_c3[5]="60";
+            p_c1[5]="xfzbpzdp";
+            p_qp1[5]="xiaof";
+            p_qp2[5]="fen";
+            p_c2[6]="小份";
+            p_c3[6]="60";
+            p_c1[6]="xfzrpbdd";
+            p_qp1[6]="xiaof";
+            p_qp2[6]="fen";
+            p_c2[7]="晓风";
+            p_c3[7]="60";
+            p_c1[7]="xfrjypwd";
+            p_qp1[7]="xiaof";
+            p_qp2[7]="feng";
+            p_c2[8]="小冯";
+            p_c3[8]="60";
+            p_c1[8]="xfzlpzdh";
+            p_qp1[8]="xiaof";
+            p_qp2[8]="feng";
+            // A lone 321 lies between the 60 and 340 runs. It still fits the ascending order, so
+            // it stays after slot 8.
+            p_c2[9]="削发";
+            p_c3[9]="321";
+            p_c1[9]="xfxvspzd";
+            p_qp1[9]="xiaof";
+            p_qp2[9]="fa";
+            p_c2[10]="效法";
+            p_c3[10]="340";
+            p_c1[10]="xfjsbtxm";
+            p_qp1[10]="xiaof";
+            p_qp2[10]="fa";
+            p_c2[11]="小贩";
+            p_c3[11]="340";
+            p_c1[11]="xfzbpcdy";
+            p_qp1[11]="xiaof";
+            p_qp2[11]="fan";
+            p_c2[12]="小凡";
+            p_c3[12]="340";
+            p_c1[12]="xfzppwdd";
+            p_qp1[12]="xiaof";
+            p_qp2[12]="fan";
+            p_c2[13]="小饭";
+            p_c3[13]="340";
+            p_c1[13]="xfzspcdy";
+            p_qp1[13]="xiaof";
+            p_qp2[13]="fan";
+            p_c2[14]="校方";
+            p_c3[14]="340";
+            p_c1[14]="xfmtlpxz";
+            p_qp1[14]="xiaof";
+            p_qp2[14]="fang";
+            p_c2[15]="晓芳";
+            p_c3[15]="340";
+            p_c1[15]="xfrcytwz";
+            p_qp1[15]="xiaof";
+            p_qp2[15]="fang";
+            p_c2[16]="小芳";
+            p_c3[16]="340";
+            p_c1[16]="xfzcptdz";
+            p_qp1[16]="xiaof";
+            p_qp2[16]="fang";
+            p_c2[17]="小费";
+            p_c3[17]="340";
+            p_c1[17]="xfzfpjdr";
+            p_qp1[17]="xiaof";
+            p_qp2[17]="fei";
+            p_c2[18]="小非";
+            p_c3[18]="340";
+            p_c1[18]="xfzspdds";
+            p_qp1[18]="xiaof";
+            p_qp2[18]="fei";
+            p_c2[19]="小肥";
+            p_c3[19]="340";
+            p_c1[19]="xfzypsds";
+            p_qp1[19]="xiaof";
+            p_qp2[19]="fei";
+            p_c2[20]="校风";
+            p_c3[20]="340";
+            p_c1[20]="xfmjlpxd";
+            p_qp1[20]="xiaof";
+            p_qp2[20]="feng";
+            p_c2[21]="晓丰";
+            p_c3[21]="340";
+            p_c1[21]="xfreyhws";
+            p_qp1[21]="xiaof";
+            p_qp2[21]="feng";
+            p_c2[22]="晓枫";
+            p_c3[22]="340";
+            p_c1[22]="xfrmyjwx";
+            p_qp1[22]="xiaof";
+            p_qp2[22]="feng";
+            p_c2[23]="晓峰";
+            p_c3[23]="340";
+            p_c1[23]="xfrsyfwf";
+            p_qp1[23]="xiaof";
+            p_qp2[23]="feng";
+            p_c2[24]="小奉";
+            p_c3[24]="340";
+            p_c1[24]="xfzfpnds";
+            p_qp1[24]="xiaof";
+            p_qp2[24]="feng";
+            p_c2[25]="小峰";
+            p_c3[25]="340";
+            p_c1[25]="xfzspfdf";
+            p_qp1[25]="xiaof";
+            p_qp2[25]="feng";
+            p_c2[26]="小赋";
+            p_c3[26]="340";
+            p_c1[26]="xfzbphdz";
+            p_qp1[26]="xiaof";
+            p_qp2[26]="fu";
+            p_c2[27]="小甫";
+            p_c3[27]="340";
+            p_c1[27]="xfzfpjdd";
+            p_qp1[27]="xiaof";
+            p_qp2[27]="fu";
+            p_c2[28]="小富";
+            p_c3[28]="340";
+            p_c1[28]="xfzgphdt";
+            p_qp1[28]="xiaof";
+            p_qp2[28]="fu";
+            p_c2[29]="小幅";
+            p_c3[29]="340";
+            p_c1[29]="xfzjphdt";
+            p_qp1[29]="xiaof";
+            p_qp2[29]="fu";
+            p_c2[30]="小付";
+            p_c3[30]="340";
+            p_c1[30]="xfzrpsdd";
+            p_qp1[30]="xiaof";
+            p_qp2[30]="fu";
+            p_c2[31]="小福";
+            p_c3[31]="340";
+            p_c1[31]="xfzsphdt";
+            p_qp1[31]="xiaof";
+            p_qp2[31]="fu";
+            p_c2[32]="小抚";
+            p_c3[32]="340";
+            p_c1[32]="xfztpede";
+            p_qp1[32]="xiaof";
+            p_qp2[32]="fu";
+            p_c2[33]="小腹";
+            p_c3[33]="340";
+            p_c1[33]="xfzypbdf";
+            p_qp1[33]="xiaof";
+            p_qp2[33]="fu";
+            p_c2[34]="笑翻";
+            p_c3[34]="620";
+            p_c1[34]="xfzppxdx";
+            p_qp1[34]="xiaof";
+            p_qp2[34]="fan";
+            p_c2[35]="效仿";
+            p_c3[35]="620";
+            p_c1[35]="xfjrbtxz";
+            p_qp1[35]="xiaof";
+            p_qp2[35]="fang";
+            p_c2[36]="硝仿";
+            p_c3[36]="620";
+            p_c1[36]="xfsrxtyz";
+            p_qp1[36]="xiaof";
+            p_qp2[36]="fang";
+            p_c2[37]="效费";
+            p_c3[37]="620";
+            p_c1[37]="xfjfbjxr";
+            p_qp1[37]="xiaof";
+            p_qp2[37]="fei";
+            p_c2[38]="萧峰";
+            p_c3[38]="620";
+            p_c1[38]="xfcsyfdf";
+            p_qp1[38]="xiaof";
+            p_qp2[38]="feng";
+            p_c2[39]="校服";
+            p_c3[39]="620";
+            p_c1[39]="xfmyljxy";
+            p_qp1[39]="xiaof";
+            p_qp2[39]="fu";
+            p_c2[40]="肖斧";
+            p_c3[40]="620";
+            p_c1[40]="xfxfjces";
+            p_qp1[40]="xiaof";
+            p_qp2[40]="fu";
+            // This code, "xfzsphdt", is the same as the one at slot 31. p_c1 values are not unique
+            // here, so one code can stand for more than one word.
+            p_c2[41]="笑福";
+            p_c3[41]="620";
+            p_c1[41]="xfzsphdt";
+            p_qp1[41]="xiaof";
+            p_qp2[41]="fu";
+            p_c2[42]="小凤";
+            p_c3[42]="4040";
+            p_c1[42]="xfzjpzdd";
+            p_qp1[42]="xiaof";
+            p_qp2[42]="feng";
+            p_c2[43]="小芙";
+            p_c3[43]="4040";
+            p_c1[43]="xfzcpedr";
+            p_qp1[43]="xiaof";
+            p_qp2[43]="fu";
+            p_c2[44]="消乏";
+            p_c3[44]="4320";
+            p_c1[44]="xfspxdyn";
+            p_qp1[44]="xiaof";
+            p_qp2[44]="fa";
+            p_c2[45]="消防";
+            p_c3[45]="4320";
+            p_c1[45]="xfsextyz";
+            p_qp1[45]="xiaof";
+            p_qp2[45]="fang";
+            p_c2[46]="消费";
+            p_c3[46]="4320";
+            p_c1[46]="xfsfxjyr";
+            p_qp1[46]="xiaof";
+            p_qp2[46]="fei";
+            p_c2[47]="孝服";
+            p_c3[47]="4320";
+            p_c1[47]="xflyljhy";
+            p_qp1[47]="xiaof";
+            p_qp2[47]="fu";
+        }
+    }
+}

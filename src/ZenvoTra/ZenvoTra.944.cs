@@ -1,0 +1,890 @@
+using System.Windows.Forms;
+using System.Data.OleDb;
+
+namespace ZenvoTra
+{
+    /// <summary>
+    /// Holds parallel string tables of two-character word candidates; index i across all five
+    /// arrays describes one entry. None of the arrays is allocated here, so they must be created
+    /// before any loader runs, or the first write throws a NullReferenceException.
+    /// </summary>
+    public class ZenvoTra
+    {
+        /// <summary>
+        /// Letter code of each entry. Every code shown is eight lowercase letters, and its first
+        /// two letters are the initials of the two syllables, as "yg" for entries whose prefix ends
+        /// in "g".
+        /// </summary>
+        public static string[] p_c1;
+        /// <summary>
+        /// The word itself, always two Chinese characters in the shown tables.
+        /// </summary>
+        public static string[] p_c2;
+        /// <summary>
+        /// Frequency weight kept as decimal text, not a number. Comparing these as strings would
+        /// order "620" after "4320", so anything that ranks by weight must parse them first.
+        /// </summary>
+        public static string[] p_c3;
+        /// <summary>
+        /// Syllable prefix shared by every entry of one loader: the first syllable plus the initial
+        /// of the second, as "yang" + "g" = "yangg".
+        /// </summary>
+        public static string[] p_qp1;
+        /// <summary>
+        /// Full pinyin of the second syllable, as "gao" in "阳高". Its first letter always matches
+        /// the last letter of the prefix in the same entry.
+        /// </summary>
+        public static string[] p_qp2;
+        /// <summary>
+        /// Fills indices 0 to 39 with the "yangg" candidates, forty entries in all. The arrays must
+        /// each hold at least 40 slots, or the last writes throw IndexOutOfRangeException. Within
+        /// the table the weights never decrease, running 60, 340, 620, 4320, 50320, so entries stay
+        /// grouped by weight in index order.
+        /// </summary>
+        public static void yangg1()
+        {
+                // Each entry writes the word, weight, code, prefix and second syllable at the same
+                // index. Keep all five assignments together when adding or removing an entry, or
+                // the arrays fall out of step and a code would suggest the wrong word.
+                p_c2[0] = "阳高";
+                p_c3[0] = "60";
+                p_c1[0] = "ygetklhj";
+                p_qp1[0] = "yangg";
+                p_qp2[0] = "gao";
+                p_c2[1] = "阳关";
+                p_c3[1] = "60";
+                p_c1[1] = "ygelkehr";
+                p_qp1[1] = "yangg";
+                p_qp2[1] = "guan";
+                p_c2[2] = "阳光";
+                p_c3[2] = "60";
+                p_c1[2] = "ygexkhhe";
+                p_qp1[2] = "yangg";
+                p_qp2[2] = "guang";
+                p_c2[3] = "阳刚";
+                // Several words may share one weight; their order in the table is then the only
+                // thing that separates them.
+                p_c3[3] = "340";
+                p_c1[3] = "ygegkshz";
+                p_qp1[3] = "yangg";
+                p_qp2[3] = "gang";
+                p_c2[4] = "阳歌";
+                p_c3[4] = "340";
+                p_c1[4] = "ygegkdhr";
+                p_qp1[4] = "yangg";
+                p_qp2[4] = "ge";
+                // Homophones such as 阳歌 and 杨各 share prefix and second syllable; only the letter
+                // code after the first two letters tells them apart.
+                p_c2[5] = "杨各";
+                p_c3[5] = "340";
+                p_c1[5] = "ygmfwjlh";
+                p_qp1[5] = "yangg";
+                p_qp2[5] = "ge";
+                p_c2[6] = "杨公";
+                p_c3[6] = "340";
+                p_c1[6] = "ygmbwvld";
+                p_qp1[6] = "yangg";
+                p_qp2[6] = "gong";
+                p_c2[7] = "阳沟";
+                p_c3[7] = "340";
+                p_c1[7] = "ygeskbhm";
+                p_qp1[7] = "yangg";
+                p_qp2[7] = "gou";
+                p_c2[8] = "羊狗";
+                p_c3[8] = "340";
+                p_c1[8] = "yglqsbsk";
+                p_qp1[8] = "yangg";
+                p_qp2[8] = "gou";
+                p_c2[9] = "洋狗";
+                p_c3[9] = "340";
+                p_c1[9] = "ygsqlbsk";
+                p_qp1[9] = "yangg";
+                p_qp2[9] = "gou";
+                p_c2[10] = "养狗";
+                p_c3[10] = "340";
+                p_c1[10] = "ygyqnbdk";
+                p_qp1[10] = "yangg";
+                p_qp2[10] = "gou";
+                p_c2[11] = "阳谷";
+                p_c3[11] = "340";
+                p_c1[11] = "ygebkrhk";
+                p_qp1[11] = "yangg";
+                p_qp2[11] = "gu";
+                p_c2[12] = "杨光";
+                p_c3[12] = "340";
+                p_c1[12] = "ygmxwhle";
+                p_qp1[12] = "yangg";
+                p_qp2[12] = "guang";
+                p_c2[13] = "仰光";
+                p_c3[13] = "340";
+                p_c1[13] = "ygrxfhje";
+                p_qp1[13] = "yangg";
+                p_qp2[13] = "guang";
+                p_c2[14] = "杨过";
+                p_c3[14] = "340";
+                p_c1[14] = "ygmcwdlw";
+                p_qp1[14] = "yangg";
+                p_qp2[14] = "guo";
+                p_c2[15] = "杨国";
+                p_c3[15] = "340";
+                p_c1[15] = "ygmkwwld";
+                p_qp1[15] = "yangg";
+                p_qp2[15] = "guo";
+                p_c2[16] = "养过";
+                p_c3[16] = "340";
+                p_c1[16] = "ygycnddw";
+                p_qp1[16] = "yangg";
+                p_qp2[16] = "guo";
+                p_c2[17] = "羊肝";
+                p_c3[17] = "620";
+                p_c1[17] = "yglysess";
+                p_qp1[17] = "yangg";
+                p_qp2[17] = "gan";
+                p_c2[18] = "养肝";
+                p_c3[18] = "620";
+                p_c1[18] = "ygyyneds";
+                p_qp1[18] = "yangg";
+                p_qp2[18] = "gan";
+                p_c2[19] = "杨刚";
+                p_c3[19] = "620";
+                p_c1[19] = "ygmgwslz";
+                p_qp1[19] = "yangg";
+                p_qp2[19] = "gang";
+                p_c2[20] = "杨港";
+                p_c3[20] = "620";
+                p_c1[20] = "ygmswnls";
+                p_qp1[20] = "yangg";
+                p_qp2[20] = "gang";
+                p_c2[21] = "杨罡";
+                p_c3[21] = "620";
+                p_c1[21] = "ygmwwgls";
+                p_qp1[21] = "yangg";
+                p_qp2[21] = "gang";
+                p_c2[22] = "洋港";
+                p_c3[22] = "620";
+                p_c1[22] = "ygsslnss";
+                p_qp1[22] = "yangg";
+                p_qp2[22] = "gang";
+                p_c2[23] = "央告";
+                p_c3[23] = "620";
+                p_c1[23] = "ygknpjnh";
+                p_qp1[23] = "yangg";
+                p_qp2[23] = "gao";
+                p_c2[24] = "羊羔";
+                p_c3[24] = "620";
+                p_c1[24] = "yglysssd";
+                p_qp1[24] = "yangg";
+                p_qp2[24] = "gao";
+                p_c2[25] = "样稿";
+                p_c3[25] = "620";
+                p_c1[25] = "ygmhltsj";
+                p_qp1[25] = "yangg";
+                p_qp2[25] = "gao";
+                p_c2[26] = "扬戈";
+                p_c3[26] = "620";
+                p_c1[26] = "ygtywpld";
+                p_qp1[26] = "yangg";
+                p_qp2[26] = "ge";
+                p_c2[27] = "仰攻";
+                p_c3[27] = "620";
+                p_c1[27] = "ygrgfbjx";
+                p_qp1[27] = "yangg";
+                p_qp2[27] = "gong";
+                p_c2[28] = "仰拱";
+                p_c3[28] = "620";
+                p_c1[28] = "ygrtfcjb";
+                p_qp1[28] = "yangg";
+                p_qp2[28] = "gong";
+                p_c2[29] = "洋菇";
+                p_c3[29] = "620";
+                p_c1[29] = "ygsclnsg";
+                p_qp1[29] = "yangg";
+                p_qp2[29] = "gu";
+                p_c2[30] = "羊倌";
+                p_c3[30] = "620";
+                p_c1[30] = "yglrsgsg";
+                p_qp1[30] = "yangg";
+                p_qp2[30] = "guan";
+                p_c2[31] = "样规";
+                p_c3[31] = "620";
+                p_c1[31] = "ygmfljse";
+                p_qp1[31] = "yangg";
+                p_qp2[31] = "gui";
+                p_c2[32] = "杨果";
+                p_c3[32] = "620";
+                p_c1[32] = "ygmjwcln";
+                p_qp1[32] = "yangg";
+                p_qp2[32] = "guo";
+                p_c2[33] = "杨镐";
+                // The weight value jumps here from 620 to 4320, and entries further on reach
+                // 50320.
+                p_c3[33] = "4320";
+                p_c1[33] = "ygmjwtlj";
+                p_qp1[33] = "yangg";
+                p_qp2[33] = "gao";
+                p_c2[34] = "洋镐";
+                p_c3[34] = "4320";
+                p_c1[34] = "ygsjltsj";
+                p_qp1[34] = "yangg";
+                p_qp2[34] = "gao";
+                p_c2[35] = "秧歌";
+                p_c3[35] = "4320";
+                p_c1[35] = "yghgkdrr";
+                p_qp1[35] = "yangg";
+                p_qp2[35] = "ge";
+                p_c2[36] = "杨格";
+                p_c3[36] = "4320";
+                p_c1[36] = "ygmmwflk";
+                p_qp1[36] = "yangg";
+                p_qp2[36] = "ge";
+                p_c2[37] = "羊羹";
+                p_c3[37] = "4320";
+                p_c1[37] = "yglgsysd";
+                p_qp1[37] = "yangg";
+                p_qp2[37] = "geng";
+                p_c2[38] = "佯攻";
+                p_c3[38] = "4320";
+                p_c1[38] = "ygrglbsx";
+                p_qp1[38] = "yangg";
+                p_qp2[38] = "gong";
+                p_c2[39] = "杨庚";
+                p_c3[39] = "50320";
+                p_c1[39] = "ygmgwjlr";
+                p_qp1[39] = "yangg";
+                p_qp2[39] = "geng";
+
+
+        }
+        /// <summary>
+        /// Fills indices 0 to 40 with the "yangh" candidates, forty-one entries, so the arrays need
+        /// at least 41 slots. Weights run 60, 321, 340, 620, 4320 and do not decrease along the
+        /// table.
+        /// </summary>
+        public static void yangh1()
+        {
+            p_c2[0] = "阳和";
+            p_c3[0] = "60";
+            p_c1[0] = "yhehkjhh";
+            p_qp1[0] = "yangh";
+            p_qp2[0] = "he";
+            p_c2[1] = "养好";
+            // 321 sits between the 60 entry and the 340 group; it is the only 321 in this table.
+            p_c3[1] = "321";
+            p_c1[1] = "yhynnldh";
+            p_qp1[1] = "yangh";
+            p_qp2[1] = "hao";
+            p_c2[2] = "杨海";
+            p_c3[2] = "340";
+            p_c1[2] = "yhmswblm";
+            p_qp1[2] = "yangh";
+            p_qp2[2] = "hai";
+            p_c2[3] = "洋海";
+            p_c3[3] = "340";
+            p_c1[3] = "yhsslbsm";
+            p_qp1[3] = "yangh";
+            p_qp2[3] = "hai";
+            p_c2[4] = "阳河";
+            p_c3[4] = "340";
+            p_c1[4] = "yheskdhk";
+            p_qp1[4] = "yangh";
+            p_qp2[4] = "he";
+            p_c2[5] = "杨和";
+            p_c3[5] = "340";
+            p_c1[5] = "yhmhwjlh";
+            p_qp1[5] = "yangh";
+            p_qp2[5] = "he";
+            p_c2[6] = "养和";
+            p_c3[6] = "340";
+            p_c1[6] = "yhyhnjdh";
+            p_qp1[6] = "yangh";
+            p_qp2[6] = "he";
+            p_c2[7] = "阳痕";
+            p_c3[7] = "340";
+            p_c1[7] = "yhebkjhy";
+            p_qp1[7] = "yangh";
+            p_qp2[7] = "hen";
+            p_c2[8] = "阳化";
+            p_c3[8] = "340";
+            p_c1[8] = "yherkvhp";
+            p_qp1[8] = "yangh";
+            p_qp2[8] = "hua";
+            p_c2[9] = "杨华";
+            p_c3[9] = "340";
+            p_c1[9] = "yhmhwhls";
+            p_qp1[9] = "yangh";
+            p_qp2[9] = "hua";
+            // 氧化 sits among the 340 entries with prefix "yangh" even though its first character is
+            // not 阳, 杨 or 洋; the prefix groups by sound, not by character.
+            p_c2[10] = "氧化";
+            p_c3[10] = "340";
+            p_c1[10] = "yhqrlvsp";
+            p_qp1[10] = "yangh";
+            p_qp2[10] = "hua";
+            p_c2[11] = "洋灰";
+            p_c3[11] = "340";
+            p_c1[11] = "yhszllsr";
+            p_qp1[11] = "yangh";
+            p_qp2[11] = "hui";
+            p_c2[12] = "洋火";
+            p_c3[12] = "340";
+            p_c1[12] = "yhsllpsn";
+            p_qp1[12] = "yangh";
+            p_qp2[12] = "huo";
+            p_c2[13] = "杨涵";
+            p_c3[13] = "620";
+            p_c1[13] = "yhmswllk";
+            p_qp1[13] = "yangh";
+            p_qp2[13] = "han";
+            p_c2[14] = "羊毫";
+            p_c3[14] = "620";
+            p_c1[14] = "yhltsksm";
+            p_qp1[14] = "yangh";
+            p_qp2[14] = "hao";
+            p_c2[15] = "杨昊";
+            p_c3[15] = "620";
+            p_c1[15] = "yhmrwelr";
+            p_qp1[15] = "yangh";
+            p_qp2[15] = "hao";
+            p_c2[16] = "洋河";
+            p_c3[16] = "620";
+            p_c1[16] = "yhssldsk";
+            p_qp1[16] = "yangh";
+            p_qp2[16] = "he";
+            p_c2[17] = "扬合";
+            p_c3[17] = "620";
+            p_c1[17] = "yhtrwhlk";
+            p_qp1[17] = "yangh";
+            p_qp2[17] = "he";
+            p_c2[18] = "杨红";
+            p_c3[18] = "620";
+            p_c1[18] = "yhmswels";
+            p_qp1[18] = "yangh";
+            p_qp2[18] = "hong";
+            p_c2[19] = "杨洪";
+            p_c3[19] = "620";
+            p_c1[19] = "yhmswnlb";
+            p_qp1[19] = "yangh";
+            p_qp2[19] = "hong";
+            p_c2[20] = "洋红";
+            p_c3[20] = "620";
+            p_c1[20] = "yhssless";
+            p_qp1[20] = "yangh";
+            p_qp2[20] = "hong";
+            p_c2[21] = "羊祜";
+            p_c3[21] = "620";
+            p_c1[21] = "yhlssssk";
+            p_qp1[21] = "yangh";
+            p_qp2[21] = "hu";
+            p_c2[22] = "养虎";
+            p_c3[22] = "620";
+            p_c1[22] = "yhyhnpdw";
+            p_qp1[22] = "yangh";
+            p_qp2[22] = "hu";
+            p_c2[23] = "养护";
+            p_c3[23] = "620";
+            p_c1[23] = "yhytndds";
+            p_qp1[23] = "yangh";
+            p_qp2[23] = "hu";
+            p_c2[24] = "杨花";
+            p_c3[24] = "620";
+            p_c1[24] = "yhmcwrlb";
+            p_qp1[24] = "yangh";
+            p_qp2[24] = "hua";
+            p_c2[25] = "扬花";
+            p_c3[25] = "620";
+            p_c1[25] = "yhtcwrlb";
+            p_qp1[25] = "yangh";
+            p_qp2[25] = "hua";
+            p_c2[26] = "养花";
+            p_c3[26] = "620";
+            p_c1[26] = "yhycnrdb";
+            p_qp1[26] = "yangh";
+            p_qp2[26] = "hua";
+            p_c2[27] = "杨槐";
+            p_c3[27] = "620";
+            p_c1[27] = "yhmmwblm";
+            p_qp1[27] = "yangh";
+            p_qp2[27] = "huai";
+            p_c2[28] = "洋槐";
+            p_c3[28] = "620";
+            p_c1[28] = "yhsmlbsm";
+            p_qp1[28] = "yangh";
+            p_qp2[28] = "huai";
+            p_c2[29] = "杨桓";
+            p_c3[29] = "620";
+            p_c1[29] = "yhmmwelr";
+            p_qp1[29] = "yangh";
+            p_qp2[29] = "huan";
+            p_c2[30] = "洋环";
+            p_c3[30] = "620";
+            p_c1[30] = "yhswlcsb";
+            p_qp1[30] = "yangh";
+            p_qp2[30] = "huan";
+            p_c2[31] = "样会";
+            p_c3[31] = "620";
+            p_c1[31] = "yhmrlhsm";
+            p_qp1[31] = "yangh";
+            p_qp2[31] = "hui";
+            p_c2[32] = "杨晦";
+            p_c3[32] = "620";
+            p_c1[32] = "yhmrwblm";
+            p_qp1[32] = "yangh";
+            p_qp2[32] = "hui";
+            p_c2[33] = "杨恢";
+            p_c3[33] = "620";
+            p_c1[33] = "yhmxwzlh";
+            p_qp1[33] = "yangh";
+            p_qp2[33] = "hui";
+            p_c2[34] = "养晦";
+            p_c3[34] = "620";
+            p_c1[34] = "yhyrnbdm";
+            p_qp1[34] = "yangh";
+            p_qp2[34] = "hui";
+            p_c2[35] = "洋荤";
+            p_c3[35] = "620";
+            p_c1[35] = "yhsclgsc";
+            p_qp1[35] = "yangh";
+            p_qp2[35] = "hun";
+            p_c2[36] = "洋货";
+            p_c3[36] = "620";
+            p_c1[36] = "yhshljsr";
+            p_qp1[36] = "yangh";
+            p_qp2[36] = "huo";
+            p_c2[37] = "养活";
+            p_c3[37] = "620";
+            p_c1[37] = "yhysnqdk";
+            p_qp1[37] = "yangh";
+            p_qp2[37] = "huo";
+            p_c2[38] = "杨翰";
+            p_c3[38] = "4320";
+            p_c1[38] = "yhmswzly";
+            p_qp1[38] = "yangh";
+            p_qp2[38] = "han";
+            p_c2[39] = "杨浩";
+            p_c3[39] = "4320";
+            p_c1[39] = "yhmswnlk";
+            p_qp1[39] = "yangh";
+            p_qp2[39] = "hao";
+            p_c2[40] = "杨晖";
+            p_c3[40] = "4320";
+            p_c1[40] = "yhmrwglc";
+            p_qp1[40] = "yangh";
+            p_qp2[40] = "hui";
+        }
+        /// <summary>
+        /// Fills indices 0 to 58 with the "yangj" candidates, fifty-nine entries, the largest table
+        /// in this class. The arrays must hold at least 59 slots, or this loader throws partway and
+        /// leaves a mix of new and old entries.
+        /// </summary>
+        public static void yangj1()
+        {
+            p_c2[0] = "阳江";
+            p_c3[0] = "60";
+            p_c1[0] = "yjeskehs";
+            p_qp1[0] = "yangj";
+            p_qp2[0] = "jiang";
+            p_c2[1] = "养就";
+            // As in the "yangh" table, the single 321 entry follows the 60 entry and comes before
+            // the 340 group.
+            p_c3[1] = "321";
+            p_c1[1] = "yjyjnydd";
+            p_qp1[1] = "yangj";
+            p_qp2[1] = "jiu";
+            p_c2[2] = "阳极";
+            p_c3[2] = "340";
+            p_c1[2] = "yjemkwhr";
+            p_qp1[2] = "yangj";
+            p_qp2[2] = "ji";
+            p_c2[3] = "样机";
+            p_c3[3] = "340";
+            p_c1[3] = "yjmmlpsw";
+            p_qp1[3] = "yangj";
+            p_qp2[3] = "ji";
+            p_c2[4] = "杨家";
+            p_c3[4] = "340";
+            p_c1[4] = "yjmgwcln";
+            p_qp1[4] = "yangj";
+            p_qp2[4] = "jia";
+            p_c2[5] = "扬家";
+            p_c3[5] = "340";
+            p_c1[5] = "yjtgwcln";
+            p_qp1[5] = "yangj";
+            p_qp2[5] = "jia";
+            p_c2[6] = "养家";
+            p_c3[6] = "340";
+            p_c1[6] = "yjygncdn";
+            p_qp1[6] = "yangj";
+            p_qp2[6] = "jia";
+            p_c2[7] = "阳见";
+            p_c3[7] = "340";
+            p_c1[7] = "yjejkphv";
+            p_qp1[7] = "yangj";
+            p_qp2[7] = "jian";
+            p_c2[8] = "阳间";
+            p_c3[8] = "340";
+            p_c1[8] = "yjemkkhh";
+            p_qp1[8] = "yangj";
+            p_qp2[8] = "jian";
+            p_c2[9] = "阳角";
+            p_c3[9] = "340";
+            p_c1[9] = "yjedkyhs";
+            p_qp1[9] = "yangj";
+            p_qp2[9] = "jiao";
+            p_c2[10] = "羊叫";
+            p_c3[10] = "340";
+            p_c1[10] = "yjlksvss";
+            p_qp1[10] = "yangj";
+            p_qp2[10] = "jiao";
+            p_c2[11] = "阳界";
+            p_c3[11] = "340";
+            p_c1[11] = "yjetkrhd";
+            p_qp1[11] = "yangj";
+            p_qp2[11] = "jie";
+            p_c2[12] = "央金";
+            p_c3[12] = "340";
+            p_c1[12] = "yjkqpdnd";
+            p_qp1[12] = "yangj";
+            p_qp2[12] = "jin";
+            p_c2[13] = "杨金";
+            p_c3[13] = "340";
+            p_c1[13] = "yjmqwdld";
+            p_qp1[13] = "yangj";
+            p_qp2[13] = "jin";
+            p_c2[14] = "阳具";
+            p_c3[14] = "340";
+            p_c1[14] = "yjemkhhb";
+            p_qp1[14] = "yangj";
+            p_qp2[14] = "ju";
+            p_c2[15] = "阳鄄";
+            p_c3[15] = "340";
+            p_c1[15] = "yjeykwhs";
+            p_qp1[15] = "yangj";
+            p_qp2[15] = "juan";
+            p_c2[16] = "痒觉";
+            p_c3[16] = "340";
+            p_c1[16] = "yjbslgsj";
+            p_qp1[16] = "yangj";
+            p_qp2[16] = "jue";
+            // Entries with second syllable "ji" appear in several weight groups, so all matches
+            // for a syllable are spread through the table rather than kept next to each other.
+            p_c2[17] = "殃及";
+            p_c3[17] = "620";
+            p_c1[17] = "yjdpkwrn";
+            p_qp1[17] = "yangj";
+            p_qp2[17] = "ji";
+            p_c2[18] = "杨基";
+            p_c3[18] = "620";
+            p_c1[18] = "yjmqwslh";
+            p_qp1[18] = "yangj";
+            p_qp2[18] = "ji";
+            p_c2[19] = "杨吉";
+            p_c3[19] = "620";
+            p_c1[19] = "yjmswjlh";
+            p_qp1[19] = "yangj";
+            p_qp2[19] = "ji";
+            p_c2[20] = "杨记";
+            p_c3[20] = "620";
+            p_c1[20] = "yjmywglv";
+            p_qp1[20] = "yangj";
+            p_qp2[20] = "ji";
+            p_c2[21] = "杨鸡";
+            p_c3[21] = "620";
+            p_c1[21] = "yjmywslh";
+            p_qp1[21] = "yangj";
+            p_qp2[21] = "ji";
+            p_c2[22] = "杨集";
+            p_c3[22] = "620";
+            p_c1[22] = "yjmzwcln";
+            p_qp1[22] = "yangj";
+            p_qp2[22] = "ji";
+            p_c2[23] = "仰给";
+            p_c3[23] = "620";
+            p_c1[23] = "yjrsfrjk";
+            p_qp1[23] = "yangj";
+            p_qp2[23] = "ji";
+            p_c2[24] = "洋基";
+            p_c3[24] = "620";
+            p_c1[24] = "yjsqlssh";
+            p_qp1[24] = "yangj";
+            p_qp2[24] = "ji";
+            p_c2[25] = "洋记";
+            p_c3[25] = "620";
+            p_c1[25] = "yjsylgsv";
+            p_qp1[25] = "yangj";
+            p_qp2[25] = "ji";
+            p_c2[26] = "扬记";
+            p_c3[26] = "620";
+            p_c1[26] = "yjtywglv";
+            p_qp1[26] = "yangj";
+            p_qp2[26] = "ji";
+            p_c2[27] = "养鸡";
+            p_c3[27] = "620";
+            p_c1[27] = "yjyynsdh";
+            p_qp1[27] = "yangj";
+            p_qp2[27] = "ji";
+            p_c2[28] = "杨佳";
+            p_c3[28] = "620";
+            p_c1[28] = "yjmrwtlt";
+            p_qp1[28] = "yangj";
+            p_qp2[28] = "jia";
+            p_c2[29] = "杨坚";
+            p_c3[29] = "620";
+            p_c1[29] = "yjmdwylt";
+            p_qp1[29] = "yangj";
+            p_qp2[29] = "jian";
+            p_c2[30] = "杨健";
+            p_c3[30] = "620";
+            p_c1[30] = "yjmrwyly";
+            p_qp1[30] = "yangj";
+            p_qp2[30] = "jian";
+            p_c2[31] = "杨建";
+            p_c3[31] = "620";
+            p_c1[31] = "yjmywwln";
+            p_qp1[31] = "yangj";
+            p_qp2[31] = "jian";
+            p_c2[32] = "杨箭";
+            p_c3[32] = "620";
+            p_c1[32] = "yjmzwlld";
+            p_qp1[32] = "yangj";
+            p_qp2[32] = "jian";
+            p_c2[33] = "洋将";
+            p_c3[33] = "620";
+            p_c1[33] = "yjsplxsc";
+            p_qp1[33] = "yangj";
+            p_qp2[33] = "jiang";
+            p_c2[34] = "洋姜";
+            p_c3[34] = "620";
+            p_c1[34] = "yjsylvsc";
+            p_qp1[34] = "yangj";
+            p_qp2[34] = "jiang";
+            p_c2[35] = "羊角";
+            p_c3[35] = "620";
+            p_c1[35] = "yjldsyss";
+            p_qp1[35] = "yangj";
+            p_qp2[35] = "jiao";
+            p_c2[36] = "仰角";
+            p_c3[36] = "620";
+            p_c1[36] = "yjrdfyjs";
+            p_qp1[36] = "yangj";
+            p_qp2[36] = "jiao";
+            p_c2[37] = "洋角";
+            p_c3[37] = "620";
+            p_c1[37] = "yjsdlyss";
+            p_qp1[37] = "yangj";
+            p_qp2[37] = "jiao";
+            p_c2[38] = "羊羯";
+            p_c3[38] = "620";
+            p_c1[38] = "yjlysrsr";
+            p_qp1[38] = "yangj";
+            p_qp2[38] = "jie";
+            p_c2[39] = "杨杰";
+            p_c3[39] = "620";
+            p_c1[39] = "yjmmwsld";
+            p_qp1[39] = "yangj";
+            p_qp2[39] = "jie";
+            p_c2[40] = "杨姐";
+            p_c3[40] = "620";
+            p_c1[40] = "yjmnwylh";
+            p_qp1[40] = "yangj";
+            p_qp2[40] = "jie";
+            p_c2[41] = "杨介";
+            p_c3[41] = "620";
+            p_c1[41] = "yjmrwpls";
+            p_qp1[41] = "yangj";
+            p_qp2[41] = "jie";
+            p_c2[42] = "杨洁";
+            p_c3[42] = "620";
+            p_c1[42] = "yjmswslk";
+            p_qp1[42] = "yangj";
+            p_qp2[42] = "jie";
+            p_c2[43] = "杨津";
+            p_c3[43] = "620";
+            p_c1[43] = "yjmswyle";
+            p_qp1[43] = "yangj";
+            p_qp2[43] = "jin";
+            p_c2[44] = "杨静";
+            p_c3[44] = "620";
+            p_c1[44] = "yjmqwdlz";
+            p_qp1[44] = "yangj";
+            p_qp2[44] = "jing";
+            p_c2[45] = "洋径";
+            p_c3[45] = "620";
+            p_c1[45] = "yjsclzsg";
+            p_qp1[45] = "yangj";
+            p_qp2[45] = "jing";
+            p_c2[46] = "养静";
+            p_c3[46] = "620";
+            p_c1[46] = "yjyqnddz";
+            p_qp1[46] = "yangj";
+            p_qp2[46] = "jing";
+            p_c2[47] = "羊酒";
+            p_c3[47] = "620";
+            p_c1[47] = "yjlssxsh";
+            p_qp1[47] = "yangj";
+            p_qp2[47] = "jiu";
+            p_c2[48] = "洋酒";
+            p_c3[48] = "620";
+            p_c1[48] = "yjsslxsh";
+            p_qp1[48] = "yangj";
+            p_qp2[48] = "jiu";
+            p_c2[49] = "杨军";
+            p_c3[49] = "620";
+            p_c1[49] = "yjmgwfls";
+            p_qp1[49] = "yangj";
+            p_qp2[49] = "jun";
+            p_c2[50] = "杨钧";
+            p_c3[50] = "620";
+            p_c1[50] = "yjmjwbll";
+            p_qp1[50] = "yangj";
+            p_qp2[50] = "jun";
+            p_c2[51] = "杨君";
+            p_c3[51] = "620";
+            p_c1[51] = "yjmywjlh";
+            p_qp1[51] = "yangj";
+            p_qp2[51] = "jun";
+            p_c2[52] = "杨箕";
+            p_c3[52] = "4320";
+            p_c1[52] = "yjmzwglb";
+            p_qp1[52] = "yangj";
+            p_qp2[52] = "ji";
+            p_c2[53] = "扬绛";
+            p_c3[53] = "4320";
+            p_c1[53] = "yjtswfls";
+            p_qp1[53] = "yangj";
+            p_qp2[53] = "jiang";
+            p_c2[54] = "杨晋";
+            p_c3[54] = "4320";
+            p_c1[54] = "yjmywklh";
+            p_qp1[54] = "yangj";
+            p_qp2[54] = "jin";
+            p_c2[55] = "杨爵";
+            p_c3[55] = "4320";
+            p_c1[55] = "yjmswwlc";
+            p_qp1[55] = "yangj";
+            p_qp2[55] = "jue";
+            p_c2[56] = "洋蓟";
+            // Weights grow to 50320 and then 600320 at the end of the table; still no decrease
+            // along the index order.
+            p_c3[56] = "50320";
+            p_c1[56] = "yjsclysd";
+            p_qp1[56] = "yangj";
+            p_qp2[56] = "ji";
+            p_c2[57] = "杨戬";
+            p_c3[57] = "600320";
+            p_c1[57] = "yjmjwylp";
+            p_qp1[57] = "yangj";
+            p_qp2[57] = "jian";
+            p_c2[58] = "杨琚";
+            p_c3[58] = "600320";
+            p_c1[58] = "yjmwwslg";
+            p_qp1[58] = "yangj";
+            p_qp2[58] = "ju";
+
+        }
+        /// <summary>
+        /// Fills indices 0 to 18 with the "yangk" candidates, nineteen entries. Unlike the other
+        /// loaders, it has no entry weighted 60 or 321, so its lowest weight is 340.
+        /// </summary>
+        public static void yangk1()
+        {
+            p_c2[0] = "羊开";
+            p_c3[0] = "340";
+            p_c1[0] = "yklespss";
+            p_qp1[0] = "yangk";
+            p_qp2[0] = "kai";
+            p_c2[1] = "扬开";
+            p_c3[1] = "340";
+            p_c1[1] = "yktewpls";
+            p_qp1[1] = "yangk";
+            p_qp2[1] = "kai";
+            p_c2[2] = "阳亢";
+            p_c3[2] = "340";
+            p_c1[2] = "yketkphw";
+            p_qp1[2] = "yangk";
+            p_qp2[2] = "kang";
+            p_c2[3] = "阳刻";
+            p_c3[3] = "340";
+            p_c1[3] = "ykehkshz";
+            p_qp1[3] = "yangk";
+            p_qp2[3] = "ke";
+            p_c2[4] = "杨科";
+            p_c3[4] = "340";
+            p_c1[4] = "ykmhwlls";
+            p_qp1[4] = "yangk";
+            p_qp2[4] = "ke";
+            p_c2[5] = "羊口";
+            p_c3[5] = "340";
+            p_c1[5] = "yklsszsh";
+            p_qp1[5] = "yangk";
+            p_qp2[5] = "kou";
+            p_c2[6] = "洋口";
+            p_c3[6] = "340";
+            p_c1[6] = "yksslzsh";
+            p_qp1[6] = "yangk";
+            p_qp2[6] = "kou";
+            p_c2[7] = "杨揩";
+            p_c3[7] = "620";
+            p_c1[7] = "ykmtwblb";
+            p_qp1[7] = "yangk";
+            p_qp2[7] = "kai";
+            p_c2[8] = "杨恺";
+            p_c3[8] = "620";
+            p_c1[8] = "ykmxwslj";
+            p_qp1[8] = "yangk";
+            p_qp2[8] = "kai";
+            p_c2[9] = "样刊";
+            p_c3[9] = "620";
+            p_c1[9] = "ykmglssz";
+            p_qp1[9] = "yangk";
+            p_qp2[9] = "kan";
+            p_c2[10] = "仰看";
+            p_c3[10] = "620";
+            p_c1[10] = "ykrsfrjh";
+            p_qp1[10] = "yangk";
+            p_qp2[10] = "kan";
+            p_c2[11] = "杨康";
+            p_c3[11] = "620";
+            p_c1[11] = "ykmgwjls";
+            p_qp1[11] = "yangk";
+            p_qp2[11] = "kang";
+            p_c2[12] = "仰靠";
+            p_c3[12] = "620";
+            p_c1[12] = "ykrgfsjs";
+            p_qp1[12] = "yangk";
+            p_qp2[12] = "kao";
+            p_c2[13] = "杨柯";
+            p_c3[13] = "620";
+            p_c1[13] = "ykmmwdlk";
+            p_qp1[13] = "yangk";
+            p_qp2[13] = "ke";
+            p_c2[14] = "杨揆";
+            p_c3[14] = "620";
+            p_c1[14] = "ykmtwblt";
+            p_qp1[14] = "yangk";
+            p_qp2[14] = "kui";
+            p_c2[15] = "杨坤";
+            p_c3[15] = "620";
+            p_c1[15] = "ykmtwrls";
+            p_qp1[15] = "yangk";
+            p_qp2[15] = "kun";
+            p_c2[16] = "洋坑";
+            // 50320 and then 600320 close the table, keeping the weights non-decreasing in index
+            // order.
+            p_c3[16] = "50320";
+            p_c1[16] = "ykstltsj";
+            p_qp1[16] = "yangk";
+            p_qp2[16] = "keng";
+            p_c2[17] = "杨锴";
+            p_c3[17] = "600320";
+            p_c1[17] = "ykmjwblb";
+            p_qp1[17] = "yangk";
+            p_qp2[17] = "kai";
+            p_c2[18] = "杨垲";
+            p_c3[18] = "600320";
+            p_c1[18] = "ykmtwslj";
+            p_qp1[18] = "yangk";
+            p_qp2[18] = "kai";
+
+        }
+    }
+}
