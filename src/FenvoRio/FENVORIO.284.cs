@@ -1,5 +1,4 @@
 using System.Windows.Forms;
-using IWshRuntimeLibrary;
 
 using Newtonsoft.Json;
 using Gma.UserActivityMonitor;
@@ -12,37 +11,9 @@ namespace FenvoRio
      /// use the same index across all five. Each gxxN routine fills one block of entries, always
      /// starting at index 0, for the prefix its name carries.
      /// </summary>
-     public  class FenvoRio
+     public  partial class FenvoRio
      {
          
-         /// <summary>
-         /// Lookup code for each word. In every entry shown, its first three letters equal the
-         /// p_qp1 value at the same index. Codes need not be unique: in gxx1, entries 21 and 22
-         /// both use "gxxswbsr", so a code alone can map to more than one word.
-         /// </summary>
-         public static string[] p_c1;
-         /// <summary>
-         /// The two-character candidate word shown to the user.
-         /// </summary>
-         public static string[] p_c2;
-         /// <summary>
-         /// Ranking weight stored as decimal text, such as "60", "340", "620", "4040" or "650020".
-         /// Within each routine the entries are listed in ascending numeric order of this value.
-         /// Comparing the values as strings does not give that order: "4040" sorts before "620" as
-         /// text but is larger as a number, so anything that ranks by weight has to parse the value
-         /// first.
-         /// </summary>
-         public static string[] p_c3;
-         /// <summary>
-         /// The three-letter initial-pinyin prefix. It is the same for every entry that one routine
-         /// writes, and it matches the routine's name.
-         /// </summary>
-         public static string[] p_qp1;
-         /// <summary>
-         /// Full pinyin of the word's second syllable, such as "xiang" or "xing". Several words in
-         /// one routine can share it.
-         /// </summary>
-         public static string[] p_qp2;
 
          /// <summary>
          /// Fills indices 0 through 9 for prefix "gxn". All five arrays must already be allocated

@@ -9,25 +9,8 @@ namespace FenvoRio
     /// form one word entry, so a write to one table needs matching writes to the other four at the
     /// same index.
     /// </summary>
-    public class FenvoRio
+    public partial class FenvoRio
     {
-        /// <summary>
-        /// Every key code here is eight letters, and its first three letters always equal the group
-        /// in p_qp1 at the same index. For example, "yyzhjheh" belongs to group "yyz".
-        /// </summary>
-        public static string[] p_c1;     // 输入码
-        public static string[] p_c2;     // 汉字
-        /// <summary>
-        /// Ranks are kept as decimal strings such as "41", "340" and "50320". Ordering by them
-        /// needs a numeric parse, because a string comparison puts "41" after "340".
-        /// </summary>
-        public static string[] p_c3;     // 频率
-        public static string[] p_qp1;    // q首
-        /// <summary>
-        /// This holds only the pinyin of the second character, not of the whole word. For example,
-        /// 有一 stores "yi" and 有缘 stores "yuan".
-        /// </summary>
-        public static string[] p_qp2;    // 全拼
         
         /// <summary>
         /// Fills indexes 0 to 128 of the "yyz" group. The tables are not allocated here, so each

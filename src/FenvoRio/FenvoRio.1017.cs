@@ -3,18 +3,8 @@ using System.Data.OleDb;
 
 namespace FenvoRio
 {
-    public class FenvoRio
+    public partial class FenvoRio
     {
-        /// <summary>
-        /// The five arrays are parallel: one index describes one candidate across p_c1, p_c2, p_c3,
-        /// p_qp1 and p_qp2, so they must be allocated with equal length before any zbw1-style
-        /// filler runs, or SetEntry throws IndexOutOfRangeException.
-        /// </summary>
-        public static string[] p_c1;//双词读出码
-        public static string[] p_c2;//双项词组
-        public static string[] p_c3;//词频
-        public static string[] p_qp1;
-        public static string[] p_qp2;//全拼（小写）
 
         //写入一条词组
         private static void SetEntry(int index, string word, string freq, string code, string initials, string pinyin)

@@ -7,32 +7,8 @@ namespace FenvoRio
     /// Holds one block of the word list in five parallel static tables; index i in every table
     /// describes the same word entry, so a new entry must be written at the same index in all five.
     /// </summary>
-    public class FenvoRio
+    public partial class FenvoRio
     {
-        /// <summary>
-        /// Full eight-letter typing code of each entry. Its first three letters always equal the
-        /// entry's p_qp1 value, for example "zdgbbbxd" begins with "zdg".
-        /// </summary>
-        public static  string[] p_c1;
-        /// <summary>
-        /// The two-character word that is offered as a candidate, such as "做的".
-        /// </summary>
-        public static string[] p_c2; 
-        /// <summary>
-        /// Ranking value kept as a decimal string rather than a number. Within each loader the
-        /// values never decrease as the index rises, for example "41", then "60", then "321".
-        /// </summary>
-        public static  string[] p_c3; 
-        /// <summary>
-        /// Code prefix shared by every entry that one loader writes: "zdg" in zdg1 and "zdh" in
-        /// zdh1.
-        /// </summary>
-        public static string[] p_qp1; 
-        /// <summary>
-        /// Pinyin of the second character of the word, for example "de" for "做的" and "dong" for
-        /// "做东".
-        /// </summary>
-        public static string[] p_qp2; 
         /// <summary>
         /// Fills indices 0 to 83 of all five tables with the "zdg" entries. None of the tables is
         /// allocated here, so each one must already exist with a length of at least 84. Otherwise

@@ -2,7 +2,6 @@
 using System.Windows.Forms;
 using Microsoft.Win32;
 using Gma.UserActivityMonitor;
-using NCDll4_2;
 using Microsoft.VisualBasic;
 
 namespace FenvoRio

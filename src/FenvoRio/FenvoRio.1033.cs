@@ -9,34 +9,9 @@ namespace FenvoRio
     /// create all five first, each at least as long as the largest group it will load (57 for
     /// zgc1). Otherwise the first write throws NullReferenceException or IndexOutOfRangeException.
     /// </summary>
-    public class FenvoRio
+    public partial class FenvoRio
     {
-        /// <summary>
-        /// Eight-letter key code for each word. In every entry shown, its first three letters equal
-        /// that entry's p_qp1 value, so a lookup by prefix and a lookup by full code agree.
-        /// </summary>
-        public static string[] p_c1;
-        /// <summary>
-        /// The two-character word itself. The same word text never repeats within one group, but
-        /// words sharing a second-syllable pinyin do (在飞 and 在非 are both "fei").
-        /// </summary>
-        public static string[] p_c2;
-        /// <summary>
-        /// Ranking weight, stored as a string of digits. Entries are ordered by its numeric value,
-        /// not its text value. As text, "4320" would sort before "620"; as numbers, 620 comes
-        /// first, which is the order the methods write.
-        /// </summary>
-        public static string[] p_c3;
 
-        /// <summary>
-        /// Three-letter group prefix, identical for every slot one method writes. It matches the
-        /// method's name without the trailing "1".
-        /// </summary>
-        public static string[] p_qp1;
-        /// <summary>
-        /// Pinyin of the word's second character, in lowercase with no tone mark.
-        /// </summary>
-        public static string[] p_qp2;
         /// <summary>
         /// Loads group "zfz" into slots 0 to 45 (46 entries). Slots at 46 and above are not
         /// touched, so they keep whatever a previously loaded group left there. Callers must track

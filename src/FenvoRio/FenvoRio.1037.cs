@@ -7,21 +7,8 @@ namespace FenvoRio
     /// slot i of each describes the same two-character word. Nothing here allocates them, so they
     /// must be created before any loader runs.
     /// </summary>
-    public class FenvoRio
+    public partial class FenvoRio
     {
-        /// <summary>
-        /// p_c1 holds the eight-letter lookup code and p_c2 the word. p_c3 holds the rank written
-        /// as a decimal string: Convert.ToString(int) turns 0x154 into "340". Because the ranks are
-        /// strings, an ordinal comparison puts "4320" before "620". Compare them numerically only
-        /// after parsing them back to integers.
-        /// </summary>
-        public static string[] p_c1, p_c2, p_c3;
-        /// <summary>
-        /// p_qp1 repeats the three-letter prefix, which in every entry equals the first three
-        /// letters of p_c1. p_qp2 is the pinyin of the second syllable. Several entries share one
-        /// spelling, such as "guo" for 过, 国 and 锅.
-        /// </summary>
-        public static string[] p_qp1, p_qp2;
         /// <summary>
         /// Fills slots 0x0 through 0x59, which is 90 entries for prefix zgz. Every array needs a
         /// length of at least 0x5A. A null array throws NullReferenceException and a shorter one

@@ -7,19 +7,8 @@ namespace FenvoRio
     /// aligned: adding, removing or moving an entry in one table without the others pairs a phrase
     /// with another phrase's code or weight.
     /// </summary>
-    public class FenvoRio
+    public partial class FenvoRio
     {
-        /// <summary>
-        /// The tables are never allocated here. They must be assigned before any group method runs,
-        /// or the first write throws NullReferenceException. Each must be at least as long as the
-        /// largest group used, which is 100 for zhg1, or that method throws
-        /// IndexOutOfRangeException partway and leaves a partly filled table.
-        /// </summary>
-        public static string[] p_c1;
-        public static string[] p_c2;
-        public static string[] p_c3;
-        public static string[] p_qp1;
-        public static string[] p_qp2;
 
         /// <summary>
         /// Fills indices 0 to 27 for group zhd. Only those slots are written. Anything at index 28

@@ -8,30 +8,9 @@ namespace FenvoRio
      /// Holds five parallel arrays. One index across all five describes a single word entry, so any
      /// entry added, removed or moved must be changed in every array at the same index.
      /// </summary>
-     public class FenvoRio
+     public partial class FenvoRio
      {
         // 字母-双字词查询表
-        public static string[] p_c1;
-        /// <summary>
-        /// The two-character word that the code in p_c1 at the same index produces.
-        /// </summary>
-        public static string[] p_c2;
-        /// <summary>
-        /// Priority of the entry, stored as decimal digits in a string. The values run from 41 to
-        /// 600320, so they must be compared as numbers. Compared as text, "4040" would sort before
-        /// "41".
-        /// </summary>
-        public static string[] p_c3;
-        /// <summary>
-        /// The three-letter prefix group of the entry, which is also the first three letters of
-        /// p_c1. It is "zjj" for every entry filled by zjj1 and "zjk" for every entry filled by
-        /// zjk1.
-        /// </summary>
-        public static string[] p_qp1;
-        /// <summary>
-        /// Pinyin of the second character of the word in p_c2, for example "jiu" for 就 in 中就.
-        /// </summary>
-        public static string[] p_qp2;
 
 
         /// <summary>

@@ -12,33 +12,8 @@ namespace FenvoRio
     /// Holds the candidate tables for two-character words. Each fill method writes one letter group
     /// into the same five parallel arrays, so slot i of every array describes one word.
     /// </summary>
-    public class FenvoRio
+    public partial class FenvoRio
     {
-        /// <summary>
-        /// Callers must allocate all five arrays before any fill method runs. No method here
-        /// creates or resizes them, so an unset array throws NullReferenceException and a short one
-        /// throws IndexOutOfRangeException.
-        /// </summary>
-        public static string[] p_c1;//词编号
-        /// <summary>
-        /// Holds the word itself, two characters per entry.
-        /// </summary>
-        public static string[] p_c2;
-        /// <summary>
-        /// Holds the ranking value as a digit string. Within each group, entries run in ascending
-        /// numeric order of this value, e.g. 41, 60, 321, 340, 620, 4040, 4320, 8020, 50320, 54020.
-        /// </summary>
-        public static string[] p_c3;
-        /// <summary>
-        /// Always equals the letter group, which is also the first three letters of the matching
-        /// p_c1 entry and the name of the method that writes it.
-        /// </summary>
-        public static string[] p_qp1;//词拼音
-        /// <summary>
-        /// Holds the full pinyin of the second character only, e.g. "kai" for 在开. The first
-        /// character's pinyin is not stored.
-        /// </summary>
-        public static string[] p_qp2;//词拼音
 
         /// <summary>
         /// Fills slots 0 to 47 for group "zkz", so every array needs a length of at least 48. Slots

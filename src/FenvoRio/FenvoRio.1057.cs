@@ -9,7 +9,7 @@ namespace FenvoRio
     /// Each fill method loads one key group into these shared arrays, replacing whatever group was
     /// there before.
     /// </summary>
-    public class FenvoRio
+    public partial class FenvoRio
     {
         /// <summary>
         /// Loads the "zls" group into indices 0 to 97, which is 98 entries. The arrays are never
@@ -837,29 +837,5 @@ namespace FenvoRio
             p_qp2[56] = "liu";
         }
 
-        /// <summary>
-        /// Full 8-letter key code of each candidate: the 3-letter group key plus 5 distinguishing
-        /// letters. Codes are not unique within a group.
-        /// </summary>
-        public static string[] p_c1;
-        /// <summary>
-        /// The two-character candidate word.
-        /// </summary>
-        public static string[] p_c2;
-        /// <summary>
-        /// Ranking value as a numeric string of 2 to 5 digits. Each fill method writes entries in
-        /// ascending numeric order of this value.
-        /// </summary>
-        public static string[] p_c3;
-        /// <summary>
-        /// The 3-letter group key the entry belongs to. It is also the first three letters of its
-        /// p_c1 code.
-        /// </summary>
-        public static string[] p_qp1;
-        /// <summary>
-        /// Pinyin of the second character only. Every entry shown has a second syllable beginning
-        /// with "l".
-        /// </summary>
-        public static string[] p_qp2;
     }
 }

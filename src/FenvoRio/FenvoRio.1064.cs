@@ -14,34 +14,8 @@ namespace FenvoRio
   /// Nothing here allocates the arrays, so they must already exist before any routine runs, or the
   /// first store throws NullReferenceException.
   /// </summary>
-  public class FenvoRio
+  public partial class FenvoRio
     {
-      /// <summary>
-      /// Full eight-letter typing code of each entry. Its first three letters always equal p_qp1 at
-      /// the same index in the shown data, for example "znkhppds" starts with "znk".
-      /// </summary>
-      public static string[] p_c1;
-      /// <summary>
-      /// The two-character word itself, which is the value shown to the user for the entry at this
-      /// index.
-      /// </summary>
-      public static string[] p_c2;
-      /// <summary>
-      /// Ranking value kept as text. Numeric order and string order differ here: "50040" sorts
-      /// before "620" as text but after it as a number, so compare these values only after parsing
-      /// them.
-      /// </summary>
-      public static string[] p_c3;
-      /// <summary>
-      /// Shared three-letter prefix of the group. Within one routine every entry gets the same
-      /// value.
-      /// </summary>
-      public static string[] p_qp1;
-      /// <summary>
-      /// Pinyin of the second character, written without tone marks. For example 只拿 stores "na" and
-      /// 咋能 stores "neng".
-      /// </summary>
-      public static string[] p_qp2;
 
       /// <summary>
       /// Loads the "znk" group of 8 entries, so every array needs a length of at least 8. Slots

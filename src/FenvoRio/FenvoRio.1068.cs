@@ -1,6 +1,4 @@
 using System.Windows.Forms;
-using NCDll;
-using NCDll4_1;
 
 namespace FenvoRio
 {

@@ -7,16 +7,8 @@ namespace FenvoRio
     /// array throws IndexOutOfRangeException part way through, leaving earlier slots already
     /// filled.
     /// </summary>
-    public class FenvoRio
+    public partial class FenvoRio
     {
-        /// <summary>
-        /// These five arrays are parallel: one index describes one word across all of them, and
-        /// each routine below fills them from index 0 upward. p_c2 holds the word, p_c1 its
-        /// eight-letter code, p_c3 its level, p_qp1 the prefix and p_qp2 the second character's
-        /// pinyin.
-        /// </summary>
-        public static string[] p_c1; public static string[] p_c2; public static string[] p_c3;//每一个数组一词组 词组的层次 
-        public static string[] p_qp1; public static string[] p_qp2;//拼音前面的声母
          
         /// <summary>
         /// Fills indices 0 to 58, so all five arrays need length 59 or more. Each routine starts at

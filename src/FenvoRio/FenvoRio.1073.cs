@@ -3,36 +3,9 @@ using System.Windows.Forms;
 
 namespace FenvoRio
 {
-    public class FenvoRio
+    public partial class FenvoRio
     {
-        /// <summary>
-        /// Holds the full eight-letter input code of each entry: the three-letter prefix followed
-        /// by five more letters, e.g. "zsgrbhxr" for 做是. All five arrays are static and are never
-        /// allocated here. They must exist and be long enough before a fill method runs, or the
-        /// first write throws NullReferenceException or IndexOutOfRangeException.
-        /// </summary>
-        public static string[] p_c1;//word
-        /// <summary>
-        /// Holds the two-character phrase itself. The same index in every array describes one
-        /// entry, so the five arrays must stay aligned.
-        /// </summary>
-        public static string[] p_c2;
-        /// <summary>
-        /// Holds the frequency weight as a decimal string, not a number. Compared as text, "4040"
-        /// sorts before "41" because '0' &lt; '1', so any ordering by weight has to parse it first.
-        /// </summary>
-        public static string[] p_c3;
 
-        /// <summary>
-        /// Holds the three-letter prefix, which always equals the first three letters of p_c1 at
-        /// the same index.
-        /// </summary>
-        public static string[] p_qp1;//py
-        /// <summary>
-        /// Holds the pinyin of the second character only. The first character's reading is not
-        /// stored here.
-        /// </summary>
-        public static string[] p_qp2;
 
         // zsg d
         public static void zsg1()

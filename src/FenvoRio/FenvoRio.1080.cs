@@ -13,34 +13,9 @@ namespace FenvoRio
     /// NullReferenceException, and one shorter than the group's entry count throws
     /// IndexOutOfRangeException partway through, leaving the arrays half written.
     /// </summary>
-    public class FenvoRio
+    public partial class FenvoRio
     {
 
-        /// <summary>
-        /// The eight-letter code of each entry. Its first three letters always equal the group in
-        /// p_qp1 at the same index, so a prefix match on the typed initials picks the same rows as
-        /// a match on p_qp1.
-        /// </summary>
-        public static string[] p_c1;
-        /// <summary>
-        /// The two-character word shown as the candidate.
-        /// </summary>
-        public static string[] p_c2;
-        /// <summary>
-        /// The weight is kept as a decimal string of varying length, for example "60", "340",
-        /// "4320" or "600320". It must be parsed before ranking, because an ordinal string compare
-        /// puts "4320" before "620" although 4320 is larger.
-        /// </summary>
-        public static string[] p_c3;
-        /// <summary>
-        /// The three-letter code group. It repeats the group name of the fill method that wrote it.
-        /// </summary>
-        public static string[] p_qp1;
-        /// <summary>
-        /// The second syllable's spelling, for example "tang" for 灶膛. It lets a typed spelling
-        /// narrow a group. Several entries share one value, so it is not a key.
-        /// </summary>
-        public static string[] p_qp2;
 
         /// <summary>
         /// Fills 18 entries, indexes 0 to 17, for group zth. Entries are written in ascending

@@ -1,5 +1,4 @@
 using System.Data.SqlClient;
-using CSharpFirstUseSQLServerDemo;
 using System.Collections.Generic; //所有容器类的包
 
 namespace FenvoRio

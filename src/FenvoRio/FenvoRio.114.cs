@@ -4,16 +4,8 @@ namespace FenvoRio
     /// Holds the shared candidate tables and one fill method per three-letter key prefix. Each
     /// method overwrites the tables for its prefix only.
     /// </summary>
-    public class FenvoRio
+    public partial class FenvoRio
     {
-        /// <summary>
-        /// Five parallel tables share one index, so entry i of p_c2, p_c3, p_c1, p_qp1 and p_qp2
-        /// together describe one candidate. Nothing in this file allocates them. Each array must
-        /// already exist before any fill method runs, or the first write throws
-        /// NullReferenceException. Each must also hold at least as many slots as the largest fill
-        /// here, which is 62 for cqc1, or a write throws IndexOutOfRangeException.
-        /// </summary>
-        public static string[] p_qp1, p_qp2, p_c1, p_c2, p_c3;
 
         /// <summary>
         /// Loads 17 candidates, indices 0 to 16, for the prefix "cpy". Only those slots are

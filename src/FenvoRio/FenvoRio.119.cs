@@ -6,16 +6,8 @@ namespace FenvoRio
     /// exist and be long enough before any loader runs. If an array is null or too short, an
     /// assignment throws, and the slots written before it stay filled.
     /// </summary>
-    public class FenvoRio
+    public partial class FenvoRio
     {
-        /// <summary>
-        /// 多碼簡化候選
-        /// </summary>
-        public static string[] p_c1, p_c2, p_c3;
-        /// <summary>
-        /// 多碼快捷按鍵
-        /// </summary>
-        public static string[] p_qp1, p_qp2;
 
         /// <summary>
         /// 陈爽。除帅。除数。陈升。陈斯。除受。除砂。除虱。陈尚。陈设。

@@ -9,35 +9,8 @@ namespace FenvoRio
     /// earlier call stored at the same indices. The five arrays are parallel: index i in every
     /// array describes the same phrase, so they must be read and written together.
     /// </summary>
-    public class FenvoRio
+    public partial class FenvoRio
     {
-        /// <summary>
-        /// Full eight-letter lookup code of the phrase. Its first three letters always equal the
-        /// group code in p_qp1 at the same index, e.g. "cwrspvnd" begins with "cwr".
-        /// </summary>
-        public static string[] p_c1;
-        /// <summary>
-        /// The two-character phrase text itself.
-        /// </summary>
-        public static string[] p_c2;
-        /// <summary>
-        /// Rank kept as a decimal string such as "41", "60", "321", "340", "620" or "4320". Inside
-        /// each method entries are written in ascending numeric order of this value. Compare it as
-        /// a number, not as text: as strings "321" sorts before "41", which would reverse the
-        /// intended order.
-        /// </summary>
-        public static string[] p_c3;
-        /// <summary>
-        /// Three-letter group code, the same for every entry one method writes, e.g. "cwr" for all
-        /// of cwr1.
-        /// </summary>
-        public static string[] p_qp1;
-        /// <summary>
-        /// Pinyin of the phrase's second syllable. Its first letter matches the group code's second
-        /// letter: the cw* groups use syllables starting with "w" ("wo", "wang", "wei"), and cxb
-        /// uses syllables starting with "x" ("xian", "xin").
-        /// </summary>
-        public static string[] p_qp2;
         
         /// <summary>
         /// Fills indices 0 to 20 (21 entries) for group "cwr". All five arrays must already be

@@ -8,32 +8,7 @@ namespace FenvoRio
     /// each array describes the same word. The arrays are shared by every fill method, so only one
     /// slice is held at a time.
     /// </summary>
-    public class FenvoRio {
-        /// <summary>
-        /// Full lookup code for each word: always eight lowercase letters in the entries shown. The
-        /// first three letters always equal p_qp1 at the same index, for example "cycllkph" for 彩音
-        /// at index 0 of cyc1.
-        /// </summary>
-        public static string[] p_c1;
-        /// <summary>
-        /// The two-character word itself, as shown to the user.
-        /// </summary>
-        public static string[] p_c2;
-        /// <summary>
-        /// Frequency weight kept as a decimal string, not a number, with values from "60" up to
-        /// "600040". Compared as text, "60" would sort after "340", so parse it before comparing or
-        /// ranking.
-        /// </summary>
-        public static string[] p_c3;
-        /// <summary>
-        /// Holds the three-letter code prefix ("cyc" or "cyd") for the whole slice, not the first
-        /// syllable's pinyin. Every entry written by one method gets the same value.
-        /// </summary>
-        public static string[] p_qp1;
-        /// <summary>
-        /// Pinyin of the second syllable without tone marks, for example "yang" for 残阳.
-        /// </summary>
-        public static string[] p_qp2;
+    public partial class FenvoRio {
         /// <summary>
         /// Writes indices 0 to 156 of all five arrays. Every array must already be allocated with a
         /// length of at least 157. A null array throws NullReferenceException, and a shorter one

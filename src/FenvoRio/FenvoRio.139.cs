@@ -8,27 +8,8 @@ namespace FenvoRio
     /// The tables are shared across the whole process, so a later load call replaces what an
     /// earlier one wrote.
     /// </summary>
-    public class FenvoRio
+    public partial class FenvoRio
     {
-        /// <summary>
-        /// Full eight-letter lookup code for the candidate. Its first three letters always equal
-        /// the prefix stored in p_qp1 at the same index. For example, "czezrsxt" begins with "cze".
-        /// Codes are not unique keys: in czf1 both 车中 and 车针 have "czfjhhss".
-        /// </summary>
-        public static string[] p_c1;
-        public static string[] p_c2; // candidate text
-        /// <summary>
-        /// Ranking weight, stored as a decimal string rather than a number. Each method lists its
-        /// entries in ascending numeric order ("41", "60", "340", "620", "4320", "50040"). Compared
-        /// as text, that order would break, because "340" sorts before "41".
-        /// </summary>
-        public static string[] p_c3;
-        /// <summary>
-        /// Typed three-letter prefix. It is identical for every entry written by one method, and it
-        /// names that method (cze1 writes "cze").
-        /// </summary>
-        public static string[] p_qp1;
-        public static string[] p_qp2; // second-pinyin part
 
         /// <summary>
         /// Loads the 36 candidates for prefix "cze" into indices 0 to 35. The five arrays must

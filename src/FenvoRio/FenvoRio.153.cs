@@ -5,25 +5,7 @@ namespace FenvoRio {
     /// method writes all five at the same index, so an entry is only complete once all five writes
     /// for that index have run.
     /// </summary>
-    public class FenvoRio {
-        /// <summary>
-        /// Code strings written here are eight letters long and always begin with the same three
-        /// letters as p_qp1 at that index. For example, "ddsbdbwd" starts with "dds".
-        /// </summary>
-        public static string[] p_c1;
-        public static string[] p_c2;
-        /// <summary>
-        /// Weights are kept as digit strings, not numbers, and they vary in length, from "41" to
-        /// "100020". Comparing them as text does not follow numeric order: "620" sorts after "4320"
-        /// as a string even though 620 is smaller.
-        /// </summary>
-        public static string[] p_c3;
-        public static string[] p_qp1;
-        /// <summary>
-        /// For each entry this holds the pinyin of the word's second character. Examples: 道德 has
-        /// "de", 导弹 has "dan", 堆叠 has "die".
-        /// </summary>
-        public static string[] p_qp2;
+    public partial class FenvoRio {
 
         /// <summary>
         /// Fills the tables for the prefix "dds" at indexes 0 through 0x34, which is 53 entries.

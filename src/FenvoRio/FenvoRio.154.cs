@@ -1,4 +1,3 @@
-using NClass.DiaDll2_1;
 using System.Windows.Forms;
 using Gma.UserActivityMonitor;//实现全局键盘监视
 

@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using Microsoft.Win32;
 using System.Resources;
 using System.Drawing.Printing;
-using nsFileDLL;
 using Gma.UserActivityMonitor;
 using System.Timers;
 using System.Media;

@@ -6,13 +6,8 @@ namespace FenvoRio
     /// enough for it: at least 26 for dlg1, 90 for dlh1 and 17 for dlj1. Otherwise put throws
     /// NullReferenceException or IndexOutOfRangeException.
     /// </summary>
-    public class FenvoRio
+    public partial class FenvoRio
     {
-        public static string[] p_c1;
-        public static string[] p_c2;
-        public static string[] p_c3;
-        public static string[] p_qp1;
-        public static string[] p_qp2;
 
         /// <summary>
         /// Writes all five fields at index i, so an entry is always replaced whole and the tables

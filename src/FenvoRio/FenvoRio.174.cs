@@ -6,32 +6,8 @@ namespace FenvoRio
     /// parallel arrays at the same index for one key group. The arrays are never allocated here, so
     /// they must be created before any load method is called.
     /// </summary>
-    public class  FenvoRio
+    public partial class  FenvoRio
     {
-        /// <summary>
-        /// Full key code of each candidate: always eight letters, and the first three are the group
-        /// key (for example "dlk" in dlk1).
-        /// </summary>
-        public static string[] p_c1;
-        /// <summary>
-        /// The candidate word itself, always two Chinese characters.
-        /// </summary>
-        public static string[] p_c2;
-        /// <summary>
-        /// Ranking value stored as a digit string. Its length varies ("60", "321", "4320", "50320",
-        /// "600040"), so compare it as a number, not as text, if ordering matters.
-        /// </summary>
-        public static string[] p_c3;
-        /// <summary>
-        /// Holds the three-letter group key, not the first syllable's pinyin. It matches the first
-        /// three letters of p_c1 at the same index.
-        /// </summary>
-        public static string[] p_qp1;
-        /// <summary>
-        /// Pinyin of the second syllable. ü is written as plain u, as in "lu" for 吨铝 and 电驴, so
-        /// words with lu and lü share one value.
-        /// </summary>
-        public static string[] p_qp2;
         /// <summary>
         /// Writes indices 0 through 36, so every array needs at least 37 slots. A shorter array
         /// throws IndexOutOfRangeException partway through, leaving the tables half filled. Slots

@@ -7,33 +7,8 @@ namespace FenvoRio
     /// Static holder for one group of the phrase table; every routine below writes into the same
     /// five shared arrays, so only one group's contents are held at a time.
     /// </summary>
-    public class FenvoRio
+    public partial class FenvoRio
     {
-        /// <summary>
-        /// Full eight-letter lookup code for each phrase; its first three letters always equal the
-        /// p_qp1 entry at the same index.
-        /// </summary>
-        public static string[] p_c1;
-        /// <summary>
-        /// The two-character phrase itself, index-aligned with the other four arrays.
-        /// </summary>
-        public static string[] p_c2;
-        /// <summary>
-        /// Frequency rank, stored as text. Within each routine the values rise numerically (for
-        /// example 41, 60, 321, 340, 620, 4040, 4320, 50040). Sorting them as plain strings would
-        /// put "4040" before "60", so any reordering must parse them as numbers first.
-        /// </summary>
-        public static string[] p_c3;
-        /// <summary>
-        /// Three-letter prefix shared by every entry a routine writes; it names the group, and the
-        /// routine name is this prefix plus "1".
-        /// </summary>
-        public static string[] p_qp1;
-        /// <summary>
-        /// Pinyin of the second syllable only, with no tone mark; several phrases in one group can
-        /// share it (qi, qu, quan and so on).
-        /// </summary>
-        public static string[] p_qp2;
         
         
         /// <summary>

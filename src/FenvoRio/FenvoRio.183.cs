@@ -1,7 +1,6 @@
 using Gma.UserActivityMonitor;
 using System.Windows.Forms;
 
-using ALDAVO;
 
 namespace FenvoRio
 {

@@ -7,29 +7,8 @@ namespace FenvoRio
     /// entry: p_c2 holds the word, p_c1 its eight-letter code, p_c3 its ranking value, p_qp1 the
     /// typed prefix and p_qp2 the second syllable's pinyin.
     /// </summary>
-    public class FenvoRio
+    public partial class FenvoRio
     {
-        /// <summary>
-        /// None of these arrays is created in this class. A caller must assign all five before
-        /// calling any fill method, or the first write throws NullReferenceException.
-        /// </summary>
-        public static string[] p_c1;
-        /// <summary>
-        /// The fill methods write indices 0 through 99 at most, as dsh1 does. Each array therefore
-        /// needs a length of at least 100, or the last writes throw IndexOutOfRangeException.
-        /// </summary>
-        public static string[] p_c2;
-        /// <summary>
-        /// Ranking values are stored as digit strings and must be compared as numbers. Compared as
-        /// text, "41" would sort after "340" and "4320" before "620".
-        /// </summary>
-        public static string[] p_c3;
-        public static string[] p_qp1;
-        /// <summary>
-        /// Not always unique within a table. For example, shi appears many times under dsg, so it
-        /// cannot serve as a lookup key on its own.
-        /// </summary>
-        public static string[] p_qp2;
 
         /// <summary>
         /// Fills indices 0 to 38 with the 39 entries for prefix dsg. Slots at 39 and above are left

@@ -10,33 +10,8 @@ namespace FenvoRio
     /// The class never allocates the arrays. They must already exist before any fill method runs,
     /// or the first assignment throws NullReferenceException.
     /// </summary>
-    public  class FenvoRio
+    public  partial class FenvoRio
     {
-        /// <summary>
-        /// Full lookup code per row. In every row shown it is eight letters, and its first three
-        /// letters equal the row's p_qp1 value. For example, "dskfhbvy" starts with "dsk".
-        /// </summary>
-        public static string[] p_c1;
-        /// <summary>
-        /// The two-character word shown as the candidate, such as "电视" at index 14 of dsk1.
-        /// </summary>
-        public static string[] p_c2;
-        /// <summary>
-        /// Rank kept as digit text, not as a number. Within each group, rows run in rising numeric
-        /// order of this value: 321, then 340, 620, 4320, 50320. Comparing them as strings would
-        /// put "4320" before "620", so any reordering has to treat them as numbers.
-        /// </summary>
-        public static string[] p_c3;
-        /// <summary>
-        /// The three typed initials shared by every row of a group. It always matches the fill
-        /// method's name prefix, for example "dsl" in dsl1.
-        /// </summary>
-        public static string[] p_qp1;
-        /// <summary>
-        /// Pinyin of the second character only. For "电视" it is "shi", which lets rows with the same
-        /// initials be told apart by their second syllable.
-        /// </summary>
-        public static string[] p_qp2;
 
 
             /// <summary>

@@ -7,31 +7,9 @@ namespace FenvoRio
     /// other four at that index, or a word ends up paired with another word's weight, code or
     /// pinyin.
     /// </summary>
-    public class FenvoRio
+    public partial class FenvoRio
     {
         #region -----============声明======-----
-        /// <summary>
-        /// Each letter code is eight letters long. It starts with the three-letter group key, so
-        /// "dttrhzzv" belongs to group "dtt", and five more letters follow.
-        /// </summary>
-        public static string[] p_c1;
-        public static string[] p_c2;
-        /// <summary>
-        /// Weights are kept as decimal digit strings such as "41", "340" or "600320". Compared as
-        /// text they do not keep the order used below: "340" sorts before "41". Code that ranks
-        /// entries by weight has to parse them as numbers first.
-        /// </summary>
-        public static string[] p_c3;
-        /// <summary>
-        /// Repeats the group key for every entry. It always equals the first three letters of that
-        /// entry's p_c1 and the name of the fill method that wrote it.
-        /// </summary>
-        public static string[] p_qp1;
-        /// <summary>
-        /// Each value here is the pinyin of the second character of the word, and it begins with
-        /// "t", matching the "t" in every group key in this file. For example, 地铁 has "tie".
-        /// </summary>
-        public static string[] p_qp2;
         #endregion
         #region -----======dtt============-----
         /// <summary>

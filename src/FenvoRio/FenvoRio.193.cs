@@ -3,7 +3,6 @@ using System.Data.OleDb;
 using System.Windows.Forms;
 
 using System.Threading;          //WaitOne 方法
-using AutoDllNs;
 
 using Gma.UserActivityMonitor;
 

@@ -12,36 +12,9 @@ namespace FenvoRio
     /// them, so they must be created before either loader runs. A null array throws
     /// NullReferenceException on the first write.
     /// </summary>
-    public class FenvoRio
+    public partial class FenvoRio
     {
 
-        /// <summary>
-        /// Lookup code for each entry. In the shown data it is always eight lowercase letters and
-        /// begins with the entry's p_qp1 group, e.g. "dysyhwhk" starts with "dys". Codes are not
-        /// unique: two different words can share the same code, so a search by code has to expect
-        /// more than one match.
-        /// </summary>
-        public static string[] p_c1;
-        /// <summary>
-        /// The candidate two-character word itself, at the same index as its code, rank and pinyin.
-        /// </summary>
-        public static string[] p_c2;
-        /// <summary>
-        /// Ranking value kept as a digit string. Each loader writes these in ascending numeric
-        /// order, e.g. 321, 340, 620, 4320, 50040. Compared as text, "4320" would sort before
-        /// "620", so any ordering must parse the value as a number first.
-        /// </summary>
-        public static string[] p_c3;
-        /// <summary>
-        /// Group code. Within one loader it is the same for every entry: "dys" in dys1 and "dyt" in
-        /// dyt1.
-        /// </summary>
-        public static string[] p_qp1;
-        /// <summary>
-        /// Pinyin of the word's second syllable. In both groups the second letter of the group code
-        /// is "y", and every value here starts with "y", e.g. "yuan" or "ying".
-        /// </summary>
-        public static string[] p_qp2;
 
 
         /// <summary>

@@ -9,34 +9,8 @@ namespace FenvoRio
 /// arrays are never allocated here. Callers must assign all five before calling any loader, or the
 /// first write throws NullReferenceException.
 /// </summary>
-public class FenvoRio
+public partial class FenvoRio
 {
-	/// <summary>
-	/// Full input code for each entry. In every row shown it begins with the p_qp1 key and is eight
-	/// letters long. Codes are not guaranteed unique: entries 110 and 111 in dzz1 share one code,
-	/// so a search by p_c1 alone can match more than one word.
-	/// </summary>
-	public static string [] p_c1;
-	/// <summary>
-	/// The two-character candidate word shown to the user.
-	/// </summary>
-	public static string [] p_c2;
-	/// <summary>
-	/// Ranking value kept as a string. Within each loader the rows run in ascending numeric order
-	/// ("41", "60", "321", ... "4320"). Sorting these as text would give a different order, because
-	/// "321" compares below "41". Parse them before comparing.
-	/// </summary>
-	public static string [] p_c3;
-	/// <summary>
-	/// Lookup key for the table. In each loader every row sets the same value, and it matches the
-	/// method name without the trailing "1".
-	/// </summary>
-	public static string [] p_qp1;
-	/// <summary>
-	/// Pinyin of the second character, without tone marks. Several words in one table can share a
-	/// value, for example "zai" or "zuo".
-	/// </summary>
-	public static string [] p_qp2;
 
 	/// <summary>
 	/// Loads the 125 entries for key "dzz" into indexes 0 through 124. Each array must have a

@@ -9,34 +9,8 @@ namespace FenvoRio
 /// refills the shared arrays for one three-letter group, so only one group's data is live at a
 /// time.
 /// </summary>
-public class FenvoRio
+public partial class FenvoRio
 {
-    /// <summary>
-    /// Full key code per candidate, always eight letters whose first three equal the group key in
-    /// p_qp1 at the same index, so a prefix match on typed keys narrows within the group.
-    /// </summary>
-    public static string[] p_c1;
-    /// <summary>
-    /// Candidate word text; index i in p_c1, p_c2, p_c3, p_qp1 and p_qp2 always describes the same
-    /// entry, so the five arrays must be written together and never reordered separately.
-    /// </summary>
-    public static string[] p_c2;
-    /// <summary>
-    /// Weight as a decimal string rather than an int, so callers must parse it before comparing;
-    /// within each group entries are written in non-decreasing weight order, e.g. 60 before 340
-    /// before 620 before 4320.
-    /// </summary>
-    public static string[] p_c3;
-    /// <summary>
-    /// Group key repeated for every entry, equal to the method name minus its trailing digit, e.g.
-    /// "fcj" for fcj1.
-    /// </summary>
-    public static string[] p_qp1;
-    /// <summary>
-    /// Pinyin of the second syllable, letting a caller match a fuller spelling than the initial "c"
-    /// alone, e.g. "chuan" versus "cun".
-    /// </summary>
-    public static string[] p_qp2;
 /// <summary>
 /// Writes 25 entries, indices 0 to 24; the arrays must already be allocated with at least that
 /// length or an IndexOutOfRangeException or NullReferenceException is thrown partway, leaving

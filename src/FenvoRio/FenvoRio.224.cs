@@ -9,33 +9,8 @@ namespace FenvoRio
     /// same arrays, so a caller must read one group's results before calling another group's
     /// method.
     /// </summary>
-    public class FenvoRio
+    public partial class FenvoRio
     {
-        /// <summary>
-        /// Full input code of each entry, always eight letters. Its first three letters always
-        /// equal the p_qp1 value at the same index, e.g. "fhfnblxh" starts with "fhf".
-        /// </summary>
-        public static string[] p_c1;
-        /// <summary>
-        /// The two-character word itself, e.g. "放好".
-        /// </summary>
-        public static string[] p_c2;
-        /// <summary>
-        /// Ranking value stored as a string of digits, from "60" up to "600320". Compare these as
-        /// numbers, not as text: as text "60" sorts after "340", which would reverse the order the
-        /// methods keep.
-        /// </summary>
-        public static string[] p_c3;
-        /// <summary>
-        /// Three-letter prefix of the entry's input code. It is the same for every entry one method
-        /// writes, and it names the method: fhf1 writes "fhf".
-        /// </summary>
-        public static string[] p_qp1;
-        /// <summary>
-        /// Pinyin of the word's second character, e.g. "hao" for "放好". Several entries share one
-        /// value, e.g. "hua" occurs in many groups, so it is not a unique key.
-        /// </summary>
-        public static string[] p_qp2;
         /// <summary>
         /// Fills indices 0 to 28 (29 entries) with the "fhf" words. The arrays must already be
         /// allocated: a null array throws NullReferenceException, and any array shorter than 29

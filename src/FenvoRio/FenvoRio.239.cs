@@ -7,19 +7,9 @@ namespace FenvoRio
     /// candidates for one three-letter group. Nothing here is per-instance, so all callers share
     /// whichever group was loaded last.
     /// </summary>
-    public class FenvoRio
+    public partial class FenvoRio
     {
         #region 初始化变量（没有可扩展的变量）
-        /// <summary>
-        /// Five parallel arrays. The same index across all five makes up one candidate. p_c2 is the
-        /// two-character word, p_c1 its full keystroke code, p_c3 its frequency rank kept as text,
-        /// p_qp1 the three-letter group, and p_qp2 the second syllable's spelling. They are never
-        /// allocated here, so a caller must size all five before any fill method runs. Otherwise
-        /// the first assignment throws a NullReferenceException, or an IndexOutOfRangeException if
-        /// an array is shorter than the group.
-        /// </summary>
-        public static
-          string[] p_c1, p_c2, p_c3, p_qp1, p_qp2;
         #endregion
 
         #region 总部词库

@@ -4,35 +4,8 @@ namespace FenvoRio
     /// Static lookup table for the key groups that begin with "gf". Each gfX1 routine loads the
     /// candidates for key group "gfX" into the five shared arrays below, one row per index.
     /// </summary>
-    public class FenvoRio
+    public partial class FenvoRio
     {
-        /// <summary>
-        /// Lookup code for each row. In every row it is eight letters long, and its first three
-        /// letters always equal p_qp1 at the same index. These arrays are never allocated here, so
-        /// the caller must create them first. Otherwise the first write in any routine throws
-        /// NullReferenceException.
-        /// </summary>
-        public static string[] p_c1;
-        /// <summary>
-        /// Candidate word shown to the user. Every row in this file holds a two-character word.
-        /// </summary>
-        public static string[] p_c2;
-        /// <summary>
-        /// Frequency weight, stored as decimal text. Within each routine the rows are ordered by
-        /// ascending numeric value, so code that compares these values must parse them as numbers.
-        /// Compared as strings, "4040" sorts before "60" and the order falls apart.
-        /// </summary>
-        public static string[] p_c3;
-        /// <summary>
-        /// Key prefix of the row. It is the same for every row that one routine writes, and it
-        /// matches the routine name without its trailing "1".
-        /// </summary>
-        public static string[] p_qp1;
-        /// <summary>
-        /// Pinyin of the second syllable. Every value in this file begins with "f", which matches
-        /// the second key letter of every group.
-        /// </summary>
-        public static string[] p_qp2;
 
         /// <summary>
         /// Loads 13 rows, indices 0 to 12, for key group "gfh". The arrays must hold at least 13

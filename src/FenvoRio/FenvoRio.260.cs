@@ -10,34 +10,8 @@ namespace FenvoRio
     /// write throws NullReferenceException or IndexOutOfRangeException. Every loader writes into
     /// these same arrays, so two loaders running at once would mix their entries.
     /// </summary>
-    public class FenvoRio
+    public partial class FenvoRio
     {
-        /// <summary>
-        /// Eight-letter key code per entry; its first three letters always equal the entry's p_qp1.
-        /// Keys are not unique within a group (ght1, gjb1 and gjc1 each store one key twice), so a
-        /// lookup by this key must expect more than one hit.
-        /// </summary>
-        public static string[] p_c1;
-        /// <summary>
-        /// Two-character candidate word for the entry.
-        /// </summary>
-        public static string[] p_c2;
-        /// <summary>
-        /// Ranking value held as decimal digits in a string. Compare it as a number. As text,
-        /// "4040" sorts before "60" and "600040" before "620", which is the reverse of the numeric
-        /// order the loaders follow.
-        /// </summary>
-        public static string[] p_c3;
-        /// <summary>
-        /// Three-letter initial code of the group. Every entry a loader writes gets the same value,
-        /// which is also the loader's method name without the trailing 1.
-        /// </summary>
-        public static string[] p_qp1;
-        /// <summary>
-        /// Pinyin of the second syllable. In every group shown it starts with the middle letter of
-        /// p_qp1, for example hou and hua under ght, jia and jiao under gjb.
-        /// </summary>
-        public static string[] p_qp2;
 
         /// <summary>
         /// Loads the ght group into indices 0 to 31 (0x1f). Entries run in ascending numeric order

@@ -5,15 +5,8 @@ using System.Windows.Forms;
 namespace FenvoRio
 {
     // 首拼首字母简拼双词典运算模块
-    public class FenvoRio
+    public partial class FenvoRio
     {
-        /// <summary>
-        /// These five arrays are shared by every group method and are never allocated here. The
-        /// caller must create all five before calling a group; otherwise the first write throws
-        /// NullReferenceException. Entry i of each array describes the same candidate word, so the
-        /// five must always be written together at the same index.
-        /// </summary>
-        public static string[] p_c1, p_c2,p_c3, p_qp1, p_qp2;
 
         /// <summary>
         /// Fills slots 0 to 45, so each array needs a length of at least 46, or slot 45 throws

@@ -5,9 +5,6 @@ using System.Media;
 using Microsoft.Win32;
 using Gma.UserActivityMonitor;
 
-using NCDll2;
-using NCDll2.NClib;
-using NCDll2.dllstaticvar;
 
 namespace FenvoRio
 {

@@ -6,31 +6,8 @@ namespace FenvoRio
     /// p_qp1 and p_qp2 together form one record. A later call overwrites the records of an earlier
     /// one. Callers must read or copy the results before loading the next prefix.
     /// </summary>
-    public class FenvoRio
+    public partial class FenvoRio
     {
-        /// <summary>
-        /// Eight-letter lookup code for record i. In every record shown, its first three letters
-        /// equal that record's p_qp1 prefix. For example, "gskrwhdr" begins with "gsk".
-        /// </summary>
-        public static string[] p_c1;
-        public static string[] p_c2;
-        /// <summary>
-        /// Weight for record i, stored as decimal digit text rather than as a number. Within each
-        /// method the records run in ascending numeric order, such as 41, 60, 340, 620, 50040 in
-        /// gsk1. Compared as text, this order breaks: "50040" sorts before "620". Anything that
-        /// ranks records must parse the value first.
-        /// </summary>
-        public static string[] p_c3;
-        /// <summary>
-        /// Three-letter code prefix for record i. Each method writes the same prefix, matching its
-        /// own name, into every slot it fills.
-        /// </summary>
-        public static string[] p_qp1;
-        /// <summary>
-        /// Pinyin of the second syllable for record i. It is lowercase with no tone marks, for
-        /// example "shi" or "shuang".
-        /// </summary>
-        public static string[] p_qp2;
         /// <summary>
         /// Fills 39 records, slots 0 to 38, for prefix "gsk". All five arrays must already exist
         /// and hold at least 39 elements. If an array is null, the first assignment throws

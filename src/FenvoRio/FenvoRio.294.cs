@@ -2,8 +2,6 @@ using System.Windows.Forms;
 using System.Timers;
 using System.Windows.Automation;
 using System.Data.SqlClient;
-using DataBaseProject;
-using SpellLibary;
 namespace FenvoRio
 {
     /// <summary>
@@ -12,36 +10,8 @@ namespace FenvoRio
     /// arrays are allocated here; each must be created before any fill method runs, or the first
     /// assignment throws NullReferenceException.
     /// </summary>
-    public class FenvoRio
+    public partial class FenvoRio
     {
-        /// <summary>
-        /// Full lookup code per row. In every row shown it starts with the three-letter initials
-        /// group and then has five more letters, eight in all. For example, "gzydjzen" is "gzy"
-        /// plus "djzen".
-        /// </summary>
-        public static string[] p_c1 ;
-        /// <summary>
-        /// The two-character candidate word for each row. Row i in every array describes the same
-        /// candidate, so all five arrays must be written at the same index together.
-        /// </summary>
-        public static string[] p_c2 ;
-        /// <summary>
-        /// Ranking weight, kept as a decimal string rather than a number. The values vary in length
-        /// ("22", "340", "600320"), so comparing them as text orders them differently from
-        /// comparing them as numbers. For example, "60" sorts after "340" as text but is smaller as
-        /// a number.
-        /// </summary>
-        public static string[] p_c3 ;
-        /// <summary>
-        /// The initials group for the row. It is always equal to the group the filling method is
-        /// named after, for example "gzy" throughout gzy1.
-        /// </summary>
-        public static string[] p_qp1 ;
-        /// <summary>
-        /// Pinyin of the word's second syllable only. Several rows share one value, for example
-        /// "zai" or "zhi", so this field does not identify a row by itself.
-        /// </summary>
-        public static string[] p_qp2 ;
 
         /// <summary>
         /// Fills rows 0 to 51 for the "gzy" group, so each array needs a length of at least 52.

@@ -9,34 +9,9 @@ namespace FenvoRio
     /// only writes into these arrays and never creates them, so the caller must allocate all five
     /// first.
     /// </summary>
-    public class FenvoRio
+    public partial class FenvoRio
     {
 
-        /// <summary>
-        /// Full eight-letter input code of each entry. Its first three letters always equal p_qp1
-        /// at the same index, for example "hbrcdskd" begins with "hbr". Codes are not unique: hbs1
-        /// gives "hbswewsw" to both 汗斑 and 红斑, so a lookup by code has to expect several words.
-        /// </summary>
-        public static string[] p_c1;
-        /// <summary>
-        /// The two-character word offered as a candidate.
-        /// </summary>
-        public static string[] p_c2;
-        /// <summary>
-        /// Ranking value kept as a decimal string. Within each fill method the entries are written
-        /// in ascending numeric order of this value. That order differs from ordinal string order,
-        /// where "4040" sorts before "620", so any sorting must parse the value first.
-        /// </summary>
-        public static string[] p_c3;
-        /// <summary>
-        /// Three-letter group code shared by every entry that one fill method writes.
-        /// </summary>
-        public static string[] p_qp1;
-        /// <summary>
-        /// Pinyin of the word's second character, for example "bing" for 冰. Many entries share the
-        /// same value.
-        /// </summary>
-        public static string[] p_qp2;
 
         /// <summary>
         /// Fills indices 0 through 37 with the "hbr" group. Every array needs a length of at least

@@ -1,8 +1,6 @@
 using System.Collections.Generic;//泛型
-using InputMethod;
 using System.Windows.Forms;
 using System.Media;//SoundPlayer调声音文件
-using NCCL1_1;
 
 namespace FenvoRio
 {    

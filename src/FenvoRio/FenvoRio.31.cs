@@ -10,35 +10,9 @@ namespace FenvoRio
 /// must create all five before calling any method. Otherwise the first assignment throws a
 /// NullReferenceException.
 /// </summary>
-public class FenvoRio
+public partial class FenvoRio
 {
 
-/// <summary>
-/// Holds the eight-letter key code of each entry. Its first three letters always equal the entry's
-/// p_qp1 value, for example "bgbpvnps" starts with "bgb". A lookup that filters on the prefix
-/// relies on this, so keep the two in step when you add entries.
-/// </summary>
-public static String[] p_c1;
-/// <summary>
-/// Holds the two-character word that is shown as the candidate.
-/// </summary>
-public static String[] p_c2;
-/// <summary>
-/// Holds the rank number as a string. Within each method the entries are listed in ascending
-/// numeric order, for example 41, 60, 340, 620, 4040, 4320, 50040. Compared as text, the order
-/// breaks: "620" sorts after "4040". Parse the values before comparing them.
-/// </summary>
-public static String[] p_c3;
-/// <summary>
-/// Holds the three-letter initial-letter group. Its first two letters match the initials of the two
-/// characters, so "b" plus "g" for 比个. The third letter is the one the method name carries.
-/// </summary>
-public static String[] p_qp1;
-/// <summary>
-/// Holds the pinyin of the second character. In every group here it starts with "g", which matches
-/// the second letter of p_qp1.
-/// </summary>
-public static String[] p_qp2;
 
 
 

@@ -1,4 +1,3 @@
-using CSR;
 using System.Windows.Forms;
 
 using Gma.UserActivityMonitor;

@@ -6,29 +6,8 @@ namespace FenvoRio
     /// index i in each describes the same phrase. Every loader writes into the same arrays, so
     /// calling one replaces the previous group's entries from index 0 upward.
     /// </summary>
-    public class FenvoRio
+    public partial class FenvoRio
     {
-        /// <summary>
-        /// Lookup code, eight letters. The first three are always the group key that also goes into
-        /// p_qp1, so for example "hlmdnsbz" starts with "hlm". Codes are not unique: "hlmsnrbm" is
-        /// used by both 横梁 and 横岭, so a lookup must allow several hits for one code.
-        /// </summary>
-        public static string[] p_c1;//总词库
-        public static string[] p_c2;//总词组库
-        /// <summary>
-        /// Rank held as a decimal string. Each loader writes entries in non-decreasing numeric
-        /// order of this value, for example 340 before 620 before 4320. Compare them as numbers,
-        /// because as text "60" sorts after "321".
-        /// </summary>
-        public static string[] p_c3;//词率库
-        /// <summary>
-        /// Always the three-letter group key of the loader that wrote the entry.
-        /// </summary>
-        public static string[] p_qp1;//全拼数组1（1）
-        /// <summary>
-        /// Pinyin of the second character of the phrase in p_c2, for example "lie" for 横列.
-        /// </summary>
-        public static string[] p_qp2;//全拼数组1（2）
 
         /// <summary>
         /// Loads group "hlm" into indices 0 through 19. All five arrays must already be allocated

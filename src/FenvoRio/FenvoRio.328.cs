@@ -10,33 +10,8 @@ namespace FenvoRio
     /// entries from index 0 upward into these shared arrays. Each call overwrites what the previous
     /// fill wrote, so read one group's results before loading another.
     /// </summary>
-    public class FenvoRio
+    public partial class FenvoRio
     {
-        /// <summary>
-        /// Lookup code of each entry. Every code shown is eight letters long and begins with its
-        /// group's three letters, so p_c1[i] always starts with p_qp1[i]. Codes are not unique
-        /// within a group, so a lookup by code can match more than one entry.
-        /// </summary>
-        public static string[] p_c1;
-        /// <summary>
-        /// The word itself, two characters. Several words share a code, so keep the index when
-        /// picking a candidate rather than finding it again by p_c1.
-        /// </summary>
-        public static string[] p_c2;
-        /// <summary>
-        /// Ranking number, stored as text. Compare it as a number after parsing, because as text
-        /// "4040" sorts before "620" and "340" before "60".
-        /// </summary>
-        public static string[] p_c3;
-        /// <summary>
-        /// Typed prefix, the same for every entry a method writes.
-        /// </summary>
-        public static string[] p_qp1;
-        /// <summary>
-        /// Pinyin of the second syllable. In every entry shown, its first letter equals the second
-        /// letter of the group prefix, for example "mian" under "hms" and "ni" under "hnb".
-        /// </summary>
-        public static string[] p_qp2;
     #region
         /// <summary>
         /// Fills 104 entries, indexes 0 to 103, so every array needs at least 104 slots before this

@@ -10,31 +10,9 @@ namespace FenvoRio
     /// Index i in every array describes the same word, so the five must always be written together,
     /// at the same index.
     /// </summary>
-    public class FenvoRio  //记录代码
+    public partial class FenvoRio  //记录代码
     {
-        /// <summary>
-        /// Every code written here is eight lowercase letters. The first three letters always equal
-        /// the p_qp1 value at the same index, for example "hph" + "gjdhd" gives "hphgjdhd".
-        /// </summary>
-        public static string[] p_c1; //【编码】
-        public static string[] p_c2; //【汉字】
-        /// <summary>
-        /// Weights are kept as decimal strings, not numbers. Any numeric ordering or comparison
-        /// needs a parse first. As strings, "41" sorts after "340", while as numbers 41 comes
-        /// before 340.
-        /// </summary>
-        public static string[] p_c3; //【频率】
 
-        /// <summary>
-        /// Always the three-letter key of the method that wrote the slot, and the method name is
-        /// that key followed by "1". For example, hpn1 writes "hpn" into every slot it fills.
-        /// </summary>
-        public static string[] p_qp1; //【首拼】
-        /// <summary>
-        /// The pinyin of the second character. In every entry shown here it begins with "p", which
-        /// matches the second letter of the key.
-        /// </summary>
-        public static string[] p_qp2; //【汉语拼音3】
 
 
         /// <summary>

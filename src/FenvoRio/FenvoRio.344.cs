@@ -6,35 +6,8 @@ namespace FenvoRio
     /// its prefix, so any slot from n upward keeps what an earlier call left there. Whatever reads
     /// the tables has to know the current count n from somewhere other than the array length.
     /// </summary>
-    public class FenvoRio
+    public partial class FenvoRio
     {
-        /// <summary>
-        /// Full eight-letter code per word. The first three letters always equal the matching p_qp1
-        /// entry, as in "htsebpmn" for prefix "hts".
-        /// </summary>
-        public static string[] p_c1;
-        /// <summary>
-        /// The two-character word shown as the candidate. Its index ties it to the code, rank and
-        /// pinyin in the other arrays.
-        /// </summary>
-        public static string[] p_c2;
-        /// <summary>
-        /// Frequency rank kept as a decimal string, so it must be parsed before any numeric
-        /// comparison. Compared as text, "340" sorts before "60" and "4040" before "620", which is
-        /// the reverse of numeric order.
-        /// </summary>
-        public static string[] p_c3;
-        /// <summary>
-        /// Three-letter prefix that selects the routine. Within one fill it is the same for every
-        /// slot.
-        /// </summary>
-        public static string[] p_qp1;
-        /// <summary>
-        /// Pinyin of the second syllable only. In these routines every value starts with "t",
-        /// matching the third prefix letter's second-word position is not implied; e.g. 海天 gives
-        /// "tian".
-        /// </summary>
-        public static string[] p_qp2;
 
         /// <summary>
         /// Fills 111 entries, indices 0 to 110, for prefix "hts". All five arrays must already be

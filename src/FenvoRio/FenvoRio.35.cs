@@ -8,31 +8,8 @@ namespace FenvoRio
     /// routine writes one prefix's candidates into the five shared parallel arrays. Only one
     /// prefix's table is valid in the arrays at a time.
     /// </summary>
-    public class FenvoRio
+    public partial class FenvoRio
     {
-        /// <summary>
-        /// Full lookup code of each candidate. Its first three letters always equal the prefix in
-        /// p_qp1 at the same index, so a lookup by prefix and a lookup by full code agree.
-        /// </summary>
-        public static string[] p_c1;
-        public static string[] p_c2;
-        /// <summary>
-        /// Ranking weight, stored as a decimal string. Within every routine the weights rise from
-        /// index 0, e.g. 60, 340, 620, 4040, 4320, 600320. Compared as strings the order differs
-        /// ("60" sorts after "340"), so any ranking that reads these must parse them as numbers
-        /// first.
-        /// </summary>
-        public static string[] p_c3;
-        /// <summary>
-        /// Prefix of each candidate. It is the same for every slot one routine writes, e.g. always
-        /// "bhs" in bhs1.
-        /// </summary>
-        public static string[] p_qp1;
-        /// <summary>
-        /// Pinyin of the phrase's second character. It always starts with "h" here, matching the
-        /// second letter of the prefix.
-        /// </summary>
-        public static string[] p_qp2;
         /// <summary>
         /// Fills slots 0 to 22 for prefix bhm. The five arrays must already be allocated with
         /// length 23 or more, or the writes throw IndexOutOfRangeException. Slots at 23 and above

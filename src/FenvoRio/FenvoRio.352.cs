@@ -7,31 +7,8 @@ namespace FenvoRio
     /// Five parallel static tables: one index across p_c1, p_c2, p_c3, p_qp1 and p_qp2 together
     /// makes one entry, so any change to an index must be made in all five arrays.
     /// </summary>
-    public class FenvoRio
+    public partial class FenvoRio
     {
-        /// <summary>
-        /// Full lookup code. In every entry it is exactly 8 letters: the 3-letter typed prefix (the
-        /// same value as p_qp1) followed by 5 more letters, e.g. "hyh" + "hjhhh" = "hyhhjhhh".
-        /// </summary>
-        public static string[] p_c1;
-        /// <summary>
-        /// The two-character word shown to the user.
-        /// </summary>
-        public static string[] p_c2;
-        /// <summary>
-        /// Ranking weight, stored as decimal digits in a string. Compared as strings, the order
-        /// differs from the numeric one: "4040" sorts before "620", though 4040 &gt; 620.
-        /// </summary>
-        public static string[] p_c3;
-        /// <summary>
-        /// Typed prefix. It is the same for every entry a single fill method writes.
-        /// </summary>
-        public static string[] p_qp1;
-        /// <summary>
-        /// Pinyin of the word's second syllable. Several words may share it, e.g. "yi" appears for
-        /// 和一, 和以 and 华意.
-        /// </summary>
-        public static string[] p_qp2;
 
 
         /// <summary>

@@ -7,35 +7,8 @@ namespace FenvoRio
     /// each array describes the same word. Each loader method fills the block for one three-letter
     /// prefix and writes from index 0 upward.
     /// </summary>
-    public class FenvoRio
+    public partial class FenvoRio
     {
-        /// <summary>
-        /// Full eight-letter key code of each word. In every entry shown, its first three letters
-        /// equal p_qp1 at the same index, so a lookup by prefix and a lookup by full code stay
-        /// consistent. Codes are not unique: "hynyldhw" is given to both 好远 and 好运, and "hynsyrbs"
-        /// to both 黄油 and 黄鼬. A lookup by p_c1 must therefore be ready for more than one hit.
-        /// </summary>
-        public static string[] p_c1;
-        /// <summary>
-        /// The two-character word itself. It is the value shown or typed once its code matches.
-        /// </summary>
-        public static string[] p_c2;
-        /// <summary>
-        /// Ranking value, kept as a digit string rather than a number. Lengths differ ("22", "340",
-        /// "600320"), so a plain string comparison would misorder them: "60" sorts after "4320" as
-        /// text although it is smaller. Convert to a number before comparing.
-        /// </summary>
-        public static string[] p_c3;
-        /// <summary>
-        /// Three-letter code prefix shared by every entry one loader writes, for example "hyk" for
-        /// all 38 entries of hyk1.
-        /// </summary>
-        public static string[] p_qp1;
-        /// <summary>
-        /// Pinyin of the second character. In every entry shown it begins with "y", the same letter
-        /// as the second letter of the prefix.
-        /// </summary>
-        public static string[] p_qp2;
 
         /// <summary>
         /// Loads the 38 entries for prefix "hyk" into indices 0 to 37. All five arrays must already

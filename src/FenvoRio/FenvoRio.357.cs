@@ -8,35 +8,9 @@ namespace FenvoRio
     /// and p_qp2 the pinyin of its second character. Writing one array at an index without the
     /// others breaks the pairing.
     /// </summary>
-    public  class FenvoRio
+    public  partial class FenvoRio
     {
         //PC2+PC3单全拼汉字表
-        public static string[] p_c1;
-        /// <summary>
-        /// None of these arrays is created here. Callers must allocate all five before any fill
-        /// method runs, or the first assignment throws NullReferenceException. Each must also be at
-        /// least as long as the largest index written: 107 for hzc1, 3 for hzd1 and 17 for hzf1.
-        /// Otherwise an IndexOutOfRangeException stops the fill part-way, leaving the tables partly
-        /// written.
-        /// </summary>
-        public static string[] p_c2;
-        /// <summary>
-        /// Weights are kept as decimal strings, not numbers. The entries are laid out in ascending
-        /// numeric order, for example "60", "340", "4320", "50320", "600040". An ordinal string
-        /// comparison would put "50320" before "60", so any ordering or comparison by weight has to
-        /// parse the values first.
-        /// </summary>
-        public static string[] p_c3;
-        /// <summary>
-        /// Every entry a method writes has the same three-letter value here, and it always equals
-        /// the first three characters of that entry's p_c1 code.
-        /// </summary>
-        public static string[] p_qp1;
-        /// <summary>
-        /// Every value here starts with "z", the same letter as the second letter of the entry's
-        /// p_qp1 group code.
-        /// </summary>
-        public static string[] p_qp2;
         //词首拼一字
         public static void hzc1()
         {

@@ -11,35 +11,9 @@ namespace FenvoRio
     /// before any routine runs, or the first store throws NullReferenceException or
     /// IndexOutOfRangeException.
     /// </summary>
-    public class FenvoRio
+    public partial class FenvoRio
     {
         #region 公用字段
-        /// <summary>
-        /// Full input code of each candidate. In every entry shown it is eight letters long, and
-        /// its first three letters equal the matching p_qp1 value. For example, "jbrbdvzp" starts
-        /// with "jbr".
-        /// </summary>
-        public static string[] p_c1;
-        /// <summary>
-        /// The two-character word itself, such as "今比" in slot 0 after jbr1 runs.
-        /// </summary>
-        public static string[] p_c2;
-        /// <summary>
-        /// Ranking value of each candidate, kept as text rather than a number. Within each routine
-        /// the values never fall from one slot to the next when read as numbers. Compared as text,
-        /// "4320" sorts before "620", so any ordering done on these strings must parse them first.
-        /// </summary>
-        public static string[] p_c3;
-        /// <summary>
-        /// The three-letter code prefix. Every slot written by one routine gets that routine's own
-        /// prefix, so it always equals the first three letters of p_c1 at the same index.
-        /// </summary>
-        public static string[] p_qp1;
-        /// <summary>
-        /// Pinyin of the second character of the word. For example, "今比" gets "bi" and "借宝" gets
-        /// "bao".
-        /// </summary>
-        public static string[] p_qp2;
         #endregion
         #region 方法
         // 请求 Qp1 = jbr; 码表数据

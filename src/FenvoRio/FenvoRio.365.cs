@@ -1,7 +1,5 @@
 using System.Windows.Forms;
 using System.Management;
-using NCommon;
-using NCDataBase;
 
 namespace FenvoRio
 {

@@ -1,18 +1,7 @@
 namespace FenvoRio
 {
-    public class FenvoRio
+    public partial class FenvoRio
     {
-        /// <summary>
-        /// The five arrays are parallel: index i in each describes the same word, so every entry
-        /// must be written to all five at the same index. None of them is allocated here. The
-        /// caller must create each one before calling a loader, or the first write throws
-        /// NullReferenceException.
-        /// </summary>
-        public static string[] p_c1;
-        public static string[] p_c2;
-        public static string[] p_c3;
-        public static string[] p_qp1;
-        public static string[] p_qp2;
         #region
         /// <summary>
         /// Writes indices 0 to 34, so each array needs a length of at least 35 or an

@@ -4,28 +4,8 @@ namespace FenvoRio
     /// Holds five parallel tables. Entry i of each table describes the same word, so every table
     /// must be written at the same index together.
     /// </summary>
-    public class FenvoRio
+    public partial class FenvoRio
     {
-        /// <summary>
-        /// Lookup code for each entry. Its first three letters always equal the p_qp1 value at the
-        /// same index, for example "jcssecsn" and "jcs".
-        /// </summary>
-        public static string[] p_c1;
-        public static string[] p_c2;
-        /// <summary>
-        /// Ranking weight kept as decimal text. Parse it as a number before comparing. As strings,
-        /// "1200020" orders before "60", but as numbers it is the larger.
-        /// </summary>
-        public static string[] p_c3;
-        /// <summary>
-        /// Initials group shared by every entry one routine writes, such as "jcs", "jct" or "jcw".
-        /// </summary>
-        public static string[] p_qp1;
-        /// <summary>
-        /// Pinyin of the second syllable. In the shown data it always starts with "c", the second
-        /// initial of the group.
-        /// </summary>
-        public static string[] p_qp2;
 
         /// <summary>
         /// Fills indices 0 to 102, so each table must already exist with length of at least 103. If

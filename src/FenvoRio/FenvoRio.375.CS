@@ -4,13 +4,8 @@ using System.Windows.Forms ;
 
 namespace FenvoRio
 {
-    public class FenvoRio
+    public partial class FenvoRio
     {
-        public static string[] p_c1;
-        public static string[] p_c2;
-        public static string[] p_c3;
-        public static string[] p_qp1;
-        public static string[] p_qp2;
         public static void jfp1()
         {
             p_c2[0] = "几分";

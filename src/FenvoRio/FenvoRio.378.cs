@@ -1,5 +1,4 @@
 using System.Net.Mail;
-using r1;
 namespace FenvoRio
 {
     public partial class FenvoRio

@@ -8,30 +8,8 @@ namespace FenvoRio
     /// p_c2, p_c3, p_qp1 and p_qp2 together describe one word, so all five must be written at the
     /// same index. Each routine below fills the tables for the three-letter prefix in its name.
     /// </summary>
-    public class FenvoRio
+    public partial class FenvoRio
     {
-        /// <summary>
-        /// Lookup code of the word. Every entry written here is eight lowercase letters, and its
-        /// first three letters are the routine's prefix. For example, "jgtpknys" belongs to jgt1.
-        /// </summary>
-        public static string[] p_c1;
-        public static string[] p_c2;   //汉字
-        /// <summary>
-        /// Ranks are stored as digit strings such as "41", "620", "4320" or "50320". Within each
-        /// routine, entries run in ascending numeric rank. Compared as text instead, "4021" would
-        /// sort before "60", so any ordering or comparison must parse the number first.
-        /// </summary>
-        public static string[] p_c3;   //词频
-        /// <summary>
-        /// Always holds the same three letters as the start of p_c1 at the same index, that is, the
-        /// routine's prefix.
-        /// </summary>
-        public static string[] p_qp1;   //全拼的规则之一
-        /// <summary>
-        /// Pinyin of the word's second character, for example "guang" for 京广. Several entries can
-        /// share one value.
-        /// </summary>
-        public static string[] p_qp2;   //全拼的规则之一
 
         /// <summary>
         /// Fills slots 0 to 30, so each of the five arrays must already be allocated with at least

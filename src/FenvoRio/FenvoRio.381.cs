@@ -5,34 +5,8 @@ namespace FenvoRio
     /// writes slots 0 to N-1 for one prefix group, and a caller has to read the same index across
     /// all five arrays to get one complete entry.
     /// </summary>
-    public class FenvoRio
+    public partial class FenvoRio
     {
-		/// <summary>
-		/// Full eight-letter key codes. Each one starts with the three-letter group prefix, so its
-		/// first three characters always equal the value in p_qp1 at the same index.
-		/// </summary>
-		public static string[] p_c1;
-		/// <summary>
-		/// The two-character candidate word, written as escape sequences.
-		/// </summary>
-		public static string[] p_c2;
-		/// <summary>
-		/// The weight, stored as a string of digits. Within a group, entries are ordered by this
-		/// value read as a number, from smallest to largest (for example 321, then 340, 620, 4040,
-		/// 4320, 600320). Comparing these values as plain strings would give a different order,
-		/// because "4040" sorts before "620".
-		/// </summary>
-		public static string[] p_c3;
-		/// <summary>
-		/// The three-letter prefix for the group. Every entry written by one fill method gets the
-		/// same value here.
-		/// </summary>
-		public static string[] p_qp1;
-		/// <summary>
-		/// The pinyin of the second syllable. This lets entries that share a prefix be narrowed
-		/// down by the second sound.
-		/// </summary>
-		public static string[] p_qp2;
 		/// <summary>
 		/// Writes 31 entries, at indices 0 to 30. All five arrays must already be allocated with
 		/// length 31 or more. If any array is null, the first write to it throws a

@@ -6,29 +6,8 @@ namespace FenvoRio
     /// Holds one key group's candidates at a time in five parallel arrays. Index i in each array
     /// describes the same word, so an entry must be written at the same index in all five.
     /// </summary>
-    public class FenvoRio
+    public partial class FenvoRio
     {
-        /// <summary>
-        /// Every code shown is eight letters long and begins with the three-letter key of its
-        /// group. For example, "jkjsdzwh" belongs to jkj1.
-        /// </summary>
-        public static string[] p_c1;//字母码
-        public static string[] p_c2;//汉字
-        /// <summary>
-        /// This is a number kept as text. Shown values run from 22 to 50320. Each group lists its
-        /// words in ascending numeric order of this value, and words of equal value are listed in
-        /// ascending order of their letter code.
-        /// </summary>
-        public static string[] p_c3;//频次码
-        /// <summary>
-        /// Every entry shown holds its group's three-letter key here, such as "jkd", not a single
-        /// letter.
-        /// </summary>
-        public static string[] p_qp1;//全拼1为充当“声” 例如：jc 的（机场）  那么 “声”就为j
-        /// <summary>
-        /// This holds the full pinyin of the second character, such as "kao" for 靠.
-        /// </summary>
-        public static string[] p_qp2;//全拼2为充当“韵” 例如：jc 的（机场）  那么 “韵”就为c
         /// <summary>
         /// None of the group methods allocate the arrays. They must already exist and hold at least
         /// as many slots as the group writes, or the assignments throw. jkj1 writes the most, 33

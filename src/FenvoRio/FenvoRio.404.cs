@@ -10,30 +10,8 @@ namespace FenvoRio
     /// prefix. The five arrays are parallel: index i in each describes the same candidate, so a row
     /// must always be written in all five arrays at the same index.
     /// </summary>
-    public  class FenvoRio
+    public  partial class FenvoRio
     {
-        /// <summary>
-        /// Full key code of the candidate. Every value here is eight letters long and starts with
-        /// the same three letters stored in p_qp1 for that row, e.g. "jqrzdgzv" begins with "jqr".
-        /// </summary>
-        public static string[] p_c1;
-        /// <summary>
-        /// The two-character word itself, as shown to the user.
-        /// </summary>
-        public static string[] p_c2;
-        /// <summary>
-        /// Ranking value, kept as a decimal string. Compare it as a number, not as text: as strings
-        /// "4320" sorts before "620", but as numbers 620 is smaller.
-        /// </summary>
-        public static string[] p_c3;
-        /// <summary>
-        /// Typing prefix of the row; inside one fill method every row holds the same prefix.
-        /// </summary>
-        public static string[] p_qp1;
-        /// <summary>
-        /// Pinyin of the second syllable, written without tone marks, e.g. "qi", "qian", "qiong".
-        /// </summary>
-        public static string[] p_qp2;
 
         /// <summary>
         /// Fills rows 0 to 28 with the "jqr" candidates, so each array must already exist and hold

@@ -8,33 +8,8 @@ namespace FenvoRio
     /// Holds parallel static tables, so every caller shares one set of candidate data per process
     /// and the last loader to run decides what is in it.
     /// </summary>
-    public class FenvoRio
+    public partial class FenvoRio
     {
-        /// <summary>
-        /// Typing code of each entry. Every code in this file is eight letters long and begins with
-        /// the group key stored at the same index in p_qp1. For example, "jsjryhdr" is group "jsj"
-        /// plus five more letters.
-        /// </summary>
-        public static string[] p_c1;
-        /// <summary>
-        /// Two-character word shown as a suggestion. An entry is the five values at one shared
-        /// index across p_c1, p_c2, p_c3, p_qp1 and p_qp2, so all five arrays must stay in step.
-        /// </summary>
-        public static string[] p_c2;
-        /// <summary>
-        /// Ranking value, kept as text. Within each loader these values never decrease numerically
-        /// in fill order ("22", "41", "321", "340", "620", "4040" and so on). Text comparison would
-        /// put "600320" before "620", so a consumer has to parse them as numbers to get that order.
-        /// </summary>
-        public static string[] p_c3;
-        /// <summary>
-        /// Group key. Every entry written by one loader carries the same key ("jsj" or "jsk").
-        /// </summary>
-        public static string[] p_qp1;
-        /// <summary>
-        /// Pinyin of the second syllable only, with no tone mark. For example, "就是" stores "shi".
-        /// </summary>
-        public static string[] p_qp2;
 
 
 

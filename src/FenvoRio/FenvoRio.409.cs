@@ -10,32 +10,8 @@ namespace FenvoRio
     /// p_qp2 together describes one word. Keep the five arrays in step: writing one slot without
     /// the others mixes fields from different words.
     /// </summary>
-    public class FenvoRio
+    public partial class FenvoRio
     {
-        /// <summary>
-        /// Eight-letter code of each word. Its first three letters always equal p_qp1 of the same
-        /// slot, e.g. "jslpjzhs" begins with "jsl".
-        /// </summary>
-        public static string[] p_c1;//字库
-        /// <summary>
-        /// The two-character word shown to the user for the code in p_c1 at the same index.
-        /// </summary>
-        public static string[] p_c2;//汉字
-        /// <summary>
-        /// Frequency rank, stored as text. Compare ranks as numbers, not strings: as strings "620"
-        /// sorts after "4320" and "600320" sorts before "620".
-        /// </summary>
-        public static string[] p_c3;//词频
-        /// <summary>
-        /// Three-letter prefix shared by every slot a fill method writes. It is the same as
-        /// p_c1[i].Substring(0, 3).
-        /// </summary>
-        public static string[] p_qp1;//全拼字库
-        /// <summary>
-        /// Pinyin of the second syllable. It can repeat inside a group, e.g. several "shou" entries
-        /// under "jsl", so it does not identify a word on its own.
-        /// </summary>
-        public static string[] p_qp2;//全拼字库
         /// <summary>
         /// Fills slots 0 to 76 for prefix "jsl". All five arrays must be allocated with at least 77
         /// elements before the call. A null array throws NullReferenceException and a shorter one

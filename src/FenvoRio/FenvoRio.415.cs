@@ -7,35 +7,8 @@ namespace FenvoRio
     /// describes the same candidate, so the tables must always be written and read together by
     /// index. Each filler method below writes one code group into these same tables.
     /// </summary>
-    public class FenvoRio
+    public partial class FenvoRio
     {
-        /// <summary>
-        /// Full input code for each candidate. Every code shown is eight lowercase letters and
-        /// starts with the three-letter group prefix stored at the same index in p_qp1. For
-        /// example, "jtpdwswm" is the prefix "jtp" followed by the five letters "dwswm".
-        /// </summary>
-        public static string[] p_c1;
-        /// <summary>
-        /// Two-character word offered as the candidate.
-        /// </summary>
-        public static string[] p_c2;
-        /// <summary>
-        /// Rank value kept as decimal text, not as a number. Within each filler the rows run in
-        /// ascending numeric order (60, 321, 340, 620, 4040, 4320, 50320). Ordinal string
-        /// comparison would not keep that order, because "4040" sorts before "620". Anything that
-        /// orders or compares these values must parse them first.
-        /// </summary>
-        public static string[] p_c3;
-        /// <summary>
-        /// Three-letter code prefix. It is repeated on every row and always equals the first three
-        /// characters of p_c1 at the same index.
-        /// </summary>
-        public static string[] p_qp1;
-        /// <summary>
-        /// Pinyin of the word's second character. Several rows can share one value; for example,
-        /// "ta" appears for 将他, 将它 and 将她 in the jtp group.
-        /// </summary>
-        public static string[] p_qp2;
 
         /// <summary>
         /// Writes the 31 candidates of the "jtp" group into indices 0 to 30. All five tables must

@@ -11,34 +11,8 @@ namespace FenvoRio
     /// writes, which is 50 entries for jwj1. Otherwise the first assignment past the end throws
     /// IndexOutOfRangeException.
     /// </summary>
-    public class FenvoRio
+    public partial class FenvoRio
     {
-        /// <summary>
-        /// Full eight-letter key code of each word. Its first three letters always equal the p_qp1
-        /// value at the same index; for example, "jtzecpnn" starts with "jtz". Within one routine,
-        /// entries that share a p_c3 value are listed in ascending alphabetical order of this code.
-        /// </summary>
-        public static string[] p_c1;
-        /// <summary>
-        /// The two-character candidate word itself.
-        /// </summary>
-        public static string[] p_c2;
-        /// <summary>
-        /// Rank value kept as a string of digits. Entries are ordered by its numeric value, not by
-        /// string comparison. The values run 22, 41, 60, 321, 340, 620, 4040, 4320, 8020, 50320,
-        /// 600320. A plain ordinal sort would put "4040" before "620" and break that order.
-        /// </summary>
-        public static string[] p_c3;
-        /// <summary>
-        /// Three-letter code prefix. It is the same for every entry one routine writes, and it
-        /// matches the routine's name.
-        /// </summary>
-        public static string[] p_qp1;
-        /// <summary>
-        /// Pinyin of the word's second character, with no tone mark. Many words share one value,
-        /// such as "tou" at indices 9, 10, 15, 18 and 19 of jtz1.
-        /// </summary>
-        public static string[] p_qp2;
 
     //集天   焦土  焦台  集体  舰体  简体  简帖  集团  简图  箭头  焦头
     //焦糖  筋条  筋头     箭塔   舰艇  焦炭    劲头  迳头  践踏

@@ -9,38 +9,10 @@ namespace FenvoRio
     /// in each one describes the same candidate word. Each jw* method fills a block of entries
     /// starting at index 0, one candidate at a time.
     /// </summary>
-    public class FenvoRio
+    public partial class FenvoRio
     {
         
 
-        /// <summary>
-        /// Full lookup code of eight letters. Its first three letters always equal p_qp1 at the
-        /// same index, so a prefix match on the typed initials also matches here. Example:
-        /// "jwmepswh" starts with "jwm".
-        /// </summary>
-        public static string[] p_c1;
-        /// <summary>
-        /// The two-character candidate word shown to the user.
-        /// </summary>
-        public static string[] p_c2;
-        /// <summary>
-        /// Frequency rank, stored as decimal digits in a string. Within each method, entries are in
-        /// ascending numeric order of this value. Code that sorts or compares it must parse it as a
-        /// number first. As text, "4040" would sort before "620", but as numbers 620 comes before
-        /// 4040.
-        /// </summary>
-        public static string[] p_c3;
-        /// <summary>
-        /// Three-letter abbreviation shared by every entry one method writes, and the name of that
-        /// method without the trailing "1". Its second letter is always "w", the initial of the
-        /// p_qp2 syllable.
-        /// </summary>
-        public static string[] p_qp1;
-        /// <summary>
-        /// Pinyin of the second character, written without tone marks. It always starts with "w",
-        /// so entries that share an abbreviation can be narrowed further by this syllable.
-        /// </summary>
-        public static string[] p_qp2;
 
         /// <summary>
         /// Writes 21 candidates for "jwm" into indexes 0 to 20. All five arrays must already be

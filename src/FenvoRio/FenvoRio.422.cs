@@ -1,6 +1,5 @@
 using System.Data.OleDb;
 using System.Windows.Forms;
-using UserActivityMonitor;
 namespace FenvoRio
 {
     public partial class FenvoRio

@@ -9,33 +9,8 @@ namespace FenvoRio
     /// fill method assumes all five already exist and are long enough, or it throws
     /// NullReferenceException or IndexOutOfRangeException partway through.
     /// </summary>
-    public class FenvoRio
+    public partial class FenvoRio
     {
-        /// <summary>
-        /// Eight-letter lookup codes. In every entry the first three letters equal that entry's
-        /// p_qp1, so a prefix match on the typed initials finds the whole group.
-        /// </summary>
-        public static string[] p_c1;
-        /// <summary>
-        /// Candidate words, always two characters in the entries shown.
-        /// </summary>
-        public static string[] p_c2;
-        /// <summary>
-        /// Rank values kept as digit strings, not numbers. They must be compared numerically:
-        /// ordinal string comparison puts "41" after "321" and "8020" after "50320", which reverses
-        /// the order these fills assume.
-        /// </summary>
-        public static string[] p_c3;
-        /// <summary>
-        /// Typed initials. Within one fill method every slot holds the same three letters, so this
-        /// column cannot tell entries apart inside a group.
-        /// </summary>
-        public static string[] p_qp1;
-        /// <summary>
-        /// Pinyin of the second character. In every entry its first letter matches the second
-        /// letter of p_qp1, for example "jzb" with "zhong" or "zi".
-        /// </summary>
-        public static string[] p_qp2;
 
         /// <summary>
         /// Fills slots 0 to 76 for the "jyy" group, so every array needs a length of at least 77.

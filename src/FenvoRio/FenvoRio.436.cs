@@ -11,32 +11,8 @@ namespace FenvoRio
     /// five arrays run in parallel: index i in each array describes the same candidate. Only static
     /// loader methods are shown, so all callers share one copy of the data.
     /// </summary>
-    public class FenvoRio
+    public partial class FenvoRio
     {
-        /// <summary>
-        /// Full key code of each candidate. It is always eight letters, and its first three letters
-        /// repeat the group code in p_qp1. For example, "jzlzjsht" is "jzl" followed by "zjsht".
-        /// </summary>
-        public static String[] p_c1;
-        /// <summary>
-        /// The two-character word that is offered as the candidate.
-        /// </summary>
-        public static String[] p_c2;
-        /// <summary>
-        /// Ranking value stored as decimal text. Inside each loader the entries are written in
-        /// non-decreasing numeric order of this value, for example 41, 60, 321, 340, 620, 4040,
-        /// 4320, 50320. Entries with the same value follow alphabetical order of p_c1.
-        /// </summary>
-        public static String[] p_c3;
-        /// <summary>
-        /// Leading code of the entry. Within one loader it is always that loader's group name.
-        /// </summary>
-        public static String[] p_qp1;
-        /// <summary>
-        /// Pinyin of the second syllable. Every value starts with "z", which matches the second
-        /// letter of the group code.
-        /// </summary>
-        public static String[] p_qp2;
         //jzl
         public static void jzl1()
         {

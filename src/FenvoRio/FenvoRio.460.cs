@@ -1,4 +1,3 @@
-using NCP;
 
 namespace FenvoRio
 {
@@ -7,7 +6,7 @@ namespace FenvoRio
   /// arrays for a single initial-letter key group. Index i across all five arrays describes one
   /// candidate, so the arrays must stay aligned entry by entry.
   /// </summary>
-  public  class FenvoRio
+  public  partial class FenvoRio
       
     {
 
@@ -560,29 +559,6 @@ namespace FenvoRio
         
         
 
-      /// <summary>
-      /// The five arrays are declared here but never allocated in this class. Each must be assigned
-      /// an array large enough for the biggest group, at least 30 for kxs1, before any fill method
-      /// runs. Otherwise the first store throws NullReferenceException.
-      /// </summary>
-      public static string[] p_c1;
-      public static string[] p_c2;
-      /// <summary>
-      /// Weights are kept as strings so that all five tables share the type string[]. Parse them
-      /// with int.Parse before comparing, because the largest shown, 50320, fits easily in an int.
-      /// </summary>
-      public static string[] p_c3;
-      /// <summary>
-      /// Within one fill method every p_qp1 entry equals the method's group name. Code that checks
-      /// this value can therefore tell which group is currently loaded, as long as it reads only
-      /// indices that the last call wrote.
-      /// </summary>
-      public static string[] p_qp1 ;
-      /// <summary>
-      /// p_qp2 may repeat within a group, as xia and xiang do many times. It is a filter on the
-      /// second syllable, not a key.
-      /// </summary>
-      public static string[] p_qp2 ;
        
        
        

@@ -4,31 +4,8 @@ namespace FenvoRio
     /// Holds two-character word candidates for key prefixes starting "kz". Each method fills slot i
     /// of the five shared arrays with one candidate, so all five arrays must line up by index.
     /// </summary>
-    public class FenvoRio
+    public partial class FenvoRio
     {
-        /// <summary>
-        /// Full lookup code per slot. Every code shown is eight letters and starts with the
-        /// three-letter prefix stored in p_qp1 for the same slot, e.g. "kzgdpzvn" under "kzg".
-        /// </summary>
-        public static global::System.String[] p_c1 = null;
-        public static global::System.String[] p_c2 = null;
-        /// <summary>
-        /// Ranking weight per slot, kept as a decimal string rather than a number. Values seen are
-        /// "41", "60", "321", "340", "620", "4040", "4320" and "50320". Anything that orders by
-        /// these must parse them first, because string order puts "4040" before "60" while numeric
-        /// order puts it after.
-        /// </summary>
-        public static global::System.String[] p_c3 = null;
-        /// <summary>
-        /// Prefix per slot, repeated in every entry a method writes, e.g. "kzs" for all 63 entries
-        /// of kzs1.
-        /// </summary>
-        public static global::System.String[] p_qp1 = null;
-        /// <summary>
-        /// Pinyin of the second syllable per slot, e.g. "zhi" for the word whose code is
-        /// "kzgdpzvn".
-        /// </summary>
-        public static global::System.String[] p_qp2 = null;
 
         /// <summary>
         /// Fills slots 0 to 35 for prefix "kzg". All five arrays must already be assigned and hold

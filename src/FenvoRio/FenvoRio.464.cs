@@ -1,4 +1,3 @@
-using NMyIM2;
 
 namespace FenvoRio   //分层首拼输入法双词版1.7
 {

@@ -3,7 +3,6 @@ using System.Security.AccessControl;
 using System.Windows.Forms;
 using System.Net.Sockets;
 using Gma.UserActivityMonitor;
-using WindowsFormsApplication1.Properties;
 
 namespace FenvoRio
 {

@@ -9,36 +9,9 @@ namespace FenvoRio
    /// array describes the same word, so any entry added, moved or removed must be changed in all
    /// five arrays together.
    /// </summary>
-   public class FenvoRio
+   public partial class FenvoRio
     {
         #region 数组定义
-           /// <summary>
-           /// Full key code of the word. Every entry shown is eight lowercase letters, and the
-           /// first three always equal the short code in p_qp1 of the same index, e.g. "lcwfdhds"
-           /// starts with "lcw".
-           /// </summary>
-           public static string[] p_c1;//拼?String码
-           /// <summary>
-           /// The two-character word that the entry produces.
-           /// </summary>
-           public static string[] p_c2;//字符String
-           /// <summary>
-           /// Frequency rank, kept as a decimal string rather than a number. A reader that needs to
-           /// order or compare ranks has to parse it first, because as strings "60" would sort
-           /// after "340".
-           /// </summary>
-           public static string[] p_c3;//频率String
-           /// <summary>
-           /// Short code, made of the initials of the two syllables plus a third letter. Within one
-           /// loader routine every entry carries the same value, equal to the routine's name
-           /// without the trailing "1".
-           /// </summary>
-           public static string[] p_qp1;//缩写词String码
-           /// <summary>
-           /// Pinyin of the second syllable only, without tone. Several words in a group can share
-           /// one value, e.g. "chu" for both 来出 and 来处.
-           /// </summary>
-           public static string[] p_qp2;//词String拼?String
            #endregion
            #region 双音词缩拼所有词条
            /// <summary>

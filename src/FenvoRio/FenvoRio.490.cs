@@ -11,34 +11,9 @@ namespace FenvoRio
     /// elements. They never allocate, so every array has to exist before any of them runs, or the
     /// first assignment throws NullReferenceException.
     /// </summary>
-    public class FenvoRio
+    public partial class FenvoRio
     {
 
-        /// <summary>
-        /// The full eight-letter input code. Its first three letters always equal p_qp1 at the same
-        /// index, for example "ljqjkyvd" starts with "ljq". Its second letter matches the first
-        /// letter of p_qp2, "j" throughout these groups.
-        /// </summary>
-        public static string[] p_c1;
-        /// <summary>
-        /// The word text itself, two Chinese characters per entry.
-        /// </summary>
-        public static string[] p_c2;
-        /// <summary>
-        /// The ranking value, kept as a decimal string. Compare it as a number, not as text:
-        /// "100020" sorts before "340" as a string but is larger as a number.
-        /// </summary>
-        public static string[] p_c3;
-        /// <summary>
-        /// The three-letter prefix group. It is the same for every entry a single fill method
-        /// writes.
-        /// </summary>
-        public static string[] p_qp1;
-        /// <summary>
-        /// The pinyin of the second character, for example "jiu" or "jiang". Its first letter is
-        /// the "j" in the second position of the group name.
-        /// </summary>
-        public static string[] p_qp2;
 
         /// <summary>
         /// Fills indices 0 to 18 with the "ljq" group. Each array needs at least 19 elements, or

@@ -8,36 +8,8 @@ namespace FenvoRio
     /// pinyin). A fill method writes all five at the same index, so any added or moved entry must
     /// be set in every array or the tables fall out of step.
     /// </summary>
-    public class FenvoRio
+    public partial class FenvoRio
     {
-        /// <summary>
-        /// Full eight-letter code. Its first three letters always equal the group's p_qp1 value, so
-        /// "ljxgccnn" sits in group "ljx".
-        /// </summary>
-        public static string[] p_c1;
-        /// <summary>
-        /// Every element here is written by the fill methods as a literal; nothing below allocates
-        /// or resizes these arrays.
-        /// </summary>
-        public static string[] p_c2;
-        /// <summary>
-        /// The rank or frequency value is kept as a string, not a number. Within each group the
-        /// entries run in ascending numeric order, for example 22, 41, 60, 321, 340, 620, 4040,
-        /// 4320, 50040, 600320 in ljz1. Compared as text, "4040" would sort before "620", so any
-        /// code that sorts these must parse them first.
-        /// </summary>
-        public static string[] p_c3;
-        /// <summary>
-        /// Within one fill call every entry gets the same prefix, the method's name without its
-        /// trailing "1".
-        /// </summary>
-        public static string[] p_qp1;
-        /// <summary>
-        /// The pinyin here is not always unique per word: several words in a group share a
-        /// syllable, such as "jie" at indices 4 and 5 of ljx1. Those entries differ only by word,
-        /// full code and p_c3.
-        /// </summary>
-        public static string[] p_qp2;
         /// <summary>
         /// Fills indices 0 to 8, so each array must already hold at least 9 elements or an
         /// IndexOutOfRangeException is thrown partway through. The arrays are overwritten in place.

@@ -7,35 +7,8 @@ namespace FenvoRio
     /// entries of a single three-letter key group. Slot i of each array describes the same word, so
     /// all five must always be written together at the same index.
     /// </summary>
-    public class FenvoRio
+    public partial class FenvoRio
     {
-        /// <summary>
-        /// Typing code for each entry. It is eight letters long and always begins with the key
-        /// group stored at the same index of p_qp1, for example "lleelltt" starting with "lle".
-        /// </summary>
-        public static string[] p_c1;
-        /// <summary>
-        /// The two-character word itself. The other four arrays at the same index describe this
-        /// word.
-        /// </summary>
-        public static string[] p_c2;
-        /// <summary>
-        /// Ranking value, held as a string of decimal digits rather than a number. Within each
-        /// loader the values only increase down the list, from "41" or "60" up to "100020". Any
-        /// ordering by rank must parse these strings first. Compared as text, "100020" would sort
-        /// before "340".
-        /// </summary>
-        public static string[] p_c3;
-        /// <summary>
-        /// Three-letter key group of the entry. Each loader writes the same value into every slot
-        /// it fills, matching the loader's own name.
-        /// </summary>
-        public static string[] p_qp1;
-        /// <summary>
-        /// Pinyin of the second syllable, without tone marks. A ü is written as plain u, so 律 is
-        /// stored as "lu" and 略 as "lue".
-        /// </summary>
-        public static string[] p_qp2;
 
         /// <summary>
         /// Loads group lle into slots 0 to 25, which is 26 entries. All five arrays must already be

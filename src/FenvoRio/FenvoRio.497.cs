@@ -9,28 +9,8 @@ namespace FenvoRio
     /// index i in all five arrays describes the same word. Only one initials group is laid out at a
     /// time: calling another loader writes over the front slots again.
     /// </summary>
-    public class FenvoRio
+    public partial class FenvoRio
     {
-        /// <summary>
-        /// Eight-letter key code. Its first three letters always equal the group in p_qp1, for
-        /// example "llybppdn" in group "lly".
-        /// </summary>
-        public static string[] p_c1 = new string[48160];//控制码
-        public static string[] p_c2 = new string[48160];//汉字
-        /// <summary>
-        /// Ranking value kept as a numeric string ("60", "340", "4320", "50320"). Compare it as a
-        /// number, not as text: as text "4040" sorts before "60".
-        /// </summary>
-        public static string[] p_c3 = new string[48160];//同码字出现的次序
-        /// <summary>
-        /// Three-letter initials group. Every loader writes the same value into each slot it fills.
-        /// </summary>
-        public static string[] p_qp1 = new string[48160];//字母
-        /// <summary>
-        /// Pinyin of the second syllable only, without tones. ü is written as u, for example 绿 and
-        /// 褛 both give "lu".
-        /// </summary>
-        public static string[] p_qp2 = new string[48160];///拼音
         /// <summary>
         /// Loads group "lly" into slots 0 to 59. Rows are ordered by ascending numeric ranking
         /// value. Within one ranking value they are ordered by key code, for example the "340" rows

@@ -7,34 +7,8 @@ namespace FenvoRio
     /// The five arrays are parallel: slot i of each array describes the same word. A reader must
     /// treat index i across all five as one record.
     /// </summary>
-    public  class FenvoRio
+    public  partial class FenvoRio
     {
-        /// <summary>
-        /// Lookup code for each word. In every entry shown, its first three letters equal the p_qp1
-        /// value of the same slot, and four more letters follow. For example, slot 0 of lxw1 has
-        /// "lxw" followed by "xdsdv".
-        /// </summary>
-        public static string[] p_c1;
-        /// <summary>
-        /// The word itself, always two Chinese characters in the entries shown.
-        /// </summary>
-        public static string[] p_c2;
-        /// <summary>
-        /// Ranking value for each word, stored as a digit string rather than a number. Any code
-        /// that orders by it must parse it first, because a text comparison would put "4320" before
-        /// "60".
-        /// </summary>
-        public static string[] p_c3; 
-        /// <summary>
-        /// Initial-letter key shared by every entry of one fill method, for example "lxw" for all
-        /// of lxw1.
-        /// </summary>
-        public static string[] p_qp1;
-        /// <summary>
-        /// Full pinyin of the second character only, for example "xiang" for 理想. The first syllable
-        /// is not recorded anywhere in these tables.
-        /// </summary>
-        public static string[] p_qp2;
 
        /// <summary>
        /// Fills slots 0 to 58 with the "lxw" words. The arrays are static and are not allocated

@@ -10,35 +10,8 @@ namespace FenvoRio
     /// each array must already exist and be long enough before any loader runs. Otherwise the first
     /// write throws NullReferenceException or IndexOutOfRangeException.
     /// </summary>
-    public class FenvoRio
+    public partial class FenvoRio
     {
-        /// <summary>
-        /// Full key code of the phrase. In every row it is eight letters, and its first three
-        /// letters always equal the p_qp1 value of the same row. For example, "lxzczezz" starts
-        /// with "lxz".
-        /// </summary>
-        public static String[] p_c1;
-        /// <summary>
-        /// The two-character phrase shown as the candidate.
-        /// </summary>
-        public static String[] p_c2;
-        /// <summary>
-        /// Ranking code, kept as a string of digits. Rows are written in ascending numeric order of
-        /// this value, for example 41, 60, 321, 340, 620, 4040, 4320, 600320. Comparing these as
-        /// strings would not give that order, because "321" sorts before "41". Any code that ranks
-        /// by this field has to parse it as a number.
-        /// </summary>
-        public static String[] p_c3;
-        /// <summary>
-        /// Three-letter initial prefix of the row's group. Within one loader, every row gets the
-        /// same prefix.
-        /// </summary>
-        public static String[] p_qp1;
-        /// <summary>
-        /// Pinyin of the second character only. Many rows share a value, for example several "yi"
-        /// rows in one group, so it is not a key.
-        /// </summary>
-        public static String[] p_qp2;
 
         /// <summary>
         /// Loads the "lxz" group into indices 0 to 35, so every array needs a length of at least

@@ -8,33 +8,8 @@ namespace FenvoRio
     /// same index. Because the arrays are static, only one group is held at a time, and every
     /// caller in the process sees the last group loaded.
     /// </summary>
-    public class FenvoRio
+    public partial class FenvoRio
     {
-        /// <summary>
-        /// Full typing code of entry i. Every code here is eight letters, and its first three
-        /// letters always equal the prefix stored in p_qp1 at the same index.
-        /// </summary>
-        public static string[] p_c1;
-        /// <summary>
-        /// Phrase text of entry i, always two characters in this data.
-        /// </summary>
-        public static string[] p_c2;
-        /// <summary>
-        /// Ranking weight of entry i, kept as decimal digits in a string. Anything that orders
-        /// candidates must parse it as a number first. Compared as strings, "4040" would come
-        /// before "620" and "600320" before "620", which inverts the numeric order used below.
-        /// </summary>
-        public static string[] p_c3;
-        /// <summary>
-        /// Three-letter prefix the group is keyed by; it is the same value for every entry written
-        /// by one routine.
-        /// </summary>
-        public static string[] p_qp1;
-        /// <summary>
-        /// Pinyin of the second syllable only. Several entries share a value, for example "zhi"
-        /// appears many times, so it is not a unique key.
-        /// </summary>
-        public static string[] p_qp2;
 
         /// <summary>
         /// Loads the "lzb" group into indices 0 to 36, which is 37 entries. None of the arrays is

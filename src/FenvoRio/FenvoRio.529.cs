@@ -12,36 +12,9 @@ namespace FenvoRio
     /// whole process, so each call to a loader overwrites what the previous call left at the
     /// indices it touches.
     /// </summary>
-    public class FenvoRio
+    public partial class FenvoRio
     {    
-        /// <summary>
-        /// Typing code for the phrase at the same index in p_c2. Every code set here is eight
-        /// lowercase letters, and its first three letters always equal the group key that the
-        /// loader also writes into p_qp1. For example, "lzezlstt" starts with "lze".
-        /// </summary>
-        public static string[] p_c1;//存词组以及汉字编码
-        /// <summary>
-        /// The two-character phrase shown to the user as a candidate.
-        /// </summary>
-        public static string[] p_c2;//存词组以及汉字编码
-        /// <summary>
-        /// Frequency rank stored as decimal text, not as a number. Within each loader the values
-        /// never decrease as the index grows, for example 41, 60, 340, 620, 4040, 4320, 8020,
-        /// 50320, 600320. That order only holds numerically. An ordinal string comparison would put
-        /// "41" after "340" and "4040" before "60", so the text has to be parsed before ranking.
-        /// </summary>
-        public static string[] p_c3;//存词频
 
-        /// <summary>
-        /// Group key for the first character. Each loader writes the same key into every slot it
-        /// fills, for example "lze" throughout lze1.
-        /// </summary>
-        public static string[] p_qp1;//词组首字
-        /// <summary>
-        /// Full pinyin of the last character, for example "zhong" for 中. Different phrases can
-        /// share it.
-        /// </summary>
-        public static string[] p_qp2;//词组末字
         
         /// <summary>
         /// Loads the "lze" group into indices 0 through 37, 38 entries in all. All five tables must

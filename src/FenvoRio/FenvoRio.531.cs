@@ -5,17 +5,8 @@ using System.Windows.Forms;
 namespace FenvoRio
 {
     //这里放声明信息
-    public class FenvoRio
+    public partial class FenvoRio
     {
-        /// <summary>
-        /// These five arrays are parallel tables: one index across p_c1, p_c2, p_c3, p_qp1 and
-        /// p_qp2 describes a single entry. p_c2 holds the word, p_c3 its weight, p_c1 the
-        /// eight-letter code, p_qp1 the code prefix and p_qp2 the second syllable's pinyin. They
-        /// are static and never allocated here, so all five must be created before any loader runs,
-        /// or the first assignment throws NullReferenceException. Every loader writes into the same
-        /// five arrays, so only one prefix's set is held at a time.
-        /// </summary>
-        public static string[] p_c1, p_c2, p_c3, p_qp1, p_qp2;
        
         // 申明数据结束
 

@@ -1,12 +1,7 @@
 using System.Windows.Forms;
 using System.Reflection;   //获取程序集
-using NCLib;
 using Gma.UserActivityMonitor;
-using ND1_2_3_4_5;
-using NCIMESet;
-using NCRegeditData;
 using System.Media;
-using NCDataRead;
 namespace FenvoRio
 {
     public partial class FenvoRio

@@ -10,35 +10,9 @@ namespace FenvoRio
     /// entries into the five shared arrays, so only one batch is held at a time and each call
     /// overwrites the slots the previous batch used.
     /// </summary>
-    public class FenvoRio
+    public partial class FenvoRio
     {
 
-        /// <summary>
-        /// Lookup code for each entry. In every row shown it is eight letters and begins with the
-        /// three-letter key, e.g. "mkrgdszs" starts with "mkr".
-        /// </summary>
-        public static string[] p_c1;
-        /// <summary>
-        /// The two-character phrase itself, e.g. "们靠". Slot i here belongs with slot i of p_c1,
-        /// p_c3, p_qp1 and p_qp2.
-        /// </summary>
-        public static string[] p_c2;
-        /// <summary>
-        /// Ranking weight kept as a decimal string ("41", "60", "340", "620", "4040", "50320" and
-        /// so on), so it has to be parsed before any numeric comparison. Within each routine the
-        /// entries are written in non-decreasing numeric order of this value.
-        /// </summary>
-        public static string[] p_c3;
-        /// <summary>
-        /// The three-letter key the entry was filed under. Within a routine it is the same for
-        /// every row, e.g. "mkr" in mkr1.
-        /// </summary>
-        public static string[] p_qp1;
-        /// <summary>
-        /// Pinyin of the phrase's second syllable, e.g. "kao" for "们靠". Several entries can share
-        /// one value, so it does not identify an entry on its own.
-        /// </summary>
-        public static string[] p_qp2;
 
 
         /// <summary>

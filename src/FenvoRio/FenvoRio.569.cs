@@ -13,15 +13,8 @@ namespace FenvoRio
     /// eight-letter code, p_qp1[i] the three-letter prefix and p_qp2[i] the second syllable's
     /// pinyin. Keep all five in step when adding or removing an entry.
     /// </summary>
-    public class FenvoRio
+    public partial class FenvoRio
     {
-        /// <summary>
-        /// None of these arrays is created here. Each must be allocated before any fill method
-        /// runs, or the first assignment throws NullReferenceException. Each must also be long
-        /// enough for the largest group: mxm1 writes indices 0 to 48, so 49 slots. A shorter array
-        /// throws IndexOutOfRangeException partway through, leaving a half-written group.
-        /// </summary>
-        public static string[] p_c1, p_c2, p_c3, p_qp1, p_qp2;
         /// <summary>
         /// Fills the shared arrays with the "mxm" group. Only the first 49 slots are overwritten.
         /// Any slots beyond that keep whatever an earlier, larger fill left there, so readers need

@@ -1,5 +1,4 @@
 using System.Windows.Forms;
-using NCObj;
 using System.IO;   //用于文件操作
 using System.Drawing; //用于屏幕捕获
 using System.Timers;  //用于检索引擎

@@ -1,4 +1,3 @@
-using UserActivityMonitor;
 namespace FenvoRio
 {
     public partial class FenvoRio

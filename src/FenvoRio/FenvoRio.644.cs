@@ -1,4 +1,3 @@
-using Mystruct;
 using System.Windows.Forms;
 using Gma.UserActivityMonitor;
 

@@ -5,15 +5,8 @@ namespace FenvoRio
     /// Every fill method writes all five at the same index, so a row stays whole only if the tables
     /// are filled together.
     /// </summary>
-    public class FenvoRio
+    public partial class FenvoRio
     {
-        /// <summary>
-        /// None of these tables is created here. The caller must allocate all five before any fill
-        /// method runs, or the first write throws. Each table must also be long enough for the
-        /// largest group it will hold. For example, qsg1 writes indexes 0 to 46, so it needs a
-        /// length of at least 47.
-        /// </summary>
-        public static string[] p_c1, p_c2, p_c3, p_qp1, p_qp2;
         /// <summary>
         /// Fills the tables with the "qsg" group, 47 entries at indexes 0 to 46. Writing always
         /// starts at index 0, so this replaces the previous group's rows. Slots past index 46 keep

@@ -1,6 +1,5 @@
 using Gma.UserActivityMonitor;
 using System.Windows.Forms;
-using NCDll1_1;
 
 namespace FenvoRio 
 {
@@ -9,21 +8,9 @@ namespace FenvoRio
     /// shared arrays from index 0 up to its last entry, so at any time only one group is loaded.
     /// Entries past that last index are never touched by the call.
     /// </summary>
-    public class FenvoRio
+    public partial class FenvoRio
     {
 
-        /// <summary>
-        /// The five arrays are parallel: the same index in each describes one candidate word. None
-        /// of them is allocated in this class, so each must already exist before any fill method
-        /// runs, and every array must be at least as long as the largest fill it receives.
-        /// Otherwise the assignments throw IndexOutOfRangeException. For example, qsm1 writes
-        /// indexes 0 through 52 and so needs a length of 53.
-        /// </summary>
-        public static string[] p_c1;
-        public static string[] p_c2;
-        public static string[] p_c3;
-        public static string[] p_qp1;
-        public static string[] p_qp2;
 
 
         /// <summary>

@@ -11,34 +11,8 @@ namespace FenvoRio
     /// same index. Each fill method (qss1, qst1, qsw1) writes into the same arrays, so calling one
     /// replaces the entries left by the previous call at the indexes it touches.
     /// </summary>
-    public class FenvoRio
+    public partial class FenvoRio
     {
-        /// <summary>
-        /// Full letter code of the word. It is always eight letters, and the first three always
-        /// equal the prefix in p_qp1, e.g. "qssrdhyr" starts with "qss". Two words may share one
-        /// code: 崎山 and 绮山 are both "qsssdvks".
-        /// </summary>
-        public static string[] p_c1;
-        /// <summary>
-        /// The two-character candidate word shown to the user.
-        /// </summary>
-        public static string[] p_c2;
-        /// <summary>
-        /// Ranking value stored as text, not as a number. Entries are written grouped by this
-        /// value, shorter values first: "321", "340", "620", "4320", "50320", "604020". A consumer
-        /// that sorts it as a string would put "4320" before "620", so parse it before comparing.
-        /// </summary>
-        public static string[] p_c3;
-        /// <summary>
-        /// The three-letter typed prefix. Every entry written by one fill method carries that
-        /// method's prefix.
-        /// </summary>
-        public static string[] p_qp1;
-        /// <summary>
-        /// Pinyin of the word's second syllable. Its first letter always matches the second letter
-        /// of the prefix, "s" in all three tables, e.g. "shui" for 汽水 under "qss".
-        /// </summary>
-        public static string[] p_qp2;
         /// <summary>
         /// Writes the "qss" table into indexes 0 through 74, which is 75 entries. All five arrays
         /// must already be allocated with a length of at least 75, or the first out-of-range write

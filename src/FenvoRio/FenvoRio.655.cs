@@ -6,36 +6,8 @@ namespace FenvoRio
     /// the largest method used. qyf1 writes slots 0 to 62, so it needs a length of at least 63; a
     /// shorter array throws IndexOutOfRangeException partway through a fill.
     /// </summary>
-    public class FenvoRio
+    public partial class FenvoRio
     {
-        /// <summary>
-        /// Full input code for slot i: the three-letter prefix followed by a five-letter tail,
-        /// always eight letters here. For example, "qxx" + "kflyp" gives "qxxkflyp". The same slot
-        /// index ties together p_c1, p_c2, p_c3, p_qp1 and p_qp2, so an entry is only coherent when
-        /// all five are written at the same index.
-        /// </summary>
-        public static string[] p_c1;
-        /// <summary>
-        /// The two-character word shown as a candidate for slot i.
-        /// </summary>
-        public static string[] p_c2;
-        /// <summary>
-        /// Ranking weight for slot i, stored as a string rather than a number. The values seen are
-        /// "41", "60", "321", "340", "620", "4040", "4320", "600021" and "600320". They differ in
-        /// length, so any numeric ordering needs parsing first: as strings, "620" sorts after
-        /// "4320".
-        /// </summary>
-        public static string[] p_c3;
-        /// <summary>
-        /// Three-letter prefix for slot i. Every method writes the same prefix into all of its
-        /// slots, and it always equals the first three letters of p_c1 at that slot.
-        /// </summary>
-        public static string[] p_qp1;
-        /// <summary>
-        /// Pinyin of the second character of p_c2 at slot i. Its first letter always matches the
-        /// second letter of the prefix: x for the qx* methods and y for the qy* methods.
-        /// </summary>
-        public static string[] p_qp2;
 
         /// <summary>
         /// p_qp1==qxx

@@ -8,35 +8,8 @@ namespace FenvoRio
    /// together. Nothing here allocates the arrays; each must already exist and be long enough for
    /// the largest group loaded, or the fill methods throw IndexOutOfRangeException.
    /// </summary>
-   public class FenvoRio
+   public partial class FenvoRio
    {
-       /// <summary>
-       /// Full eight-letter lookup code of each entry. Its first three letters always equal the
-       /// p_qp1 value at the same index. Codes are not unique: within one group, two different
-       /// words can share a code (for example "qysyfdyw" and "qyxyfsyv"), so a lookup by code must
-       /// allow several hits.
-       /// </summary>
-       public static string[] p_c1;
-       /// <summary>
-       /// The two-character word itself, the text offered to the user.
-       /// </summary>
-       public static string[] p_c2;
-       /// <summary>
-       /// Ranking weight stored as a decimal digit string, not as a number. Values range from two
-       /// digits ("22") to six ("600320"). As text, "4040" sorts before "620", so any comparison of
-       /// weights must parse them as integers first.
-       /// </summary>
-       public static string[] p_c3;
-       /// <summary>
-       /// Three-letter group prefix. It is identical for every entry written by one fill method and
-       /// names that method's group, such as "qys" for qys1.
-       /// </summary>
-       public static string[] p_qp1;
-       /// <summary>
-       /// Pinyin of the word's second character. In every group shown it starts with "y", matching
-       /// the second letter of the group prefix.
-       /// </summary>
-       public static string[] p_qp2;
 
         /// <summary>
         /// Loads the "qys" group into indexes 0 through 79, so every array needs a length of at

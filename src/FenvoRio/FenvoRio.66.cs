@@ -1,14 +1,9 @@
 namespace FenvoRio
 {
-    public class FenvoRio
+    public partial class FenvoRio
     {
         #region // 公开
 
-        public static string[] p_c1;
-        public static string[] p_c2;
-        public static string[] p_c3;
-        public static string[] p_qp1;
-        public static string[] p_qp2;
 
         /// <summary>
         /// Writes entry i of every shared table from the same index of the input arrays, always

@@ -10,14 +10,8 @@ namespace FenvoRio
     /// five arrays are parallel: one index describes one phrase in all of them. None of them is
     /// allocated here, so each must be created before any loader runs.
     /// </summary>
-    public class FenvoRio
+    public partial class FenvoRio
     {
-        /// <summary>
-        /// p_c2 is the phrase, p_c3 its weight as a decimal string, and p_c1 its 8-letter code.
-        /// p_qp1 is the 3-letter prefix, which always equals the first three letters of p_c1. p_qp2
-        /// is the pinyin of the second character only.
-        /// </summary>
-        public static string[] p_c1,p_c2,p_c3,p_qp1,p_qp2;
 		#region 附加词组
 		/// <summary>
 		/// Fills indices 0 to 36, so every array needs a length of at least 37. Loaders write from

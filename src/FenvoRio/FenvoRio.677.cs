@@ -5,7 +5,7 @@ namespace FenvoRio
 	/// never clears them. Slots past the group's last index keep whatever an earlier call left
 	/// there, so a reader must know the group's entry count and read only that many slots.
 	/// </summary>
-	public class FenvoRio
+	public partial class FenvoRio
 	{
 		#region  //rs
 		/// <summary>
@@ -276,28 +276,5 @@ namespace FenvoRio
 			p_c1[8]="rtytpznh"; p_c2[8]="认推";p_c3[8]="620";p_qp1[8]="rty";p_qp2[8]="tui";
    		}
 		#endregion
-     	/// <summary>
-     	/// The five arrays are parallel: index i in each describes the same phrase. p_c2 holds the
-     	/// two-character phrase.
-     	/// </summary>
-     	public static string[] p_c2 =new string[255];
-		/// <summary>
-		/// p_c3 holds the ranking weight as a decimal string, not as a number.
-		/// </summary>
-		public static string[] p_c3 =new string[255];
-     	/// <summary>
-     	/// p_c1 holds the eight-letter full input code. Its first three letters are the group key.
-     	/// </summary>
-     	public static string[] p_c1 =new string[255];
-		/// <summary>
-		/// p_qp1 holds the three-letter group key. It is repeated for every entry.
-		/// </summary>
-		public static string[] p_qp1 =new string[255];
-		/// <summary>
-		/// p_qp2 holds the pinyin of the second syllable. All five arrays have a fixed length of
-		/// 255, so any group must have at most 255 entries or the writes throw
-		/// IndexOutOfRangeException.
-		/// </summary>
-		public static string[] p_qp2 =new string[255];
    }
 }

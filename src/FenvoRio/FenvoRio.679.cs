@@ -9,33 +9,8 @@ namespace FenvoRio
     /// NullReferenceException. If it is shorter than a method's highest index, it throws
     /// IndexOutOfRangeException.
     /// </summary>
-    public class FenvoRio
+    public partial class FenvoRio
     {
-        /// <summary>
-        /// Full eight-letter input code for the word. The first three letters always equal p_qp1 at
-        /// the same index, e.g. "rxjchehz" begins with "rxj".
-        /// </summary>
-        public static string[] p_c1;
-        /// <summary>
-        /// The two-character candidate word itself.
-        /// </summary>
-        public static string[] p_c2;
-        /// <summary>
-        /// Frequency rank stored as a decimal string, not a number. In every method the entries run
-        /// in ascending numeric order ("41", "60", "340", "620", "4040", "4320", "50040").
-        /// Comparing these as strings would misorder them, since "340" sorts before "41" ordinally.
-        /// </summary>
-        public static string[] p_c3;
-        /// <summary>
-        /// Three-letter code prefix. Every method writes the same prefix into all of its slots, and
-        /// it matches the method name, e.g. rxj1 writes "rxj".
-        /// </summary>
-        public static string[] p_qp1;
-        /// <summary>
-        /// Pinyin of the second character. In this file it always starts with "x", the second
-        /// letter of the prefix.
-        /// </summary>
-        public static string[] p_qp2;
 
         /// <summary>
         /// Fills slots 0..16 (17 entries), so each array needs length of at least 17. Entries are

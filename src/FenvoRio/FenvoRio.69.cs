@@ -1,4 +1,3 @@
-using UserActivityMonitor;
 
 namespace FenvoRio
 {

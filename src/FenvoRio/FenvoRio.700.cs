@@ -6,39 +6,11 @@ namespace FenvoRio
     /// into the same five shared arrays, so only the prefix whose method ran last is held; callers
     /// must read the rows before running another method.
     /// </summary>
-    public class FenvoRio
+    public partial class FenvoRio
     {
 
 
 
-        /// <summary>
-        /// Lookup code of the word in the same row. Every code shown is eight letters and begins
-        /// with the three-letter prefix of its method, so a row can be matched by that prefix or by
-        /// the whole code.
-        /// </summary>
-        public static string[] p_c1;
-        /// <summary>
-        /// The two-character word itself, written as Unicode escapes. Row i here belongs with row i
-        /// of every other array; the five arrays form one table and must stay aligned.
-        /// </summary>
-        public static string[] p_c2;
-        /// <summary>
-        /// Frequency rank of the word in the same row, kept as a digit string rather than a number.
-        /// Within each method the rows run from the lowest rank to the highest, e.g. 41, 60, 321,
-        /// 340, 620, 4040, 4320, 50320; a caller that wants numeric order must parse these, since
-        /// ordinal string order would put "620" after "4320".
-        /// </summary>
-        public static string[] p_c3;
-        /// <summary>
-        /// Three-letter prefix of the row. It always repeats the first three letters of the code in
-        /// the same row and the name of the method that wrote it.
-        /// </summary>
-        public static string[] p_qp1;
-        /// <summary>
-        /// Pinyin of the second syllable, without tone. Across one prefix this field varies while
-        /// the prefix stays fixed, e.g. "e", "er" and "en" under "seg".
-        /// </summary>
-        public static string[] p_qp2;
 
 
 

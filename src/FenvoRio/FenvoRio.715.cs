@@ -12,31 +12,8 @@ namespace FenvoRio
     /// describes one candidate word. Nothing here allocates the arrays, so they must exist and be
     /// long enough before any fill method runs. Otherwise the first assignment throws.
     /// </summary>
-    public class FenvoRio
+    public partial class FenvoRio
     {
-        /// <summary>
-        /// Full eight-letter input code of a candidate. Its first three letters always equal the
-        /// group prefix stored in p_qp1 at the same index.
-        /// </summary>
-        public static string[] p_c1;
-        /// <summary>
-        /// The two-character candidate word itself.
-        /// </summary>
-        public static string[] p_c2;
-        /// <summary>
-        /// Ranking weight kept as a decimal string, not a number. Compared as text, "340" sorts
-        /// before "41", so any ordering must parse it first.
-        /// </summary>
-        public static string[] p_c3;
-        /// <summary>
-        /// The three typed letters that select the group, repeated for every entry of that group.
-        /// </summary>
-        public static string[] p_qp1;
-        /// <summary>
-        /// Pinyin of the word's second character, e.g. "jiu" for 就. It can differ in spelling from
-        /// what the group's third letter suggests.
-        /// </summary>
-        public static string[] p_qp2;
         /************ sjj ************/
         public static void sjj1()
         {

@@ -11,36 +11,9 @@ namespace FenvoRio
     /// tables are shared process-wide, so each fill method below overwrites whatever group was
     /// loaded before it.
     /// </summary>
-    public class FenvoRio
+    public partial class FenvoRio
 
     {
-        /// <summary>
-        /// Lookup code for each entry. In every shown entry it is eight characters long, and its
-        /// first three characters equal the p_qp1 value at the same index, e.g. "sksdhjhh" starts
-        /// with "sks".
-        /// </summary>
-        public static string[] p_c1;
-        /// <summary>
-        /// The two-character word shown as the candidate at each index.
-        /// </summary>
-        public static string[] p_c2;
-        /// <summary>
-        /// Ranking value, stored as a digit string. Comparing these as strings gives a different
-        /// order than comparing them as numbers. For example, "4040" sorts before "620" as text but
-        /// comes after it numerically. Any sorting on this field must parse it first if the numeric
-        /// order written below is meant to hold.
-        /// </summary>
-        public static string[] p_c3;
-        /// <summary>
-        /// Code prefix: the three initials the entry is grouped under. Within one fill method,
-        /// every entry carries the same prefix.
-        /// </summary>
-        public static string[] p_qp1;
-        /// <summary>
-        /// Pinyin of the second syllable. In every shown group it begins with "k", matching the
-        /// second letter of the prefix.
-        /// </summary>
-        public static string[] p_qp2;
 
         /// <summary>
         /// Fills indices 0 to 97 (98 entries) for prefix "sks". This method does not allocate

@@ -10,35 +10,8 @@ namespace FenvoRio
     /// Static tables for one initials group at a time. A loader method fills them, and callers read
     /// matching indices across all five arrays as one entry.
     /// </summary>
-    public class FenvoRio
+    public partial class FenvoRio
     {
-        /// <summary>
-        /// Key code of each entry. It always starts with the three-letter initials group, followed
-        /// by five more letters. Codes are not unique (see index 50 and 67 in slz1), so a lookup by
-        /// code can match more than one word.
-        /// </summary>
-        public static string[] p_c1;
-        /// <summary>
-        /// The two-character word of each entry. It shares its index with the other four arrays.
-        /// </summary>
-        public static string[] p_c2;
-        /// <summary>
-        /// Priority number of each entry, stored as a string. Within each loader it only ever rises
-        /// with the index, e.g. 41, 60, 340, 620, 4320, 50320, 600040. Because it is a string, text
-        /// order differs from numeric order ("620" sorts after "4320"), so parse it before
-        /// comparing.
-        /// </summary>
-        public static string[] p_c3;
-        /// <summary>
-        /// Initials group of each entry. Every loader writes the same three letters into every slot
-        /// it fills.
-        /// </summary>
-        public static string[] p_qp1;
-        /// <summary>
-        /// Pinyin of the second syllable, without tone marks. It is written with a plain u, so 绿
-        /// and 路 both read "lu".
-        /// </summary>
-        public static string[] p_qp2;
 
         /// <summary>
         /// Fills entries 0 to 69 for the "slz" group, so every array must already hold at least 70

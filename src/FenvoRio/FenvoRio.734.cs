@@ -6,10 +6,9 @@ using System.Windows.Forms;
 namespace FenvoRio
 {
     //=================================================================================        
-    public class FenvoRio
+    public partial class FenvoRio
     {
         //=============================================================================  
-        public static String[] p_c1; public static String[] p_c2; public static String[] p_c3; public static String[] p_qp1; public static String[] p_qp2;
 
         //=============================================================================  
         public static void spb1()

@@ -9,34 +9,9 @@ namespace FenvoRio
     /// p_c1, p_qp1 and p_qp2 together make one entry. The fill methods only write into them, so the
     /// caller must allocate all five before calling any of them.
     /// </summary>
-    public class FenvoRio
+    public partial class FenvoRio
     {
 
-        /// <summary>
-        /// Full eight-letter code of the entry. Its first three letters always equal p_qp1 at the
-        /// same slot, e.g. "ssddxxxx" starts with "ssd".
-        /// </summary>
-        public static string[] p_c1;
-        /// <summary>
-        /// The two-character word itself.
-        /// </summary>
-        public static string[] p_c2;
-        /// <summary>
-        /// Frequency rank, stored as text. Compare these values as numbers, not strings: as strings
-        /// "4320" sorts before "620", but within each fill method the entries run from low to high
-        /// numeric rank, e.g. 60, 321, 340, 620, 4320.
-        /// </summary>
-        public static string[] p_c3;
-        /// <summary>
-        /// Three-letter prefix of the group the entry belongs to. Every entry written by one fill
-        /// method carries the same prefix.
-        /// </summary>
-        public static string[] p_qp1;
-        /// <summary>
-        /// Pinyin of the second character only. Several entries in one group share it, e.g. "shi"
-        /// for 色是, 帅氏 and 死士.
-        /// </summary>
-        public static string[] p_qp2;
 
         //ssd
         public static void ssd1()

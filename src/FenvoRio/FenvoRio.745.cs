@@ -1,6 +1,6 @@
 namespace FenvoRio
 {
-    public class FenvoRio
+    public partial class FenvoRio
     {
         
         /// <summary>
@@ -455,28 +455,6 @@ namespace FenvoRio
             p_qp2[84] = "shu";
         }
 
-        /// <summary>
-        /// Letter code for each candidate, eight letters long. Its first three letters repeat the
-        /// p_qp1 prefix.
-        /// </summary>
-        public static string[] p_c1;//拼音
-        /// <summary>
-        /// The candidate word itself, two characters long in every entry shown.
-        /// </summary>
-        public static string[] p_c2;//词
-        /// <summary>
-        /// Frequency weight stored as a digit string. Compare these as numbers, not as text.
-        /// </summary>
-        public static string[] p_c3;//词频
-        /// <summary>
-        /// The three-letter prefix the current table was filled for. Every entry written by one
-        /// routine holds the same value.
-        /// </summary>
-        public static string[] p_qp1;//前缀
-        /// <summary>
-        /// Full pinyin of the second character of the word only, not of the whole word.
-        /// </summary>
-        public static string[] p_qp2;//全拼
 
         /// <summary>
         /// Fills slots 0 to 16 with the candidates under the prefix "ssj", so each array needs at

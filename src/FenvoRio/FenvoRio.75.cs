@@ -9,32 +9,8 @@ namespace FenvoRio
     /// slots above its last entry. Any slots left over from an earlier, longer group keep their old
     /// values.
     /// </summary>
-    public class FenvoRio
+    public partial class FenvoRio
     {
-        /// <summary>
-        /// Full eight-letter key code. In every entry shown, its first three letters equal p_qp1 at
-        /// the same index. For example, "bzyzzsnt" begins with "bzy".
-        /// </summary>
-        public static string[] p_c1;
-        /// <summary>
-        /// The two-character word produced for the entry.
-        /// </summary>
-        public static string[] p_c2;
-        /// <summary>
-        /// The rank is held as a decimal string, not a number. Compared as text, "620" would sort
-        /// after "4320", so it has to be parsed before numeric comparison.
-        /// </summary>
-        public static string[] p_c3;
-        /// <summary>
-        /// The three-letter prefix. Within one method it is the same for every entry and matches
-        /// the method's name without the trailing 1.
-        /// </summary>
-        public static string[] p_qp1;
-        /// <summary>
-        /// Pinyin of the second character only. The same value repeats across entries: "zhi"
-        /// appears several times in bzy1.
-        /// </summary>
-        public static string[] p_qp2;
         
         /// <summary>
         /// Needs all five arrays already allocated with at least 64 slots, because indices 0

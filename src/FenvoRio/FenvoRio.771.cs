@@ -10,18 +10,8 @@ namespace FenvoRio
     /// of its second syllable. A row is only whole when all five arrays have been written at the
     /// same index.
     /// </summary>
-    public class FenvoRio
+    public partial class FenvoRio
     {
-       /// <summary>
-       /// None of these arrays is created in this class. The caller must allocate all five before
-       /// calling a loader, or the first assignment throws NullReferenceException. Each loader
-       /// writes from index 0 upward, so the length needed is set by the largest loader.
-       /// </summary>
-       public static string[] p_c1;
-        public static string[] p_c2;
-        public static string[] p_c3;
-        public static string[] p_qp1;
-        public static string[] p_qp2;
 
         /// <summary>
         /// Fills rows 0 to 81 for the "syz" group, so every array needs a length of at least 82 or

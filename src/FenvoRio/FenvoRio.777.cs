@@ -1,7 +1,6 @@
 using System.Windows.Forms;
 using System.Data.SqlClient;
 using System.Data.SqlTypes;
-using NCDllall_1_2;
 
 namespace FenvoRio
 {

@@ -1,7 +1,3 @@
-using NCWin;
-using NCLDMB;
-using NCLDMX;
-using NCShi;
 using System.Windows.Forms;
 //FenvoRio
 namespace FenvoRio

@@ -8,36 +8,8 @@ namespace FenvoRio
     /// of all five arrays for one initials group. Callers read the arrays in parallel by index, so
     /// a given index must describe the same word in every array.
     /// </summary>
-    public class FenvoRio
+    public partial class FenvoRio
     {
-        /// <summary>
-        /// Typing code for the word at each index. The first three letters always match p_qp1 at
-        /// the same index, for example "tdjchrkc" for group "tdj". Any new entry must keep that
-        /// prefix, or it will disagree with its own group.
-        /// </summary>
-        public static string[] p_c1;
-        /// <summary>
-        /// The two-character word shown to the user. Index i here belongs with p_c1[i], p_c3[i],
-        /// p_qp1[i] and p_qp2[i].
-        /// </summary>
-        public static string[] p_c2;
-        /// <summary>
-        /// Frequency rank, stored as a string of digits rather than a number. Comparing these as
-        /// strings gives a different order from comparing them as numbers: "4320" sorts before
-        /// "620" as text, but is larger as a number. Parse them before ordering if the numeric
-        /// order is wanted.
-        /// </summary>
-        public static string[] p_c3;
-        /// <summary>
-        /// First-syllable initials group. Inside one fill method every entry gets the same value,
-        /// which is the method's name without the trailing "1".
-        /// </summary>
-        public static string[] p_qp1;
-        /// <summary>
-        /// Pinyin of the second syllable only, with no tone mark, for example "de" or "ding".
-        /// Different words can share the same value, as "同达", "同大" and "同打" all have "da".
-        /// </summary>
-        public static string[] p_qp2;
         /// <summary>
         /// Fills group "tdj" at indices 0..52, so all five arrays must already be allocated with
         /// length of at least 53. If an array is null, the first write throws

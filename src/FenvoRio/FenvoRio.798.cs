@@ -10,33 +10,8 @@ namespace FenvoRio
     /// index, so they must stay in step: a table written out of step with the others pairs a word
     /// with the wrong code or rank.
     /// </summary>
-    public class FenvoRio
+    public partial class FenvoRio
     {
-        /// <summary>
-        /// Full letter code of each word. Its first three letters always equal the prefix in p_qp1
-        /// at the same index; for example "tlrzmphp" begins with "tlr". The routines here write
-        /// eight-letter codes.
-        /// </summary>
-        public static string[] p_c1;
-        /// <summary>
-        /// The two-character candidate word shown to the user.
-        /// </summary>
-        public static string[] p_c2;
-        /// <summary>
-        /// Ranking value kept as a decimal string. Within each routine the entries are written in
-        /// ascending numeric order, for example 22, 41, 60, 321, 340, 620, 4320, 50320, 600320. A
-        /// plain string comparison would give a different order, since "60" sorts after "340" as
-        /// text. Any sort on this column should parse it as a number first.
-        /// </summary>
-        public static string[] p_c3;
-        /// <summary>
-        /// Letter prefix shared by every entry a routine writes, such as "tll" or "tls".
-        /// </summary>
-        public static string[] p_qp1;
-        /// <summary>
-        /// Pinyin of the second character, without tone marks, for example "lu" for both 头颅 and 驼鹿.
-        /// </summary>
-        public static string[] p_qp2;
 
 
         #region Start

@@ -1,8 +1,6 @@
 using System.Windows.Forms;
 using System.Data.SqlClient;
-using UserActivityMonitor;
 using Microsoft.Win32;
-using NCDll2_3_4;
 
 namespace FenvoRio
 {

@@ -1,4 +1,3 @@
-using NCDll2;
 using System.Drawing.Imaging;
 
 namespace FenvoRio

@@ -8,33 +8,9 @@ namespace FenvoRio
     /// Each fill routine writes entry i of all five arrays together, so one index describes one
     /// candidate, and every array must stay in step.
     /// </summary>
-    public class FenvoRio
+    public partial class FenvoRio
     {
 
-        /// <summary>
-        /// Input code for each candidate, always eight letters. Its first three letters repeat that
-        /// entry's p_qp1 value, so a prefix match on p_c1 also selects by initial group.
-        /// </summary>
-        public static String[] p_c1;
-        /// <summary>
-        /// The two-character candidate word shown to the user.
-        /// </summary>
-        public static String[] p_c2;
-        /// <summary>
-        /// Ranking weight kept as a decimal string, such as "321" or "600320". Anything comparing
-        /// weights must parse them first. As text, "4040" sorts before "620", although numerically
-        /// 620 is the smaller weight.
-        /// </summary>
-        public static String[] p_c3;
-        /// <summary>
-        /// The three-letter initial group shared by every entry of one fill routine: "tzs", "tzt"
-        /// or "tzx".
-        /// </summary>
-        public static String[] p_qp1;
-        /// <summary>
-        /// Pinyin of the second syllable, always starting with "z", for example "zhong" or "zi".
-        /// </summary>
-        public static String[] p_qp2;
 
         /// <summary>
         /// Fills indices 0 to 48 for the "tzs" group. All five arrays must already be allocated

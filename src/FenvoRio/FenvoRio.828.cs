@@ -8,37 +8,8 @@ namespace FenvoRio
     /// p_c3, p_qp1 and p_qp2 describes one candidate. Only one code's candidates can be held at a
     /// time, because every method writes from index 0 into the same shared arrays.
     /// </summary>
-    public class FenvoRio
+    public partial class FenvoRio
     {
-        /// <summary>
-        /// Eight-letter lookup key per candidate. In every row shown, its first three letters equal
-        /// the p_qp1 value of that row. Keys are not unique: "wdezssbz" appears at wde1 rows 55 and
-        /// 56, and "wdjdxdxw" at wdj1 rows 0 and 11. A lookup by key must therefore expect more
-        /// than one match.
-        /// </summary>
-        public static string[] p_c1;
-        /// <summary>
-        /// The two-character word offered to the user.
-        /// </summary>
-        public static string[] p_c2;
-        /// <summary>
-        /// Ranking code kept as a string, not a number. Within each method, rows appear grouped in
-        /// the order "60", "321", "340", "620", then longer codes such as "4040", "4320", "50320"
-        /// and "600040". Where a group has several rows, they mostly follow p_c1 order. Because
-        /// these are strings, comparing them as text gives a different order than comparing them as
-        /// numbers. For example, "4320" comes before "60" as text but after it as a number.
-        /// </summary>
-        public static string[] p_c3;
-        /// <summary>
-        /// The typed three-letter initial code. It is the same for every row a method writes and
-        /// matches the method name without its trailing "1".
-        /// </summary>
-        public static string[] p_qp1;
-        /// <summary>
-        /// Pinyin of the second syllable. In every row shown it starts with "d", the middle letter
-        /// of the initial code.
-        /// </summary>
-        public static string[] p_qp2;
         /// <summary>
         /// Fills rows 0-18 for "wdc". All five arrays must already be allocated with at least 19
         /// elements. If any array is still null, the first assignment throws

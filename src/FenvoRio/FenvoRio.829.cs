@@ -8,32 +8,8 @@ namespace FenvoRio
     /// describes the same entry, so any entry added or moved must be written to every array at the
     /// same index.
     /// </summary>
-    public class FenvoRio
+    public partial class FenvoRio
     {
-        /// <summary>
-        /// Full lookup code, eight letters in every entry shown. Its first three letters always
-        /// equal the p_qp1 value at the same index. For example, "wdlbpbzd" starts with "wdl".
-        /// </summary>
-        public static string[] p_c1;
-        /// <summary>
-        /// Two-character word shown as the candidate.
-        /// </summary>
-        public static string[] p_c2;
-        /// <summary>
-        /// Frequency rank stored as text, not as a number. Values such as "22", "340" and "600320"
-        /// differ in length, so comparing them as strings would order "600320" before "620". Within
-        /// each method the entries are listed in ascending numeric rank.
-        /// </summary>
-        public static string[] p_c3;
-        /// <summary>
-        /// Three-letter prefix the word is filed under. It is the same for every entry one method
-        /// writes.
-        /// </summary>
-        public static string[] p_qp1;
-        /// <summary>
-        /// Pinyin of the word's second character, for example "de" for 的 and "dao" for 到.
-        /// </summary>
-        public static string[] p_qp2;
         /// <summary>
         /// Every method here writes straight into the static arrays. Each array must already be
         /// allocated before the call, or the first assignment throws NullReferenceException. Each

@@ -9,33 +9,8 @@ namespace FenvoRio
     /// or records how many entries a group holds. The caller must size them first and track the
     /// count.
     /// </summary>
-    public class FenvoRio
+    public partial class FenvoRio
     {
-        /// <summary>
-        /// Eight-letter lookup code for each entry. In every group shown, the first three letters
-        /// equal the group prefix stored in p_qp1.
-        /// </summary>
-        public static string[] p_c1;
-        /// <summary>
-        /// Two-character word shown as the candidate.
-        /// </summary>
-        public static string[] p_c2;
-        /// <summary>
-        /// Weight kept as a decimal string, not a number. Ordinal string order differs from numeric
-        /// order: "340" sorts before "60" as text, although 60 &lt; 340. Anything that ranks by
-        /// weight must parse the value first.
-        /// </summary>
-        public static string[] p_c3;
-        /// <summary>
-        /// Three-letter prefix of the entry. It repeats the group's name and the first three
-        /// letters of p_c1 for every entry.
-        /// </summary>
-        public static string[] p_qp1;
-        /// <summary>
-        /// Pinyin of the second character. Several entries in one group can share a value; "tian"
-        /// appears five times in wtk1.
-        /// </summary>
-        public static string[] p_qp2;
         /// <summary>
         /// Fills indices 0..22 of the "wth" group, so each array needs a length of at least 23. A
         /// null array throws NullReferenceException on the first write. A shorter array throws

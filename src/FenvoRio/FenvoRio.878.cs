@@ -27,36 +27,10 @@ namespace FenvoRio
     /// group was loaded before it. Because the state is static and shared, a reader that runs
     /// during or between loads sees whichever group was written last, possibly half-replaced.
     /// </summary>
-    public class FenvoRio
+    public partial class FenvoRio
 
     {
        
-        /// <summary>
-        /// Full key code of the phrase. In every row shown it is eight letters, and its first three
-        /// letters equal p_qp1 for that row. It is not unique within a group: in xjh1, rows 40 and
-        /// 87 share the same code, so a lookup by code must allow more than one match.
-        /// </summary>
-        public  static  string [] p_c1;
-        /// <summary>
-        /// The two-character phrase itself, the text offered as a candidate.
-        /// </summary>
-        public  static string[] p_c2;
-        /// <summary>
-        /// Ranking weight, stored as decimal digits in a string and ranging from 41 to 600040 in
-        /// the rows here. Rows are laid out in ascending numeric weight. Compare weights only after
-        /// parsing them, since a string comparison would put "4320" before "620" and "41" after
-        /// "340".
-        /// </summary>
-        public  static  string[] p_c3;
-        /// <summary>
-        /// Group code of the row. It always equals the name of the method that wrote it, minus the
-        /// trailing "1".
-        /// </summary>
-        public static string[] p_qp1;
-        /// <summary>
-        /// Pinyin of a single syllable, matching the reading of the phrase's second character.
-        /// </summary>
-        public static string[] p_qp2;
 
          /// <summary>
          /// Loads group "xje" into slots 0 to 8. All five arrays must already be allocated with at

@@ -8,29 +8,8 @@ namespace FenvoRio
     /// one call replaces only as many entries as it writes and leaves any higher slots holding
     /// whatever an earlier call put there.
     /// </summary>
-    public class FenvoRio
+    public partial class FenvoRio
     {
-      /// <summary>
-      /// Full lookup code per entry: the three-letter abbreviation followed by five more letters,
-      /// eight characters in all, for example "xjkfldpd".
-      /// </summary>
-      public static string[] p_c1;
-      public static string[] p_c2;
-      /// <summary>
-      /// Frequency weight held as a decimal string, for example "340", "620", "4320" or "54020";
-      /// any comparison must parse it, because string order would rank "620" above "4320".
-      /// </summary>
-      public static string[] p_c3;
-      /// <summary>
-      /// The three-letter abbreviation of the entry; every method writes the same value here as the
-      /// first three letters of p_c1.
-      /// </summary>
-      public static string[] p_qp1;
-      /// <summary>
-      /// Pinyin of the word's second syllable only, for example "jia" or "jiang", without tone
-      /// marks.
-      /// </summary>
-      public static string[] p_qp2;
       /// <summary>
       /// Fills 13 entries, slots 0 to 12, for the prefix "xjk"; the arrays must already be
       /// allocated with at least 13 slots or the first write throws NullReferenceException or

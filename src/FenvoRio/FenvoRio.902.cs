@@ -9,35 +9,9 @@ namespace FenvoRio
     /// caller must size every array before calling one. Otherwise a null array throws
     /// NullReferenceException and a short one throws IndexOutOfRangeException.
     /// </summary>
-    public class FenvoRio
+    public partial class FenvoRio
     {
         //声明表格字符串数组
-        public static string[] p_c1;
-        /// <summary>
-        /// The two-character word itself, in the same slot as its code in p_c1, its ranking value
-        /// in p_c3 and its pinyin in p_qp1 and p_qp2.
-        /// </summary>
-        public static string[] p_c2;
-        /// <summary>
-        /// The ranking value is kept as a decimal string, not a number. Each routine writes its
-        /// entries in ascending numeric order of this value, for example "41", "60", "321", "340",
-        /// "620", "4320". As plain strings that order does not hold, because "41" sorts after "340"
-        /// by ordinal comparison. Anything that re-sorts these entries has to parse them to
-        /// integers first.
-        /// </summary>
-        public static string[] p_c3;
-        /// <summary>
-        /// Always the three-letter prefix that the filling routine handles. It is the routine's
-        /// name without the trailing "1", and also the first three letters of every p_c1 entry that
-        /// routine writes.
-        /// </summary>
-        public static string[] p_qp1;
-        /// <summary>
-        /// The pinyin of the word's second syllable, in lowercase without tone marks. Every entry
-        /// shown here begins with 's', matching the second letter of the prefix, whatever the
-        /// prefix's third letter is.
-        /// </summary>
-        public static string[] p_qp2;
 
 
 

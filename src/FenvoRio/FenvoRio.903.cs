@@ -7,27 +7,8 @@ namespace FenvoRio
     /// two-character word, p_c3 the ranking weight, p_qp1 the group prefix and p_qp2 the spelling
     /// of the second syllable. A given index always describes one entry across all five tables.
     /// </summary>
-    public class FenvoRio
+    public partial class FenvoRio
     {
-        /// <summary>
-        /// Every p_c1 code written here is eight letters long, and its first three letters repeat
-        /// the group prefix stored in p_qp1 at the same index. For example, "xsxrshvr" begins with
-        /// "xsx".
-        /// </summary>
-        public static string[] p_c1;
-        public static string[] p_c2;
-        /// <summary>
-        /// Weights are kept as decimal text, so comparing them as strings gives a different order
-        /// from comparing them as numbers. For example, "321" sorts before "41" as text, but 41 is
-        /// smaller than 321 as a number.
-        /// </summary>
-        public static string[] p_c3;
-        /// <summary>
-        /// This table stores the same three-letter group prefix at every index a routine fills. It
-        /// is "xsx" in xsx1 and "xsy" in xsy1, not the spelling of the first syllable.
-        /// </summary>
-        public static string[] p_qp1;
-        public static string[] p_qp2;
 
         /// <summary>
         /// Fills indices 0 to 49 for the "xsx" group. All five arrays must already be allocated

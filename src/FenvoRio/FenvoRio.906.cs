@@ -10,33 +10,8 @@ namespace FenvoRio
     /// code. Each method writes five parallel arrays at the same index, so entry i in p_c1, p_c2,
     /// p_c3, p_qp1 and p_qp2 always describes one word.
     /// </summary>
-    public class FenvoRio
+    public partial class FenvoRio
     {
-        /// <summary>
-        /// Each code is 8 letters, and its first three letters always equal p_qp1 at the same
-        /// index, e.g. "xwmsrvhd" starts with "xwm".
-        /// </summary>
-        public static string[] p_c1;//输入编码
-        /// <summary>
-        /// The two-character word that is typed when its entry is chosen.
-        /// </summary>
-        public static string[] p_c2;//输出词组
-        /// <summary>
-        /// A rank value kept as a string with no fixed length; the values "41", "60", "321", "340",
-        /// "620", "4040", "4320", "50320" and "600320" all occur. Inside a method, entries with the
-        /// same value are listed in ascending order of the remaining code letters.
-        /// </summary>
-        public static string[] p_c3;//备选顺序
-        /// <summary>
-        /// Repeats the group key in every slot, so a match against this array selects exactly the
-        /// entries written by one fill method.
-        /// </summary>
-        public static string[] p_qp1;//输入编码前3位
-        /// <summary>
-        /// The pinyin of the second character. It always starts with "w", the second letter of the
-        /// code, e.g. "wang" for 王 under "xwm".
-        /// </summary>
-        public static string[] p_qp2;//词2全拼
         /// <summary>
         /// Fills slots 0 to 15 for the code "xwm". None of the arrays are allocated here, so all
         /// five must already exist with at least 16 slots, or the first write throws

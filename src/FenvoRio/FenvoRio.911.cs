@@ -9,32 +9,7 @@ namespace FenvoRio {
     /// describes one candidate. Any edit must touch all five at that index, or a word ends up with
     /// another word's code, rank or pinyin.
     /// </summary>
-    public class FenvoRio {
-        /// <summary>
-        /// Holds the eight-letter lookup code. In every entry shown, its first three letters equal
-        /// the prefix that p_qp1 holds for the same slot.
-        /// </summary>
-        public static string[] p_c1;
-        /// <summary>
-        /// Holds the two-character word itself.
-        /// </summary>
-        public static string[] p_c2;
-        /// <summary>
-        /// Holds the ranking value as a string. Values range from short ones such as "41" up to
-        /// "600320", so they must be parsed to numbers before comparing. Compared as text, "600320"
-        /// sorts before "620".
-        /// </summary>
-        public static string[] p_c3;
-        /// <summary>
-        /// Holds the three-letter prefix the entry belongs to. Within each fill method it is the
-        /// same constant for every slot.
-        /// </summary>
-        public static string[] p_qp1;
-        /// <summary>
-        /// Holds the pinyin of the second character, such as "yi" or "yuan". Several entries can
-        /// share one value.
-        /// </summary>
-        public static string[] p_qp2;
+    public partial class FenvoRio {
 
 
         // 行imm=1

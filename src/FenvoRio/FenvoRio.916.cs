@@ -8,20 +8,10 @@ namespace FenvoRio
     /// Word-table loader for the "xys" and "xyt" initial-letter groups; each method writes one
     /// group's rows into the shared static arrays below.
     /// </summary>
-    public class FenvoRio
+    public partial class FenvoRio
     {
 
 
-        /// <summary>
-        /// The five arrays are never allocated here; they must be created, at least as long as the
-        /// largest data table, before xys1 or xyt1 runs, or the first store throws
-        /// NullReferenceException (null) or IndexOutOfRangeException (too short).
-        /// </summary>
-        public static string[] p_c1;
-        public static string[] p_c2;
-        public static string[] p_c3;
-        public static string[] p_qp1;
-        public static string[] p_qp2;
         /// <summary>
         /// Each call overwrites from index 0 and leaves any older entries past data.Length in
         /// place, so after xyt1 follows xys1 the tail still holds xys rows; callers must track the

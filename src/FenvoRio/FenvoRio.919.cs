@@ -8,31 +8,9 @@ namespace FenvoRio
 	/// tables; index i in every table describes the same word. Each loader method fills one group,
 	/// and whichever ran last decides what the tables contain.
 	/// </summary>
-	public class FenvoRio
+	public partial class FenvoRio
 	{
 
-		/// <summary>
-		/// Full key code per word. Its first three letters always equal the group in p_qp1 at the
-		/// same index. It is not unique: two words can share one code, as at xzm indexes 6 and 7.
-		/// </summary>
-		public static string[] p_c1=new string[365];
-		/// <summary>
-		/// The candidate word itself, always two characters in the shown data.
-		/// </summary>
-		public static string[] p_c2=new string[365];
-		/// <summary>
-		/// Ranking value stored as a decimal string. Compare these as numbers, never as strings: by
-		/// string order "4320" sorts before "60", while numerically 60 &lt; 4320.
-		/// </summary>
-		public static string[] p_c3=new string[365];
-		/// <summary>
-		/// The three-letter key group, repeated on every row so each row can be read on its own.
-		/// </summary>
-		public static string[] p_qp1=new string[365];
-		/// <summary>
-		/// Pinyin of the second syllable, without tone marks.
-		/// </summary>
-		public static string[] p_qp2=new string[365];
 
 
 		/// <summary>

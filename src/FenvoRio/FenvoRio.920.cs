@@ -4,7 +4,6 @@ using System.Net.Sockets;
 using System.Data.OleDb;
 using System.Data.SqlClient;
 using System.Windows.Forms;
-using ADODB;//注意添加com引用 Microsoft ActiveX Data Objects 2.8 Library
 using System.IO.Ports;
 using System.Speech;
 using System.Speech.Synthesis;
@@ -19,22 +18,12 @@ namespace FenvoRio
     /// below fills them for a single prefix, so an index is only meaningful when read from all five
     /// arrays together.
     /// </summary>
-    public class FenvoRio
+    public partial class FenvoRio
     {
         //匹配词典词组
-        public static string[] p_c1;
         //匹配词典词
-        public static string[] p_c2;
-        /// <summary>
-        /// Weight of the word at the same index, kept as a decimal string. Ordering by it must be
-        /// numeric, not textual: "41" &lt; "60" &lt; "340" &lt; "620" &lt; "4320" as numbers, but
-        /// as text "340" sorts before "41" and "4320" before "60".
-        /// </summary>
-        public static string[] p_c3;
         //匹配词典拼音第1字
-        public static string[] p_qp1;
         //匹配词典拼音第2字                    
-        public static string[] p_qp2;
         //以下是匹配词典词组声明函数部分
         public static void xzs1()
         {

@@ -14,33 +14,8 @@ namespace FenvoRio
     /// Holds the phrase table one group at a time. Each group method below overwrites the same five
     /// static arrays, so only the most recently loaded group is present at any moment.
     /// </summary>
-    public class FenvoRio
+    public partial class FenvoRio
     {
-        /// <summary>
-        /// The eight-letter input code for an entry. Its first three letters always equal that
-        /// entry's p_qp1 value, e.g. "chezrlxr" starts with "che".
-        /// </summary>
-        public static string[] p_c1;
-        /// <summary>
-        /// The two-character phrase for an entry.
-        /// </summary>
-        public static string[] p_c2;
-        /// <summary>
-        /// The rank code for an entry, stored as a string. Within each group the entries run in
-        /// ascending order of this value read as a number, e.g. 60, 321, 340, 620, 4320, 600320. As
-        /// text, "4320" would sort before "620", so any re-sort must compare the values numerically
-        /// to keep the same order.
-        /// </summary>
-        public static string[] p_c3;
-        /// <summary>
-        /// The group key shared by every entry a method writes, e.g. "che" for all of che1. It is
-        /// the code prefix, not the pinyin of the first character, so 陈 is filed under "che".
-        /// </summary>
-        public static string[] p_qp1;
-        /// <summary>
-        /// The pinyin of the second syllable, e.g. "hui" for 除灰.
-        /// </summary>
-        public static string[] p_qp2;
         /// <summary>
         /// All five arrays must be allocated before any group method runs; a null array throws
         /// NullReferenceException on the first write. This group writes indices 0 to 38, so each

@@ -2,16 +2,8 @@
 namespace FenvoRio
 {
     //主要有这个自定义字典数组函数
-    public class FenvoRio
+    public partial class FenvoRio
     {
-        /// <summary>
-        /// These five tables are parallel, and the same index in each is one dictionary entry. p_c2
-        /// holds the word, p_c3 its ranking weight as a decimal string, p_c1 its 8-letter lookup
-        /// code, p_qp1 the leading code and p_qp2 the pinyin of the second character. Nothing here
-        /// allocates them, so the caller must create all five before any loader runs, or the first
-        /// assignment throws NullReferenceException.
-        /// </summary>
-        public static string[] p_c1, p_c2, p_c3, p_qp1, p_qp2;//输入词法参数
      
         //以下为构建词库所用字符串
         public static void ydz1(){

@@ -9,36 +9,9 @@ namespace FenvoRio
     /// loader, each with at least as many slots as the largest group; otherwise the first write
     /// throws a NullReferenceException or an IndexOutOfRangeException.
     /// </summary>
-    public class FenvoRio
+    public partial class FenvoRio
     {
         #region 变量
-        /// <summary>
-        /// Lookup code of each word, always 8 letters in the shown data. The first three letters
-        /// always equal the group key stored in p_qp1 at the same index, for example "chpghknt"
-        /// starts with "chp".
-        /// </summary>
-        public static String[] p_c1;
-        /// <summary>
-        /// The two-character candidate word itself.
-        /// </summary>
-        public static String[] p_c2;
-        /// <summary>
-        /// Weight of the word, kept as a decimal string rather than a number. Within each loader
-        /// the entries are listed in ascending numeric order of this value, for example 60, 321,
-        /// 340, 620, 4040 in chp1. Text order would differ: "4040" sorts before "620" as a string.
-        /// Anything that ranks by this field must parse it first. Values reach six digits
-        /// ("600320"), which still fits in an int.
-        /// </summary>
-        public static String[] p_c3;
-        /// <summary>
-        /// Group key of the word. Every loader writes the same three-letter key, its own method
-        /// name without the trailing "1", into every slot it fills.
-        /// </summary>
-        public static String[] p_qp1;
-        /// <summary>
-        /// Pinyin of the second character of the word, for example "hua" for 长华 and "huang" for 长黄.
-        /// </summary>
-        public static String[] p_qp2;
         #endregion
 
         #region chp1

@@ -5,35 +5,8 @@ namespace FenvoRio  //系统声码
    /// <summary>
     /// FENVORIO的摘要说明
     /// </summary>
-    public class FenvoRio
+    public partial class FenvoRio
     {
-        /// <summary>
-        /// These five arrays are parallel. Index i in each one describes the same candidate word,
-        /// so any routine that writes one slot writes the matching slot in all five. They start out
-        /// null, so every one must be allocated before any routine below runs.
-        /// </summary>
-        public static string[] p_c1;
-        /// <summary>
-        /// Holds the two-character candidate word itself, such as "预防" at index 25 of yfy1.
-        /// </summary>
-        public static string[] p_c2;
-        /// <summary>
-        /// The ranking weight is kept as a decimal string rather than a number. Compared as ordinal
-        /// text, "340" sorts before "60" and "4021" before "620", so parse these values before
-        /// ordering by them.
-        /// </summary>
-        public static string[] p_c3;
-        /// <summary>
-        /// Full eight-letter lookup code. The first three letters always equal the group key in
-        /// p_qp1 for the same index, and the last five vary. For example, "yfyectbz" is "yfy"
-        /// followed by "ectbz".
-        /// </summary>
-        public static string[] p_qp1;
-        /// <summary>
-        /// Pinyin of the second syllable only, in lower case and without tone marks, such as "fang"
-        /// for "预防". The first syllable is not stored.
-        /// </summary>
-        public static string[] p_qp2;   //单音拼音拼
 
        
         #region NC216声码

@@ -9,33 +9,8 @@ namespace FenvoRio
     /// p_qp1 the three-letter code group and p_qp2 the second syllable's pinyin. The five arrays
     /// are parallel, so the same index must describe the same word in all of them.
     /// </summary>
-    public class FenvoRio
+    public partial class FenvoRio
     {
-        /// <summary>
-        /// Full lookup code, always eight lowercase letters here. Its first three letters always
-        /// equal p_qp1 at the same index, for example "ymtededh" under group "ymt".
-        /// </summary>
-        public static String[] p_c1;
-        /// <summary>
-        /// Candidate word text, two characters in every entry shown.
-        /// </summary>
-        public static String[] p_c2;
-        /// <summary>
-        /// Ranking value kept as a string, not a number. Within each group it never decreases from
-        /// one index to the next (340, 620, 4320, 50320 in ymt1). Comparing these as text would
-        /// misorder them, because "4320" sorts before "620". Parse them as integers before ranking.
-        /// </summary>
-        public static String[] p_c3;
-        /// <summary>
-        /// Code group, the first three letters of p_c1. Every method writes its own name's prefix
-        /// here for all of its entries.
-        /// </summary>
-        public static String[] p_qp1;
-        /// <summary>
-        /// Pinyin of the second syllable only. Several words in one group can share it; "ming"
-        /// appears eight times in ymt1.
-        /// </summary>
-        public static String[] p_qp2;
 
         /// <summary>
         /// Fills indices 0 to 28 with the 29 candidates for code "ymt". No arrays are allocated

@@ -7,36 +7,8 @@ namespace FenvoRio
     /// together describe one candidate word, so all five must be indexed in step. Every fill
     /// routine writes into the same shared arrays, so only one group's data is present at a time.
     /// </summary>
-    public class FenvoRio
+    public partial class FenvoRio
     {
-        /// <summary>
-        /// Lookup code per entry. In every entry shown it is eight letters long and its first three
-        /// letters equal the entry's p_qp1 value, e.g. "yqhthvhd" begins with "yqh". A given code
-        /// can occur for more than one word, so a lookup by code may match several entries.
-        /// </summary>
-        public static string[] p_c1;
-        /// <summary>
-        /// Candidate word per entry, always two Chinese characters here; p_qp2 holds the pinyin of
-        /// its second character.
-        /// </summary>
-        public static string[] p_c2;
-        /// <summary>
-        /// Ranking value per entry, stored as a digit string rather than a number. Compared as
-        /// strings, "321" sorts before "60" although 321 &gt; 60 as numbers, so a caller that ranks
-        /// entries must parse these before comparing.
-        /// </summary>
-        public static string[] p_c3;
-        /// <summary>
-        /// Group key per entry. It is the same three letters for every entry a routine writes and
-        /// matches the routine's name without the trailing "1", e.g. yqh1 writes "yqh" into every
-        /// slot.
-        /// </summary>
-        public static string[] p_qp1;
-        /// <summary>
-        /// Pinyin of the word's second syllable without tone, e.g. "qian" for 一钱 and "qiong" for
-        /// 烨琼.
-        /// </summary>
-        public static string[] p_qp2;
         /// <summary>
         /// Fills slots 0..77 for group "yqh", so all five arrays must be allocated with at least 78
         /// elements beforehand. A null array throws NullReferenceException, and a shorter one

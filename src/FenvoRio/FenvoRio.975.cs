@@ -9,36 +9,10 @@ namespace FenvoRio
     /// throws NullReferenceException. Each array must also be at least as long as the group, or the
     /// write throws IndexOutOfRangeException.
     /// </summary>
-    public class FenvoRio
+    public partial class FenvoRio
     {
         //=================================
         //这些变量名不要更改：
-        public static string[] p_c1;//编码
-        /// <summary>
-        /// The five arrays are parallel: index i in p_c1, p_c2, p_c3, p_qp1 and p_qp2 together
-        /// describe one candidate. A row is therefore added, moved or removed in all five at the
-        /// same index. Every p_c1 code here is eight lowercase letters, and its first three letters
-        /// equal the row's p_qp1.
-        /// </summary>
-        public static string[] p_c2;//候选
-        /// <summary>
-        /// Weights are stored as decimal text. Every group lists its rows by rising numeric weight:
-        /// 41, 60, 321, 340, 620, 4040, 4320, 8020, 50320, 54020. That is not text order, where
-        /// "340" would sort before "41". Rows with equal weight are listed by ascending p_c1 code.
-        /// A new row goes where it keeps both orders, and the indices after it shift by one.
-        /// </summary>
-        public static string[] p_c3;//权重, 如果没有权重，候选排序位置不一样
-        /// <summary>
-        /// In this file p_qp1 always equals the group key, which is also the loader's name without
-        /// the trailing "1". No row here carries "*".
-        /// </summary>
-        public static string[] p_qp1;//拼音1，声母或comm 如果包含“*”表示没有s码 产生s码为2的词条
-        /// <summary>
-        /// The second-syllable pinyin always starts with the group key's second letter. It is "q"
-        /// in the yq groups (qu, qing, qian, qiong and so on) and "r" in the yr groups (ren, ri,
-        /// ru, rao and so on).
-        /// </summary>
-        public static string[] p_qp2;//拼音2, 如果是快符，也在此处添加 
         //=================================
 
        

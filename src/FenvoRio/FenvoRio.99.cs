@@ -1,5 +1,4 @@
 using System.Windows.Forms;
-using PYBH;
 using FenvoRio;
 using System.Drawing.Drawing2D;
 

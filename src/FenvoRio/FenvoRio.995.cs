@@ -10,20 +10,8 @@ namespace FenvoRio
     /// arrays start out null, so something must create all five before any loader runs. Otherwise
     /// the first assignment throws NullReferenceException.
     /// </summary>
-    public class FenvoRio
+    public partial class FenvoRio
     {
-        /// <summary>
-        /// Parallel arrays indexed together: p_c2 is the word, p_c1 its full lookup code, p_c3 its
-        /// ranking value, p_qp1 the prefix and p_qp2 the second syllable's pinyin. They are public
-        /// static, so every loader writes into the same storage and the last loader called decides
-        /// what they hold. A loader overwrites only the slots it lists. If a shorter loader runs
-        /// after a longer one, the longer one's entries stay in the higher slots, so callers need
-        /// to know how many slots the last loader filled. Those counts are 28 for yxl1, 33 for
-        /// yxm1, 18 for yxn1, 17 for yxp1, 4 for yxq1 and 46 for yxr1. Each array must hold at
-        /// least 46 elements, or yxr1 throws IndexOutOfRangeException partway through and leaves a
-        /// mix of old and new entries.
-        /// </summary>
-        public static string[] p_c1, p_c2, p_c3, p_qp1, p_qp2 ;
         /// <summary>
         /// Loads the 28 candidates for prefix "yxl" into slots 0 to 27. Every p_c1 code here is
         /// eight letters and starts with the three prefix letters. For example, "yxlekxhx" is "yxl"

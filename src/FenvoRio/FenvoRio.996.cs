@@ -7,33 +7,8 @@ namespace FenvoRio
     /// array describes one word. Each loader below writes into these shared arrays, so loading one
     /// group replaces the previous group's data from index 0 upward.
     /// </summary>
-    public class FenvoRio
+    public partial class FenvoRio
     {
-        /// <summary>
-        /// Lookup code for each entry. Every code shown is eight lowercase letters and starts with
-        /// the three group letters of the routine that writes it, so the code always begins with
-        /// the same value as p_qp1 at that index.
-        /// </summary>
-        public static string[] p_c1;
-        /// <summary>
-        /// The two-character word offered to the user for the entry at this index.
-        /// </summary>
-        public static string[] p_c2;
-        /// <summary>
-        /// Frequency weight kept as a digit string, not a number. Its length varies between entries
-        /// ("60", "340", "4320", "600320"), so any numeric use must parse it first.
-        /// </summary>
-        public static string[] p_c3;
-        /// <summary>
-        /// Group letters of the entry. Every entry written by one routine has the same value here,
-        /// and it matches the routine's name.
-        /// </summary>
-        public static string[] p_qp1;
-        /// <summary>
-        /// Pinyin of the second syllable only. Entries with different second characters can share
-        /// the same value here, for example "xiang" for both 想 and 香.
-        /// </summary>
-        public static string[] p_qp2;
 
         /// <summary>
         /// Fills the five arrays with the 113 entries of the "yxs" group, at indexes 0 to 112.

@@ -1,6 +1,5 @@
 using System.Windows.Forms;
 using System.Drawing.Imaging;
-using UserActivityMonitor;
 namespace FenvoRio
 {
     /// <summary>
@@ -8,36 +7,8 @@ namespace FenvoRio
     /// three-letter initial group into the same five parallel arrays. Entry i of every array
     /// describes the same phrase.
     /// </summary>
-    public class FenvoRio
+    public partial class FenvoRio
     {
-        /// <summary>
-        /// Key code for each entry: eight lowercase letters whose first three always equal that
-        /// entry's p_qp1 prefix. Key codes are not unique. In zqz1, entries 20 and 21 share
-        /// "zqzgpkdc" for two different phrases, so a lookup by key code can match more than one
-        /// entry.
-        /// </summary>
-        public static string[] p_c1;
-        /// <summary>
-        /// The two-character phrase shown to the user, aligned by index with p_c1.
-        /// </summary>
-        public static string[] p_c2;
-        /// <summary>
-        /// Priority value held as a decimal string. Within each group, entries are listed in
-        /// ascending numeric order of this value, and entries with equal values are listed in
-        /// ascending order of p_c1. Compared as strings, the order breaks: "4040" sorts before "60"
-        /// although 4040 &gt; 60. Any ordering or comparison therefore needs the numeric value.
-        /// </summary>
-        public static string[] p_c3;
-        /// <summary>
-        /// The typed three-letter initials, which are the same for every entry a single fill method
-        /// writes.
-        /// </summary>
-        public static string[] p_qp1;
-        /// <summary>
-        /// Pinyin of the phrase's second syllable. In these groups it always starts with the second
-        /// initial, such as "q" for the zq* groups or "r" for zrb.
-        /// </summary>
-        public static string[] p_qp2;
 
         /// <summary>
         /// Fills the "zqw" group into indices 0 to 31. None of these arrays is allocated here, so

@@ -4,7 +4,6 @@ using System.Drawing.Drawing2D;
 using System.Drawing.Text; 
 using System.Drawing.Imaging; 
 using Gma.UserActivityMonitor;
-using 分层首拼输入法2016_1._7; 
 namespace FenvoRio 
 { 
 	/// <summary> 

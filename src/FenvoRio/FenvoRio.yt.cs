@@ -2,21 +2,6 @@ namespace FenvoRio
 {
     public partial class FenvoRio
     {
-        /// <summary>
-        /// Writes one candidate into five parallel arrays at the same index, so every array must be
-        /// large enough for the highest index any loader uses (38 in ytg1). Earlier contents at
-        /// that index are overwritten.
-        /// </summary>
-        private static void SetEntry(int index, string word, string weight, string code, string initials, string syllable)
-        {
-            p_c2[index] = word;
-            p_c3[index] = weight;
-            // The weight goes in p_c3 and the code in p_c1, so the array numbering does not follow
-            // the parameter order.
-            p_c1[index] = code;
-            p_qp1[index] = initials;
-            p_qp2[index] = syllable;
-        }
 
         /// <summary>
         /// Loaders write from index 0 upward and never clear anything, so entries left over from a

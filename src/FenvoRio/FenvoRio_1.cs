@@ -4,7 +4,6 @@
 using System.Data.SqlTypes;
 using System.Windows.Forms;
 
-using Ini_Compress;
 
 
 namespace FenvoRio //基本词组模块

@@ -1,8 +1,5 @@
-using NCDllExRes;
-using NCtiptext;
 using System.Data.OleDb;
 using System.Windows.Forms;
-using NCpqfl;
 namespace FenvoRio
 {
     public partial class FenvoRio

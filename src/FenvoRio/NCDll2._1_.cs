@@ -7,33 +7,8 @@ namespace FenvoRio
     /// arrays, so one index ties together the word, its rank, its code and its pinyin across the
     /// arrays.
     /// </summary>
-    public class FenvoRio
+    public partial class FenvoRio
     {
-        /// <summary>
-        /// Must be allocated before cyz1 or czb1 runs; the methods only assign elements, so a null
-        /// array throws NullReferenceException and an array that is too short throws
-        /// IndexOutOfRangeException.
-        /// </summary>
-        public static string[] p_c1;
-        /// <summary>
-        /// Two-character word for each slot, kept at the same index as its code in p_c1.
-        /// </summary>
-        public static string[] p_c2;
-        /// <summary>
-        /// Frequency rank stored as a string, not a number. Strings compare character by character,
-        /// so "620" sorts before "90"; any ordering by rank has to parse the value first.
-        /// </summary>
-        public static string[] p_c3;
-        /// <summary>
-        /// Three-letter initials group for each slot. Every entry written by a group method holds
-        /// that method's own group, such as "cyz" or "czb".
-        /// </summary>
-        public static string[] p_qp1;
-        /// <summary>
-        /// Pinyin of the second character in full, for example "ying" for 此应, which tells apart
-        /// entries that share an initials group.
-        /// </summary>
-        public static string[] p_qp2;
         #region cyz 1
         /// <summary>
         /// Fills indices 0 through 58 for the "cyz" group, so every array needs a length of at

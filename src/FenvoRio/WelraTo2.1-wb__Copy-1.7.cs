@@ -10,22 +10,9 @@ namespace FenvoRio
     /// group overwrites them with that group's rows. Only one group's data is valid at a time, and
     /// a second fill replaces the first from index 0 upward.
     /// </summary>
-    public class FenvoRio
+    public partial class FenvoRio
     {
         #region 声明变量
-        /// <summary>
-        /// Row i of the candidate table is made of the same index i in all five arrays. p_c2 holds
-        /// the two-character word, p_c1 its eight-letter lookup code, p_c3 its ranking value, p_qp1
-        /// the three-letter group and p_qp2 the pinyin of the second syllable. The arrays start out
-        /// null, so they must be allocated before any fill method is called, or the first
-        /// assignment throws NullReferenceException. Each must hold at least 87 entries, the
-        /// largest index written is 86 in syh1, or an IndexOutOfRangeException stops the fill part
-        /// way. A fill never clears indices past its own last row. After syj1 (32 rows) runs
-        /// following syh1 (87 rows), indices 32 to 86 still hold syh rows. The caller must
-        /// therefore track how many rows the current group filled, or clear the arrays between
-        /// fills.
-        /// </summary>
-        public static string[] p_c1, p_c2, p_c3, p_qp1, p_qp2;
       
         #endregion
         #region 外部方法

@@ -8,41 +8,16 @@ namespace FenvoRio
     /// NullReferenceException, and a routine that writes past the end throws
     /// IndexOutOfRangeException.
     /// </summary>
-    public class FenvoRio
+    public partial class FenvoRio
     {
 
         #region 包含两个字的方法 public static void 
 
         #region 以dm开头的两个字
 
-        /// <summary>
-        /// Full key code per candidate, always eight letters. The first three letters repeat the
-        /// routine's code, so "dmmevejh" belongs to dmm1.
-        /// </summary>
-        public static string[] p_c1;
 
-        /// <summary>
-        /// Candidate word per slot. Every entry written here is exactly two characters.
-        /// </summary>
-        public static string[] p_c2;
 
-        /// <summary>
-        /// Rank weight kept as decimal text rather than a number. Values seen here are 41, 60, 321,
-        /// 340, 620, 4021, 4040, 4320 and 50040. Comparing them as strings would order "50040"
-        /// before "60", so any sort needs to parse them first.
-        /// </summary>
-        public static string[] p_c3;
 
-        /// <summary>
-        /// Three-letter code shared by every slot a routine fills, such as "dmm" in dmm1. A
-        /// candidate can be found by matching its slot here together with the prefix of p_c1.
-        /// </summary>
-        public static string[] p_qp1;
-        /// <summary>
-        /// Pinyin of the word's second character, for example "mian" for 断面. Several words can
-        /// share one value, as 档名, 断命 and 鼎铭 all use "ming".
-        /// </summary>
-        public static string[] p_qp2;
 
         /// <summary>
         /// Fills 15 slots (0..14) for code "dmm". Slots are grouped by weight, 340 then 620 then

@@ -1,7 +1,6 @@
 using System.Windows.Forms;
 using Gma.UserActivityMonitor;
 using System.Media;
-using NHandCreate;
 
 namespace FenvoRio
 {

@@ -10,34 +10,8 @@ namespace FenvoRio
     /// p_c1, p_c2, p_c3, p_qp1 and p_qp2 always describes the same word, so all five arrays must be
     /// at least as long as the largest slot any method writes.
     /// </summary>
-    public class FenvoRio     //首拼统计数据
+    public partial class FenvoRio     //首拼统计数据
     {
-        /// <summary>
-        /// Full eight-letter lookup code. Its first three letters always equal the prefix stored in
-        /// p_qp1 at the same slot, as in "xpzgpddd" under "xpz".
-        /// </summary>
-        public static string[] p_c1;
-        /// <summary>
-        /// The two-character word that is offered as a candidate.
-        /// </summary>
-        public static string[] p_c2;
-        /// <summary>
-        /// Frequency weight, stored as text. Within each method the slots rise by numeric value,
-        /// for example 41, 60, 340, 620, 4040, 50040. As strings this order does not hold, because
-        /// "620" sorts after "4040". Any code that re-sorts these values needs to parse them to
-        /// numbers first.
-        /// </summary>
-        public static string[] p_c3;
-        /// <summary>
-        /// Three-letter prefix. Every method writes one constant value here, and that value matches
-        /// the method's own name.
-        /// </summary>
-        public static string[] p_qp1;////前缀键
-        /// <summary>
-        /// Pinyin of the word's second syllable. The same syllable can appear under several words,
-        /// for example "pin" for both 小贫 and 小品.
-        /// </summary>
-        public static string[] p_qp2;////后缀词
 
 
         /// <summary>

@@ -8,37 +8,8 @@ namespace NCDll1_qp
     /// through its last entry with no gaps. Any edit must touch all five arrays at the same index,
     /// or the character, its code, its class, its pinyin and its hint will no longer line up.
     /// </summary>
-    public class NCDll1_qp  
+    public partial class NCDll1_qp  
     {  
-        /// <summary>
-        /// Letter code for the character at the same index. It is the first letter of qp2 followed
-        /// by the letter after each component in ts2, in order. For example, 厚 with qp2 "hou" and
-        /// ts2 "厂c日r子z" gives "h" + "crz" = "hcrz". Codes run from four to six letters. A shorter
-        /// code can be the exact start of a longer one in the same table, so a code does not pick
-        /// out a single entry by prefix.
-        /// </summary>
-        public static string[] mf10;
-        /// <summary>
-        /// Never allocated in this class. Callers must create all five arrays before calling any
-        /// fill routine, or the first assignment throws NullReferenceException. jie1 writes up to
-        /// index 39, so each array needs a length of at least 40 for every routine to fit. A
-        /// shorter array makes that routine throw IndexOutOfRangeException partway through, after
-        /// earlier slots have already been overwritten.
-        /// </summary>
-        public static string[] mf11;
-        /// <summary>
-        /// Class string: a digit from 2 to 6 repeated that many times ("22", "333", "4444",
-        /// "55555", "666666"). It does not follow the length of the mf10 code; 后 is "22" with the
-        /// four-letter "hchk". Within every routine the entries are ordered so this class never
-        /// decreases from one index to the next.
-        /// </summary>
-        public static string[] mf12;
-        /// <summary>
-        /// Pinyin of the character. Every entry a routine writes gets the same syllable, the one in
-        /// the routine's name.
-        /// </summary>
-        public static string[] qp2;
-        public static string[] ts2;
         /// <summary>
         /// Fills indices 0 to 14 (15 entries). Slots from 15 up keep whatever an earlier call left
         /// there, so a caller needs this count rather than the array length. Because every routine

@@ -10,38 +10,9 @@ namespace NCDll1_qp
     /// must know how many entries the current syllable has rather than scanning to the end of the
     /// array.
     /// </summary>
-    public class NCDll1_qp
+    public partial class NCDll1_qp
     {
         
-    	/// <summary>
-    	/// Letter code for the character at the same index. The first letter is always the first
-    	/// letter of its pinyin in qp2, and the remaining letters are the code letters of the
-    	/// components listed in ts2 at that index. For example, 蚯 at index 0 of qiu1 is "qcjh": q
-    	/// from "qiu", then c, j and h from the hint "虫c斤j一h".
-    	/// </summary>
-    	public static string[] mf10;
-		/// <summary>
-		/// Candidate character at each index. The five arrays are read in parallel, so one index
-		/// means one character across mf10, mf11, mf12, qp2 and ts2.
-		/// </summary>
-		public static string[] mf11;
-	    /// <summary>
-	    /// Frequency tier written as a digit repeated as many times as its own value: "11", "22",
-	    /// "333", "4444", "55555" and "666666". Within each filler the tiers never decrease as the
-	    /// index rises, so earlier slots hold the more frequent characters.
-	    /// </summary>
-	    public static string[] mf12;
-	    /// <summary>
-	    /// Pinyin syllable for each index. Within a filler every slot gets the same syllable as the
-	    /// method name, so a filled slot always shows which filler last wrote it.
-	    /// </summary>
-	    public static string[] qp2;
-	    /// <summary>
-	    /// Component hint shown to the user. Each component is followed by the letter it
-	    /// contributes to the code in mf10, so pairing hint letters with code letters gives the
-	    /// code minus its pinyin initial. 人 in ren1 has the code "rpnn" and the hint "丿p╰n╰n".
-	    /// </summary>
-	    public static string[] ts2;
         /// <summary>
         /// Fills indices 0 to 22 for qiu. All five arrays must already be allocated with room for
         /// at least 23 entries; a null array throws NullReferenceException and a shorter one throws

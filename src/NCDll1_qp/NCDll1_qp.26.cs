@@ -9,32 +9,7 @@ namespace NCDll1_qp {
     /// dian1). Otherwise the first assignment throws NullReferenceException, or a later one throws
     /// IndexOutOfRangeException partway through, leaving a half-written group.
     /// </summary>
-    public class NCDll1_qp {
-        /// <summary>
-        /// Letter code per character: the syllable's first letter followed by the letter after each
-        /// shape in ts2, in order. For example, 产 has ts2 "亠t丷l厂c", so its code is "c" + "t" + "l"
-        /// + "c" = "ctlc". Lengths vary (4, 5 or 6 letters), so matching must not assume a fixed
-        /// width.
-        /// </summary>
-        public static String[] mf10;
-        /// <summary>
-        /// The character itself, one per entry, as a one-character string. No character appears
-        /// twice within a group.
-        /// </summary>
-        public static String[] mf11;
-        /// <summary>
-        /// Frequency level, written as the digit repeated as many times as its value: "22", "333",
-        /// "4444", "55555", "666666". Within every group, entries run from the lowest level to the
-        /// highest, so candidate order follows array order. The string length equals the level, so
-        /// either the first digit or the length gives the same number.
-        /// </summary>
-        public static String[] mf12;
-        /// <summary>
-        /// Pinyin without tone, identical for every entry a method writes. Its first letter is
-        /// always the first letter of the matching mf10 code.
-        /// </summary>
-        public static String[] qp2;
-        public static String[] ts2;
+    public partial class NCDll1_qp {
 
         /// <summary>
         /// Fills entries 0..24. The methods only overwrite their own indices and never clear the

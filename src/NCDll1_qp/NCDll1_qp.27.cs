@@ -8,33 +8,8 @@ namespace NCDll1_qp
     /// same character in every array, so a row is added, moved or removed in all five arrays
     /// together.
     /// </summary>
-    public class NCDll1_qp
+    public partial class NCDll1_qp
     {
-        /// <summary>
-        /// Shape code for each row. It is the first letter of the pinyin followed by the key
-        /// letters from the ts2 hint, in order. For example, 町 has pinyin "ding" and hint
-        /// "田t一h亅z口k", which gives "d" + "thzk" = "dthzk". Codes here are four or five letters
-        /// long. One code can be the start of another, as with 访 "fytz" and 肪 "fytzj", so a typed
-        /// prefix can match several rows.
-        /// </summary>
-        public static string[] mf10;
-        /// <summary>
-        /// Candidate character for each row, one character per string.
-        /// </summary>
-        public static string[] mf11;
-        /// <summary>
-        /// Frequency tier for each row. The tier is a digit written as many times as its own value
-        /// ("22", "333", "4444", "55555", "666666"), so the string length equals the tier. Within
-        /// each syllable method the tiers never decrease as the index rises, so lower indices hold
-        /// the lower tiers.
-        /// </summary>
-        public static string[] mf12;
-        /// <summary>
-        /// Pinyin without tone marks. Every row filled by one method carries the same syllable, and
-        /// its first letter is the first letter of mf10.
-        /// </summary>
-        public static string[] qp2;
-        public static string[] ts2;
         /// <summary>
         /// The five arrays must already exist and hold at least 18 slots before this is called.
         /// Otherwise the first write throws NullReferenceException or IndexOutOfRangeException, and

@@ -8,25 +8,8 @@ namespace NCDll1_qp
     /// past a loader's count are not cleared and still hold the previous syllable's entries, so a
     /// reader has to know how many entries the last loader wrote.
     /// </summary>
-    public class NCDll1_qp
+    public partial class NCDll1_qp
 	{
-		/// <summary>
-		/// Letter code per character: the syllable's first letter followed by the letters of its
-		/// ts2 hint, in the same order. For 可, "k" plus the d, j and h of "丁d冂j一h" gives "kdjh".
-		/// Three components give four letters, and longer hints give five or six.
-		/// </summary>
-		public static string [] mf10;
-		/// <summary>
-		/// mf11 holds the character and mf12 its frequency tier. The tier is written as its digit
-		/// repeated that many times, so tier 3 is "333" and tier 6 is "666666". All five arrays are
-		/// parallel: index i in each describes the same character.
-		/// </summary>
-		public static string [] mf11,mf12;
-		/// <summary>
-		/// qp2 repeats the loader's syllable in every slot. ts2 pairs each component glyph with the
-		/// one letter it contributes to mf10.
-		/// </summary>
-		public static string [] qp2, ts2;
 
 		/// <summary>
 		/// Loads 33 entries for "ke" into indexes 0 to 32. In every loader the entries run in

@@ -8,25 +8,8 @@ namespace NCDll1_qp
     /// already be assigned before any of them is called, or the first write throws
     /// NullReferenceException.
     /// </summary>
-    public class NCDll1_qp
+    public partial class NCDll1_qp
     {
-        public static String[] mf10;
-        /// <summary>
-        /// The character itself, one per index, always a single string element.
-        /// </summary>
-        public static String[] mf11;
-        /// <summary>
-        /// Frequency tier written as a repeated digit, where the digit and the length grow
-        /// together: "11", "22", "333", "4444", "55555", "666666". Within each method the rows run
-        /// from the lower tiers to the higher ones.
-        /// </summary>
-        public static String[] mf12;
-        /// <summary>
-        /// Pinyin of the row. Every row a method writes carries that method's own syllable, so all
-        /// indices filled by one call share the same value.
-        /// </summary>
-        public static String[] qp2;
-        public static String[] ts2;
         /// <summary>
         /// Fills indices 0 to 9 (10 rows). Each array must hold at least 10 elements. Indices from
         /// 10 upward keep whatever an earlier call left there, so a caller has to know the row

@@ -10,32 +10,10 @@ namespace NCDll1_qp
     /// NullReferenceException or IndexOutOfRangeException, and any earlier elements stay written.
     /// The longest method here, shan1, needs a length of at least 32.
     /// </summary>
-    public class NCDll1_qp
+    public partial class NCDll1_qp
     {
 
 
-        /// <summary>
-        /// Letter code of the character. It is the syllable's first pinyin letter followed by the
-        /// letters from ts2 in order. For example, for 嗓 the pinyin "sang" gives "s", and 口k又y木m
-        /// gives "kym", so the code is "skym".
-        /// </summary>
-        public static string[] mf10;
-        /// <summary>
-        /// The candidate character itself, one per index.
-        /// </summary>
-        public static string[] mf11;
-        /// <summary>
-        /// Frequency tier, written as a digit repeated as many times as its value: "22", "333",
-        /// "4444", "55555" or "666666". Within each method, entries appear in non-decreasing tier
-        /// order, so a new entry should be placed after the last entry of its tier.
-        /// </summary>
-        public static string[] mf12;
-        /// <summary>
-        /// Pinyin of the syllable. Every entry written by one method holds the same value, and it
-        /// always starts with the same letter as the matching mf10 code.
-        /// </summary>
-        public static string[] qp2;
-        public static string[] ts2;
         /// <summary>
         /// Writes 6 entries, indices 0 to 5. Indices beyond the last one written keep whatever an
         /// earlier call left there, so the number of valid entries cannot be read from the arrays

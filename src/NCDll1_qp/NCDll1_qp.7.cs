@@ -1,5 +1,4 @@
 using System.Windows.Forms;
-using PY_Dll1;
 
 namespace NCDll1_qp
 {

@@ -9,34 +9,8 @@ namespace NCDll1_qp
     /// the largest routine. fu1 writes indices 0 to 81, so each array needs at least 82 slots;
     /// otherwise a NullReferenceException or IndexOutOfRangeException is thrown.
     /// </summary>
-    public class NCDll1_qp
+    public partial class NCDll1_qp
     {
-        /// <summary>
-        /// Key code is the syllable's first letter followed by the letter that comes after each
-        /// component in ts2. Three or four components therefore give a 4- or 5-letter code. For
-        /// example, 而 is "e" + "c" + "j" + "d" = "ecjd".
-        /// </summary>
-        public static string[] mf10;
-        /// <summary>
-        /// Holds the candidate character itself, one per slot.
-        /// </summary>
-        public static string[] mf11;
-        /// <summary>
-        /// Frequency tier, written as its digit repeated: "11", "22", "333", "4444", "55555",
-        /// "666666". Both length and ordinal order rise with the digit. Every routine lists its
-        /// entries in non-decreasing tier, so index order already follows the tiers.
-        /// </summary>
-        public static string[] mf12;
-        /// <summary>
-        /// Pinyin syllable, identical for every entry one routine writes.
-        /// </summary>
-        public static string[] qp2;
-        /// <summary>
-        /// Component spelling: each component is followed by its key letter. The letters in order
-        /// must equal mf10 from its second character on, or the shown components will not match the
-        /// code.
-        /// </summary>
-        public static string[] ts2;
         /// <summary>
         /// Fills indices 0 to 13 for "er". No routine clears the slots past its last index, so
         /// entries from an earlier, longer fill stay in the arrays. The caller must know how many

@@ -1,4 +1,3 @@
-using NCDll1;
 
 
 namespace NCDll1_qp

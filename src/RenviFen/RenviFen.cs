@@ -1,11 +1,11 @@
 using System.Data.Odbc;
 
-namespace RenviFen
+namespace NCDll1_qp
 {
     /// <summary>
     /// 拼音分词组合识别通用对象
     /// </summary>
-    public partial class RenviFen
+    public partial class NCDll1_qp
     {
         /// <summary>
         /// Each method overwrites rows 0 to N-1 of the five arrays mf11, mf12, mf10, qp2 and ts2. A

@@ -5,42 +5,12 @@ namespace ZenvoTra
     /// Slot i of every array describes the same word, so all five must be written together at the
     /// same index. Each fill method below writes only its own group.
     /// </summary>
-    public class ZenvoTra
+    public partial class ZenvoTra
     {
-        /// <summary>
-        /// Short input code for each word, always eight lowercase letters. Its first two letters
-        /// are the initials of the two syllables: "教材" (jiao + cai) starts with "jc". Codes are not
-        /// unique within a group: "jdcslhxh" is stored for both 较淡 and 较短, so a lookup by this code
-        /// can return more than one word.
-        /// </summary>
-        public static string[] p_c1;
 
-        /// <summary>
-        /// Candidate word text, two Chinese characters per entry.
-        /// </summary>
-        public static string[] p_c2;
 
-        /// <summary>
-        /// Frequency rank for each word, kept as decimal text rather than a number. Within each
-        /// group the values never decrease as the index grows (for example 60, 340, 620, 4040,
-        /// 4320, 8020, 50320, 600320). Compared as strings they do not sort that way, because "60"
-        /// is greater than "340". Any ordering must therefore parse them as integers first.
-        /// </summary>
-        public static string[] p_c3;
 
-        /// <summary>
-        /// Spelling of the first syllable plus the first letter of the second syllable, such as
-        /// "jiaoc". It is the same for every entry a fill method writes, and it is the key that
-        /// selects which group is loaded.
-        /// </summary>
-        public static string[] p_qp1;
 
-        /// <summary>
-        /// Full spelling of the second syllable, such as "cai". The first syllable's letters in
-        /// p_qp1 ("jiao") joined to this value give the whole word's spelling: "jiao" + "cai" is
-        /// "jiaocai".
-        /// </summary>
-        public static string[] p_qp2;
 
         /// <summary>
         /// Fills slots 0 through 66 for the prefix "jiaoc". All five arrays must already exist and

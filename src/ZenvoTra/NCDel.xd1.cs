@@ -6,35 +6,8 @@ namespace ZenvoTra
     /// the loader methods below overwrite in place, so only one slice can be loaded at a time and
     /// callers must read the results before calling another loader.
     /// </summary>
-    public class ZenvoTra
+    public partial class ZenvoTra
     {
-        /// <summary>
-        /// Key code per entry. In every row shown the first two letters repeat the block's letter
-        /// pair ("xc", "xd" or "xe") and the string is eight letters long, so a prefix match on the
-        /// typed letters can narrow candidates.
-        /// </summary>
-        public static string[] p_c1;
-        /// <summary>
-        /// Candidate word per entry. Every method writes these at the same index as the other four
-        /// arrays, so index i across all five arrays describes one entry and the arrays must never
-        /// be reordered independently.
-        /// </summary>
-        public static string[] p_c2;
-        /// <summary>
-        /// Ranking weight per entry, stored as a decimal string rather than a number. Any ordering
-        /// must parse it first: compared as text, "4040" would sort before "60".
-        /// </summary>
-        public static string[] p_c3;
-        /// <summary>
-        /// First pinyin part per entry. It is the same string for every row of a given loader, for
-        /// example "xianc" throughout xianc1.
-        /// </summary>
-        public static string[] p_qp1;
-        /// <summary>
-        /// Pinyin syllable of the second character, such as "cai" or "cheng"; rows with the same
-        /// value share a syllable but keep their own key codes.
-        /// </summary>
-        public static string[] p_qp2;
         #region xianc包含64行数据
 
         /// <summary>

@@ -7,35 +7,9 @@ namespace ZenvoTra
     /// entry. Each filler method below overwrites slots from index 0 upward and touches nothing
     /// past its last index.
     /// </summary>
-    public class ZenvoTra
+    public partial class ZenvoTra
     {
 
-        /// <summary>
-        /// Eight-letter code per entry. Its first letter is always 'c' and its second is the
-        /// initial of the second syllable, so "cd" heads every entry written by chaod1.
-        /// </summary>
-        public static String[] p_c1;
-        /// <summary>
-        /// The two-character word itself, the candidate shown for the entry.
-        /// </summary>
-        public static String[] p_c2;
-        /// <summary>
-        /// Digits-only ranking code kept as a string. Within each filler method, entries are
-        /// written in ascending numeric order of this value (321, 340, 620, 4320, 50320, 600040,
-        /// 600320). Comparing these as strings would not keep that order, since "4320" sorts before
-        /// "620".
-        /// </summary>
-        public static String[] p_c3;
-        /// <summary>
-        /// Always "chao" plus the second syllable's initial, for example "chaod". Every entry of
-        /// one method shares the same value.
-        /// </summary>
-        public static String[] p_qp1;
-        /// <summary>
-        /// Full pinyin of the second syllable without tone, for example "da" or "dong". Several
-        /// words can share one value, such as the many "ji" words in chaoj1.
-        /// </summary>
-        public static String[] p_qp2;
 
         /// <summary>
         /// Writes 32 entries at indices 0 to 31, so every table must already be allocated with

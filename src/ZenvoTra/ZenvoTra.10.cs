@@ -7,35 +7,8 @@ namespace ZenvoTra
     /// two-character candidates into the same five arrays. Index i in every array describes the
     /// same entry, so the five writes for an index must stay together.
     /// </summary>
-    public class ZenvoTra
+    public partial class ZenvoTra
     {
-        /// <summary>
-        /// Key code per entry, always eight lowercase letters. Its first letter is the first letter
-        /// of the group in p_qp1, and its second is the first letter of the second-character pinyin
-        /// in p_qp2. Example: "安在" in group "anz" with "zai" has the key "azgzvsct".
-        /// </summary>
-        public static string[] p_c1;
-        /// <summary>
-        /// The two-character word itself, the candidate text shown for the entry.
-        /// </summary>
-        public static string[] p_c2;
-        /// <summary>
-        /// Ranking value, stored as digit strings. Within each fill method the entries are listed
-        /// in ascending numeric order. A numeric comparison puts "60" before "340", but an ordinal
-        /// string comparison would put "340" first. Callers ordering by rank must parse these
-        /// values rather than compare them as text.
-        /// </summary>
-        public static string[] p_c3;
-        /// <summary>
-        /// Letter group of the entry. Every entry written by one method carries the same value, the
-        /// method's name without its trailing "1", e.g. "anz" from anz1.
-        /// </summary>
-        public static string[] p_qp1;
-        /// <summary>
-        /// Full pinyin of the second character. Its first letter always equals the second letter of
-        /// the matching p_c1 key.
-        /// </summary>
-        public static string[] p_qp2;
 
 
         /// <summary>

@@ -19,40 +19,14 @@ namespace ZenvoTra
 	/// Holds static tables of two-character candidate words. Each fill routine writes one syllable
 	/// group into the shared arrays and overwrites only the slots it lists, starting at index 0.
 	/// </summary>
-	public class ZenvoTra
+	public partial class ZenvoTra
 	{
        
-        /// <summary>
-        /// Typing code for each word, always eight lowercase letters, starting with the initials of
-        /// both syllables. For example, 两个 is stored as "lgbppnns" and typed with "lg".
-        /// </summary>
-        public static string[] p_c1;
-
-        /// <summary>
-        /// The word itself. Every other array is read at the same index, so all five arrays must be
-        /// allocated before any fill routine runs and must be at least as long as the largest
-        /// routine's index plus one.
-        /// </summary>
-        public static string[] p_c2;
-
-        /// <summary>
-        /// Rank kept as text, not as a number. Values used here include "41", "60", "340", "620",
-        /// "4040", "4320", "50040", "50320" and "54020".
-        /// </summary>
-        public static string[] p_c3;
 
 
-        /// <summary>
-        /// Pinyin key of the group the word is filed under. It is the full first syllable plus the
-        /// initial of the second, as in "liangg", and it is the same for every entry a routine
-        /// writes.
-        /// </summary>
-        public static string[] p_qp1;
 
-        /// <summary>
-        /// Full pinyin of the second syllable only. The first syllable is not repeated here.
-        /// </summary>
-        public static string[] p_qp2;
+
+
 
    
         /// <summary>

@@ -5,18 +5,8 @@ namespace ZenvoTra
 	/// <summary>
 	/// 码表
 	/// </summary>
-	public class ZenvoTra
+	public partial class ZenvoTra
 	{
-		/// <summary>
-		/// Each candidate fills one slot of all five arrays, so an index names a single word across
-		/// p_c1, p_c2, p_c3, p_qp1 and p_qp2; none is allocated here, and a loader throws on a null
-		/// array or one shorter than its highest index plus one.
-		/// </summary>
-		public static string[] p_c1;
-		public static string[] p_c2;
-		public static string[] p_c3;
-		public static string[] p_qp1;
-		public static string[] p_qp2;
 		/// <summary>
 		/// Writes slots 0 to 49, so each array needs at least 50 elements; slots past 49 are not
 		/// cleared and keep whatever an earlier loader left.

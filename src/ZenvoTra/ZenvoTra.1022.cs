@@ -7,35 +7,8 @@ namespace ZenvoTra
     /// Static holder for five parallel candidate arrays; one index across all five describes one
     /// two-character word candidate for a typed pinyin prefix.
     /// </summary>
-    public class ZenvoTra
+    public partial class ZenvoTra
     {
-        /// <summary>
-        /// Letter code per candidate, always eight letters; the first two letters repeat the
-        /// letters of the method's prefix after "shang", as in "sr" for shangr1 and "ss" for
-        /// shangs1.
-        /// </summary>
-        public static string[] p_c1;
-        /// <summary>
-        /// The two-character word shown as the candidate; index i here belongs with index i in the
-        /// other four arrays.
-        /// </summary>
-        public static string[] p_c2;
-        /// <summary>
-        /// Ranking value kept as a digit string, so any numeric ordering has to parse it first;
-        /// "41" is always at index 0, and later indexes carry "60", "340", "620", "4040", "4320" or
-        /// "50040".
-        /// </summary>
-        public static string[] p_c3;
-        /// <summary>
-        /// First syllable typed so far; every entry a single method writes holds the same value,
-        /// equal to the method's name without its trailing "1".
-        /// </summary>
-        public static string[] p_qp1;
-        /// <summary>
-        /// Full pinyin of the second character, as in "ren" for 人, so an entry can be matched
-        /// against more of the typed input than the prefix alone.
-        /// </summary>
-        public static string[] p_qp2;
 
 
         /// <summary>

@@ -9,34 +9,8 @@ namespace ZenvoTra
   /// arrays are static and shared, so only one table is loaded at a time. Entry i of each array
   /// describes the same word.
   /// </summary>
-  public  class ZenvoTra
+  public  partial class ZenvoTra
     {
-      /// <summary>
-      /// Letter codes, eight letters each. The first two letters are "x" plus the second syllable's
-      /// initial, for example "xd" for 想的 and "xf" for 想法. Codes are not unique: 相府 and 湘府 both use
-      /// "xfmgrrhc".
-      /// </summary>
-      public static string[] p_c1;
-      /// <summary>
-      /// The two-character word itself.
-      /// </summary>
-      public static string[] p_c2;
-      /// <summary>
-      /// Rank stored as a decimal string. Within each method, entries are listed in ascending
-      /// numeric order of this value: 22, 41, 60, 321, 340, 620, 4040, 4320. As strings, "60" would
-      /// sort after "321", so anything ordering by rank must parse the number first.
-      /// </summary>
-      public static string[] p_c3;
-      /// <summary>
-      /// First syllable plus the second syllable's initial, for example "xiangd". It is the same
-      /// for every entry a method writes.
-      /// </summary>
-      public static string[] p_qp1;
-      /// <summary>
-      /// The full second syllable, for example "de" or "duo". The same syllable repeats across many
-      /// entries.
-      /// </summary>
-      public static string[] p_qp2;    
       /// <summary>
       /// Writes indices 0 through 66. All five arrays must already be allocated with at least 67
       /// slots. If one is null, the first write to it throws NullReferenceException; if one is

@@ -12,35 +12,9 @@ namespace ZenvoTra
     /// Static holder for five parallel lookup arrays; entry i of p_c1, p_c2, p_c3, p_qp1 and p_qp2
     /// together describes one phrase, so all five must be written at the same index.
     /// </summary>
-    public class ZenvoTra
+    public partial class ZenvoTra
     {
 
-        /// <summary>
-        /// Letter codes for each phrase. In every entry shown the first two letters are the
-        /// initials of the two syllables ("xj" or "xk"), followed by six more letters, eight in
-        /// all.
-        /// </summary>
-        public static string[] p_c1;
-        /// <summary>
-        /// Phrase text, always two Chinese characters in the entries shown.
-        /// </summary>
-        public static string[] p_c2;
-        /// <summary>
-        /// Ranking codes kept as digit strings, not numbers. Within each fill method the entries
-        /// are written in ascending numeric order of this value (41, 60, 321, 340, 620, 4021 and
-        /// upward), so index order follows this ranking.
-        /// </summary>
-        public static string[] p_c3;
-        /// <summary>
-        /// Pinyin of the first syllable plus the initial of the second, for example "xiangj" for
-        /// every entry filled by xiangj1.
-        /// </summary>
-        public static string[] p_qp1;
-        /// <summary>
-        /// Full pinyin of the second syllable, for example "jia" or "jiang"; together with p_qp1 it
-        /// gives the spelling of the whole phrase.
-        /// </summary>
-        public static string[] p_qp2;
 
 
         /// <summary>

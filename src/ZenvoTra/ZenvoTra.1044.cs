@@ -10,34 +10,8 @@ namespace ZenvoTra
     /// one candidate word. Each fill method writes a fixed number of slots starting at 0 and reads
     /// nothing back, so the same slots are reused by whichever method runs last.
     /// </summary>
-    public class ZenvoTra
+    public partial class ZenvoTra
     {
-        /// <summary>
-        /// Eight-letter code per entry. In every shown entry its first two letters are the first
-        /// letter of p_qp1 and its last letter, so "zhangq" goes with codes starting "zq".
-        /// </summary>
-        public static string[] p_c1;
-        /// <summary>
-        /// The two-character word offered as a candidate.
-        /// </summary>
-        public static string[] p_c2;
-        /// <summary>
-        /// Numeric string per entry. Within each fill method, entries are listed in ascending
-        /// numeric order of this value, for example 340, 620, 4040, 4320. Compared as strings,
-        /// "4040" would sort before "620", so any code that orders by this value must parse it
-        /// first.
-        /// </summary>
-        public static string[] p_c3;
-        /// <summary>
-        /// Pinyin key shared by every entry of one fill method. It is always "zhang" plus the
-        /// second syllable's initial, and it matches the method name without its trailing "1".
-        /// </summary>
-        public static string[] p_qp1;
-        /// <summary>
-        /// Full pinyin of the second syllable. It always begins with the letter that p_qp1 ends
-        /// with, for example "zhangq" with "qi", "qian" or "qiong".
-        /// </summary>
-        public static string[] p_qp2;
 
 
         /// <summary>

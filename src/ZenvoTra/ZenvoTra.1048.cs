@@ -7,37 +7,8 @@ namespace ZenvoTra
     /// p_qp2 describes one word, so a row is only complete once all five arrays have been written
     /// at that index.
     /// </summary>
-    public class ZenvoTra
+    public partial class ZenvoTra
     {
-        /// <summary>
-        /// Layered code per word, one string per row. Every row filled here is eight letters long,
-        /// and its first two letters are the lead letters of the two syllables, for example "zh"
-        /// for zheng plus hao in row 0 of zhengh1.
-        /// </summary>
-        public static string[] p_c1;
-        /// <summary>
-        /// The two-character word itself. Several rows can hold the same pinyin with different
-        /// characters, as 正和, 郑和 and 政和 all do for "zhengh" plus "he", so the pinyin columns alone
-        /// never pick out a single row.
-        /// </summary>
-        public static string[] p_c2;
-        /// <summary>
-        /// Ranking value stored as a digit string, not a number. Within each method the rows are
-        /// written roughly from shortest and lowest value to longer values, such as "321", "340",
-        /// "620", "4320" and "50320", so anything that ranks by row order inherits that grouping.
-        /// </summary>
-        public static string[] p_c3;
-        /// <summary>
-        /// First-syllable key for every row a method writes. It is "zheng" plus the first letter of
-        /// the second syllable, so zhengh1 always writes "zhengh", zhengj1 "zhengj" and zhengk1
-        /// "zhengk".
-        /// </summary>
-        public static string[] p_qp1;
-        /// <summary>
-        /// Full pinyin of the second syllable, for example "hao", "jia" or "kun", which separates
-        /// rows sharing the same p_qp1 key.
-        /// </summary>
-        public static string[] p_qp2;
 
         /// <summary>
         /// Overwrites indexes 0 through 39 of all five arrays with the "zhengh" group. All five

@@ -13,31 +13,9 @@ namespace ZenvoTra
     /// here; each must already point to an array long enough before zhengx1 or zhengy1 runs, or the
     /// first assignment throws.
     /// </summary>
-    public class ZenvoTra
+    public partial class ZenvoTra
     {
-        /// <summary>
-        /// Eight-letter key code of each phrase. In every entry of zhengx1 it starts with "zx" and
-        /// in zhengy1 with "zy", the first letters of the two syllables, so a code must keep that
-        /// two-letter prefix to sit with the other codes of its group.
-        /// </summary>
-        public static string[] p_c1;
-        /// <summary>
-        /// Phrase text, always two characters in the entries filled below.
-        /// </summary>
-        public static string[] p_c2;
-        /// <summary>
-        /// Rank value kept as a digit string, not a number. Within each filler the entries run from
-        /// shorter to longer values ("321", then "340", "620", four-digit ones, and last "600320"
-        /// in zhengy1), so a new entry should go where its value falls in that run.
-        /// </summary>
-        public static string[] p_c3;
         //------------ p_qp1:p_qp2-------------------
-        public static string[] p_qp1;
-        /// <summary>
-        /// Second syllable of the phrase in full, for example "xiang" or "yuan", while p_qp1 holds
-        /// the first syllable plus only the first letter of the second, such as "zhengx".
-        /// </summary>
-        public static string[] p_qp2;
 
         //------------------------- zhengx zhengy-----------------------------
         public static void zhengx1()

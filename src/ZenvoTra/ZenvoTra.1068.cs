@@ -6,40 +6,12 @@ namespace ZenvoTra
     /// Each routine below fills one group, chosen by the initial of the second syllable, starting
     /// at index 0.
     /// </summary>
-    public class ZenvoTra
+    public partial class ZenvoTra
     {
-        /// <summary>
-        /// Lookup code for the entry. Every code in this file is eight lowercase letters. The first
-        /// is always 'z' and the second always equals the routine's letter, so the first two
-        /// letters match the first letter of each syllable.
-        /// </summary>
-        public static string[] p_c1;
 
-        /// <summary>
-        /// The word itself, always two Chinese characters here. Its index ties it to the code,
-        /// weight and pinyin at the same index in the other arrays.
-        /// </summary>
-        public static string[] p_c2;
 
-        /// <summary>
-        /// Ranking weight, stored as a decimal string rather than a number. Within each routine the
-        /// values never decrease from index 0 upward, so the entry order already follows the
-        /// weight. Any comparison must parse the string first: compared as text, "4040" would sort
-        /// before "620".
-        /// </summary>
-        public static string[] p_c3;
 
-        /// <summary>
-        /// First syllable plus the initial of the second, e.g. "zhuangl". It is the same for every
-        /// entry a routine writes, so it identifies the group.
-        /// </summary>
-        public static string[] p_qp1;
 
-        /// <summary>
-        /// Full pinyin of the second syllable, e.g. "le" for 装了. p_qp1 already holds that
-        /// syllable's first letter, so this string always starts with that letter as well.
-        /// </summary>
-        public static string[] p_qp2;
 
         /// <summary>
         /// Writes the "l" group into indices 0 to 13 (14 entries). The arrays must already exist

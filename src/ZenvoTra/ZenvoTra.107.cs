@@ -7,37 +7,9 @@ namespace ZenvoTra
     /// one entry across all five arrays. Every method writes all five arrays for each index it
     /// touches, so the arrays stay aligned.
     /// </summary>
-    public class ZenvoTra
+    public partial class ZenvoTra
     {
 
-        /// <summary>
-        /// Typing code for each entry. Every code shown here is eight lowercase letters. The first
-        /// two letters are the initial of the first syllable ("j") and the initial of the second
-        /// syllable, e.g. "jh" for 句话.
-        /// </summary>
-        public static string[] p_c1;
-        /// <summary>
-        /// The two-character word itself, the text the entry produces.
-        /// </summary>
-        public static string[] p_c2;
-        /// <summary>
-        /// Ranking weight, stored as a decimal string rather than a number. Values here run from
-        /// "60" to "600320". Within each loader, entries are listed in rising numeric order of this
-        /// value. Comparing the strings as text would give a different order, because "600320"
-        /// sorts before "620".
-        /// </summary>
-        public static string[] p_c3;
-        /// <summary>
-        /// Key for the first syllable plus the second initial: "ju" followed by "h", "j", "k" or
-        /// "l". It is constant within one loader, so it is the same for every index that loader
-        /// writes.
-        /// </summary>
-        public static string[] p_qp1;
-        /// <summary>
-        /// Full pinyin of the second syllable without tone marks, e.g. "hua" for 句话. Its first
-        /// letter always matches the second letter of both p_c1 and p_qp1 at the same index.
-        /// </summary>
-        public static string[] p_qp2;
         /// <summary>
         /// Loads the 35 "juh" words into slots 0 to 34. Every array must already be allocated by
         /// the caller with a length of at least 35. A null array throws NullReferenceException and

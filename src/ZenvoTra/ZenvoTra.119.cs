@@ -1,6 +1,5 @@
 using System.Data.OleDb;
 using System.Windows.Forms;
-using ChineseInput;
 using System.Threading; //为应用多线程
 using System.Diagnostics;//为应用计时函数Stopwatch
 using System.Text.RegularExpressions;//为应用正则表达式

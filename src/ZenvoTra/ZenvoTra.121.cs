@@ -9,34 +9,8 @@ namespace ZenvoTra
     /// Holds five parallel lookup tables shared across the program; one entry is the same index in
     /// all five arrays, and the fill methods below write into them in place.
     /// </summary>
-    public class ZenvoTra
+    public partial class ZenvoTra
     {
-        /// <summary>
-        /// Letter code of the entry, always eight letters whose first two repeat the first two
-        /// letters of the entry's code group, for example "ld" in lid1, "le" in lie1 and "lf" in
-        /// lif1.
-        /// </summary>
-        public static string[] p_c1;
-        /// <summary>
-        /// The two-character word itself, the text offered as a candidate.
-        /// </summary>
-        public static string[] p_c2;
-        /// <summary>
-        /// Frequency rank stored as text, not a number, so any numeric ordering must parse it
-        /// first; values repeat widely, for example "340" occurs dozens of times in lid1, so ties
-        /// are normal.
-        /// </summary>
-        public static string[] p_c3;
-        /// <summary>
-        /// Code group of the entry; every fill method writes one constant value here, for example
-        /// "lid" for all 90 entries of lid1.
-        /// </summary>
-        public static string[] p_qp1;
-        /// <summary>
-        /// Pinyin of the second syllable, for example "de" for 里的 and "dian" for 力点; several words
-        /// share the same value.
-        /// </summary>
-        public static string[] p_qp2;
         
         /// <summary>
         /// Overwrites slots 0 to 89 with the "lid" group, so every array must already exist with at

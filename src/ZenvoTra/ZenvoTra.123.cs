@@ -7,31 +7,8 @@ namespace ZenvoTra
     /// the same word, so a row is only whole when all five share an index. The fields are static,
     /// so every caller of this class reads and overwrites the same rows.
     /// </summary>
-    public class ZenvoTra
+    public partial class ZenvoTra
     {
-        /// <summary>
-        /// Shape code of the word. Every code written here is eight lowercase letters and starts
-        /// with "lj", the same two letters for every row in this method.
-        /// </summary>
-        public static string[] p_c1;
-        /// <summary>
-        /// The two-character word itself, which is the candidate a lookup would offer.
-        /// </summary>
-        public static string[] p_c2;
-        /// <summary>
-        /// Frequency rank, kept as decimal digits in a string rather than as a number. Anything
-        /// that orders rows by it has to parse it first. Compared as text, "4040" sorts before "41"
-        /// because '0' &lt; '1', while numerically 41 &lt; 4040.
-        /// </summary>
-        public static string[] p_c3;
-        /// <summary>
-        /// Pinyin of the first syllable. Every row written by lij1 sets it to "lij", not "li".
-        /// </summary>
-        public static string[] p_qp1;
-        /// <summary>
-        /// Pinyin of the second syllable. It always starts with "j" and ranges from "ji" to "jun".
-        /// </summary>
-        public static string[] p_qp2;
         /// <summary>
         /// Fills rows 0 to 141 of all five arrays; nothing is appended or resized. The arrays must
         /// already be allocated by the caller with Length of at least 142. A null array throws

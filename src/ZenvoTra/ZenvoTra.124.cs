@@ -8,30 +8,9 @@ namespace ZenvoTra
     /// Static holder for the lookup tables. Every fill method writes straight into the shared
     /// arrays, so whoever calls it owns their allocation and sizing.
     /// </summary>
-    public class ZenvoTra
+    public partial class ZenvoTra
     {
         //构建码表1,2,全拼
-        public static string[] p_c1;
-        /// <summary>
-        /// Candidate word text. Slot i lines up with slot i of every other table.
-        /// </summary>
-        public static string[] p_c2;
-        /// <summary>
-        /// Ranking code, stored as digit strings. Within each fill method, rows run in ascending
-        /// numeric order of this value (41, 60, 321 … 600320), not string order; "4040" comes after
-        /// "620". New rows should keep that numeric order.
-        /// </summary>
-        public static string[] p_c3;
-        /// <summary>
-        /// First syllable plus the initial of the second, e.g. "lik" for li+ke. Every row from one
-        /// fill method carries the same value.
-        /// </summary>
-        public static string[] p_qp1;
-        /// <summary>
-        /// Full pinyin of the second syllable, e.g. "kang". Its first letter always equals the last
-        /// letter of the matching p_qp1 entry.
-        /// </summary>
-        public static string[] p_qp2;
         
         /// <summary>
         /// Fills the rows for words read li + k…: 43 entries, indices 0 to 42. All five arrays must

@@ -7,38 +7,9 @@ namespace ZenvoTra
     /// must do so in all five arrays at once, or words will pair with the wrong code, ranking or
     /// pinyin.
     /// </summary>
-    public class ZenvoTra
+    public partial class ZenvoTra
         {
 
-        /// <summary>
-        /// Letter code for each word. Every entry that lis1 writes is eight characters long and
-        /// starts with "ls". A lookup by typed letters can therefore match on that two-letter
-        /// prefix. The other six letters are stored exactly as given.
-        /// </summary>
-        public static string[] p_c1;
-        /// <summary>
-        /// The two-character word itself. It is the text that is shown or inserted, and the other
-        /// arrays describe it at the same index.
-        /// </summary>
-        public static string[] p_c2;
-        /// <summary>
-        /// Ranking number, stored as a decimal string rather than an int. Numeric order and string
-        /// order differ here. As numbers, 620 &lt; 600320. As strings, "600320" sorts before "620",
-        /// because '0' is less than '2' at the second character. Any sort or comparison must parse
-        /// the value first, for example with int.Parse, to get the numeric order.
-        /// </summary>
-        public static string[] p_c3;
-        /// <summary>
-        /// Never allocated in this file. lis1 only fills elements, so all five arrays must be
-        /// created before it is called. A null array throws NullReferenceException on the first
-        /// assignment.
-        /// </summary>
-        public static string[] p_qp1;
-        /// <summary>
-        /// lis1 sets every entry here to the full pinyin of the second syllable, such as "shi" or
-        /// "sheng". Several words share a value, so this field alone does not identify an entry.
-        /// </summary>
-        public static string[] p_qp2;
         //其中p_qp1表示上一字，p_qp2表示下个字。
 
         public static void lis1()

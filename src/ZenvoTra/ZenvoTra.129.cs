@@ -7,34 +7,8 @@ namespace ZenvoTra
     /// describes one entry, so any code that adds, removes or reorders entries must do it in all
     /// five arrays at once.
     /// </summary>
-    public class ZenvoTra
+    public partial class ZenvoTra
     {
-        /// <summary>
-        /// Lookup code for each entry. In every entry filled here it starts with "lx", the first
-        /// letters of the two syllables. The code is not unique: slots 48 and 49 share the same
-        /// value, so a lookup by this code can return more than one word.
-        /// </summary>
-        public static string[] p_c1;
-        /// <summary>
-        /// The two-character word itself, as shown to the user.
-        /// </summary>
-        public static string[] p_c2;
-        /// <summary>
-        /// Frequency rank, stored as text rather than as a number. The values rise from one slot to
-        /// the next, from "41" up to "604020". A text comparison would put "41" after "321" and
-        /// "4040" after "340". Ranking therefore has to parse these values as numbers to keep this
-        /// order.
-        /// </summary>
-        public static string[] p_c3;
-        /// <summary>
-        /// First pinyin syllable of the entry. Every entry filled here stores "lix".
-        /// </summary>
-        public static string[] p_qp1;
-        /// <summary>
-        /// Second pinyin syllable, in full, such as "xiang" or "xuan". Two entries can share a code
-        /// while differing here, so this is what tells words apart when their codes collide.
-        /// </summary>
-        public static string[] p_qp2;
 
         /// <summary>
         /// Fills slots 0 through 100 of all five arrays. All five must already be allocated, each

@@ -9,31 +9,9 @@ namespace ZenvoTra
     /// two-character word. Each fill method writes only fixed slots and never allocates, resizes or
     /// clears the arrays.
     /// </summary>
-    public class ZenvoTra
+    public partial class ZenvoTra
     {
       //  拼音双词
-        static public string[] p_c1;
-        /// <summary>
-        /// The two-character word itself, which is the candidate text offered to the user.
-        /// </summary>
-        static public string[] p_c2;
-        /// <summary>
-        /// Frequency rank, stored as a numeric string rather than a number. Within each fill method
-        /// these values never decrease as the index grows, for example "60", then "340", "620",
-        /// "4040" and "4320". A comparison that treats them as text would order "4040" before
-        /// "620", so they must be parsed before sorting.
-        /// </summary>
-        static public string[] p_c3;
-        /// <summary>
-        /// Pinyin of the first syllable. Every entry written by one fill method carries that
-        /// method's group prefix, for example "lus".
-        /// </summary>
-        static public string[] p_qp1;
-        /// <summary>
-        /// Pinyin of the second syllable. It is spelled out in full even where the group prefix
-        /// holds only its first letter, for example "shuang" under prefix "lus".
-        /// </summary>
-        static public string[] p_qp2;
 
         /// <summary>
         /// Fills slots 0 to 104 with the "lus" group. All five arrays must already be allocated

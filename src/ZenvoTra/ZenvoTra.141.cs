@@ -13,33 +13,8 @@ namespace ZenvoTra
     /// the same word, so every fill method writes all five at the same index, and any reordering
     /// must move all five slots together.
     /// </summary>
-    public class ZenvoTra
+    public partial class ZenvoTra
     {
-        /// <summary>
-        /// Letter code per entry, always eight letters here. The first two letters are the initials
-        /// of the word's two syllables, for example "lz" for every luz entry and "mb" for every mab
-        /// entry.
-        /// </summary>
-        public static string[] p_c1;
-        /// <summary>
-        /// The two-character word shown as the candidate.
-        /// </summary>
-        public static string[] p_c2;
-        /// <summary>
-        /// Ranking value kept as a decimal string. Compare these numerically: as strings "340"
-        /// sorts before "60", which would reverse the order the fill methods use.
-        /// </summary>
-        public static string[] p_c3;
-        /// <summary>
-        /// Key prefix of the entry. It always equals the fill method's name without the trailing
-        /// "1", so luz1 writes "luz" and mab1 writes "mab".
-        /// </summary>
-        public static string[] p_qp1;
-        /// <summary>
-        /// Second syllable of the word. Its first letter always matches the last letter of the key
-        /// prefix. For example, prefix "luz" gives "zhi" or "zai", and "maa" gives "an" or "a".
-        /// </summary>
-        public static string[] p_qp2;
 
         /// <summary>
         /// Writes indices 0 to 121, so all five arrays must already exist with length of at least

@@ -7,35 +7,8 @@ namespace ZenvoTra
     /// each array describes the same word, so a row must be written to all five or matching will
     /// pair a word with another word's data.
     /// </summary>
-    public class ZenvoTra
+    public partial class ZenvoTra
     {
-        /// <summary>
-        /// Shape code of the word, always eight characters here. Its first two letters repeat the
-        /// typed initials of the group, so "mczswchn" under mac1 starts with "mc" and "mdzdwdhw"
-        /// under mad1 starts with "md".
-        /// </summary>
-        public static String[] p_c1;
-        /// <summary>
-        /// The two-character word itself; the same word may appear in more than one group only if
-        /// its second syllable starts with a different letter.
-        /// </summary>
-        public static String[] p_c2;
-        /// <summary>
-        /// Frequency rank kept as text, not a number, so any ordering by it must parse first; as
-        /// strings "4040" sorts before "60", while as numbers 60 comes first. Rows in each routine
-        /// are already laid out in rising numeric rank, from "60" up to values like "600040".
-        /// </summary>
-        public static String[] p_c3;
-        /// <summary>
-        /// Group key: the first syllable "ma" plus the initial letter of the second syllable, such
-        /// as "mac" or "mad". Every row in one routine carries the same key.
-        /// </summary>
-        public static String[] p_qp1;
-        /// <summary>
-        /// Full pinyin of the second character. Its first letter always equals the last letter of
-        /// p_qp1 in the same row, so "mac" rows hold "cai", "chang", "ci" and so on.
-        /// </summary>
-        public static String[] p_qp2;
 
         /// <summary>
         /// Each routine overwrites slots from index 0 upward and never clears the rest, so the

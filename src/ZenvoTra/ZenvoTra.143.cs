@@ -7,30 +7,8 @@ namespace ZenvoTra
     /// Index i in every array describes the same candidate. Each loader method overwrites slots
     /// starting at 0, so the tables only ever reflect the most recently called method.
     /// </summary>
-    public class ZenvoTra
+    public partial class ZenvoTra
     {
-        /// <summary>
-        /// Layered code of candidate i, always eight letters in this class. Its first letter
-        /// matches the first letter of p_qp1[i], and its second letter matches the first letter of
-        /// p_qp2[i]. For example, "mjzhwlhh" goes with "maj" and "ji". The code is not unique: 马良
-        /// and 马朗 share "mlzdwjhy", so do not use it as a key.
-        /// </summary>
-        public static string[] p_c1;
-        /// <summary>
-        /// Candidate word of entry i: two Chinese characters, with the first one fixed by the typed
-        /// prefix.
-        /// </summary>
-        public static string[] p_c2;
-        /// <summary>
-        /// Ranking weight of entry i, stored as decimal text. Every loader writes its entries in
-        /// ascending numeric order of this value. Ordinal string order is different: "4040" sorts
-        /// before "60". Any sorting or comparing of weights must parse them as numbers first.
-        /// </summary>
-        public static string[] p_c3;
-        /// <summary>全拼1</summary>
-        public static string[] p_qp1;
-        /// <summary>全拼2</summary>
-        public static string[] p_qp2;
 
         #region do
 

@@ -8,33 +8,8 @@ namespace ZenvoTra
     /// these arrays. They must exist before any routine is called, or the first store throws
     /// NullReferenceException.
     /// </summary>
-    public class ZenvoTra
+    public partial class ZenvoTra
     {
-        /// <summary>
-        /// Eight-letter code per candidate. Its first two letters are the initials of the two
-        /// syllables, so the mayu entry starts with "my" and the mazai entry with "mz".
-        /// </summary>
-        public static string[] p_c1;
-        /// <summary>
-        /// Two-character candidate word shown to the user.
-        /// </summary>
-        public static string[] p_c2;
-        /// <summary>
-        /// Ranking weight kept as decimal digits in a string. Within each routine the entries run
-        /// in non-decreasing numeric order, so 60 comes before 340, 4040 and 50320. A plain string
-        /// comparison would put "4040" before "60", so any ordering must parse the value first.
-        /// </summary>
-        public static string[] p_c3;
-        /// <summary>
-        /// Spelling of the first syllable plus the initial of the second, the same in every entry
-        /// of a routine. It doubles as the routine's name without the trailing 1.
-        /// </summary>
-        public static string[] p_qp1;
-        /// <summary>
-        /// Full spelling of the second syllable. Together with p_qp1 it locates the candidate, as
-        /// "may" plus "yu".
-        /// </summary>
-        public static string[] p_qp2;
 
         /// <summary>
         /// Fills slots 0 to 38 for the prefix "may". The arrays need at least 39 elements. Slots

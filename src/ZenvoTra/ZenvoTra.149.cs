@@ -5,21 +5,11 @@ namespace ZenvoTra
     /// value, p_c1 its letter code, p_qp1 the first pinyin key and p_qp2 the second syllable. An
     /// entry is only whole when all five arrays are written at the same index.
     /// </summary>
-    public class ZenvoTra
+    public partial class ZenvoTra
     {
         #region var definition
-        /// <summary>
-        /// None of the arrays are allocated in this class. A caller must size them before calling
-        /// any fill method, or the first store throws NullReferenceException. Because they are
-        /// static, every caller shares, and can overwrite, the same tables.
-        /// </summary>
-        public static string[] p_c1;
-        public static string[] p_c2;
-        public static string[] p_c3;
 
         // 用全拼编码
-        public static string[] p_qp1;
-        public static string[] p_qp2;
 
         #endregion
 

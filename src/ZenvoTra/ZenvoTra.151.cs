@@ -5,34 +5,8 @@ namespace ZenvoTra
     /// slots 0..n-1 of all five arrays, so a given index describes the same candidate word in every
     /// array.
     /// </summary>
-    public class ZenvoTra
+    public partial class ZenvoTra
     {
-        /// <summary>
-        /// Eight-letter code of each candidate. In every group shown, the first two letters are the
-        /// initials of the two syllables, e.g. "mxcrrcdn" for mo + xiu starts with "mx".
-        /// </summary>
-        public static string[] p_c1;
-        /// <summary>
-        /// Candidate word itself, always two characters here.
-        /// </summary>
-        public static string[] p_c2;
-        /// <summary>
-        /// Ranking weight stored as decimal text, not as a number. The shown values are "60",
-        /// "321", "340", "620", "4021", "4040", "4320", "50040", "50320", "54020", "100020" and
-        /// "600320". Any consumer must parse them before comparing, because as strings "100020"
-        /// sorts before "60".
-        /// </summary>
-        public static string[] p_c3;
-        /// <summary>
-        /// Pinyin of the first syllable as the group key: the first syllable's letters up to the
-        /// initial of the second, e.g. "mox" for mo + x....
-        /// </summary>
-        public static string[] p_qp1;
-        /// <summary>
-        /// Full pinyin of the second syllable, e.g. "xiu", "xiang" or "zhuang"; its first letter
-        /// always matches the second letter of the code in p_c1.
-        /// </summary>
-        public static string[] p_qp2;
 
         /// <summary>
         /// Fills the "mox" group in slots 0 through 40, which is 41 entries. The arrays must be

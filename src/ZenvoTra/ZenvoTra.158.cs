@@ -1,6 +1,3 @@
-using nc1;
-using nc2;
-using nc3;
 using System.Windows.Forms;
 using Gma.UserActivityMonitor;
 namespace ZenvoTra
@@ -12,35 +9,8 @@ namespace ZenvoTra
     /// calling a fill method, or the first write throws NullReferenceException or
     /// IndexOutOfRangeException.
     /// </summary>
-    public class ZenvoTra
+    public partial class ZenvoTra
     {
-        /// <summary>
-        /// The 8-letter code for each word. In every entry its first two letters are "n" plus the
-        /// letter in the fill method's name, e.g. "nlrzdzxz" in nil1. These codes are not unique:
-        /// 泥沙 and 泥砂 in nis1 both use "nssssxbp", so a lookup by code can match more than one word.
-        /// </summary>
-        public static string[] p_c1;
-        /// <summary>
-        /// The two-character word text offered as the candidate.
-        /// </summary>
-        public static string[] p_c2;
-        /// <summary>
-        /// Digit string that ranks each word. Each method lists its entries by string length first,
-        /// then by value: "22", "41", "321", "340", "620", "4320", then longer strings such as
-        /// "50021" or "600320". Code that relies on this order needs new entries placed at the
-        /// matching position.
-        /// </summary>
-        public static string[] p_c3;
-        /// <summary>
-        /// Pinyin key of the first syllable. Within one method it is always the same value, "ni"
-        /// plus the method's letter, e.g. "nil".
-        /// </summary>
-        public static string[] p_qp1;
-        /// <summary>
-        /// Full pinyin of the second syllable. ü is written as plain u, e.g. 女 gives "nu" and 旅
-        /// gives "lu".
-        /// </summary>
-        public static string[] p_qp2;
         /// <summary>
         /// Fills indices 0..23, so each array needs a length of at least 24. Entries past 23 are
         /// not touched, so anything left there from an earlier, longer fill stays in place. Every

@@ -7,19 +7,9 @@ namespace ZenvoTra
     /// "1" writes one group of words into the five shared arrays. Entries that share an index
     /// belong together: word, weight, key code and the two syllables.
     /// </summary>
-    public class ZenvoTra
+    public partial class ZenvoTra
     {
         #region 声明5个静态变量
-        /// 声明第1个静态数组变量，其值可以改变(用于存储二字词首拼10码首字显示方式)
-        public static string[] p_c1;
-        /// 声明第2个静态数组变量，其值可以改变(用于存储二字词首拼10码词组字符串)
-        public static string[] p_c2;
-        /// 声明第3个静态数组变量，其值可以改变(用于存储二字词首拼10码词组权值)
-        public static string[] p_c3;
-        /// 声明第4个静态数组变量，其值可以改变(用于存储二字词首拼10码音节1)
-        public static string[] p_qp1;
-        /// 声明第5个静态数组变量，其值可以改变(用于存储二字词首拼10码音节2)
-        public static string[] p_qp2;
         #endregion
 
         #region 声明预处理函数

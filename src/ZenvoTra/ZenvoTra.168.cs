@@ -7,22 +7,7 @@ namespace ZenvoTra{
 /// No routine here allocates them, so the caller must create all five first. Otherwise the first
 /// write throws NullReferenceException.
 /// </summary>
-public class ZenvoTra {
-        /// <summary>
-        /// Each code in p_c1 starts with the initials of both syllables. For example, 铺一 (pu, yi)
-        /// starts with "py" and 起爆 (qi, bao) with "qb". The six letters after that differ from word
-        /// to word.
-        /// </summary>
-        public static string[] p_c1;
-        public static string[] p_c2;
-        public static  string[] p_c3;
-        /// <summary>
-        /// The prefix is the first syllable's full pinyin plus the second syllable's initial. For
-        /// example, pu + y gives "puy", and qi + a gives "qia" when the second syllable has no
-        /// consonant initial.
-        /// </summary>
-        public static  string[] p_qp1;
-        public static  string[]p_qp2;
+public partial class ZenvoTra {
 
 	  /// <summary>
 	  /// Fills indices 0 to 22, so every array needs a length of at least 23. Each routine starts

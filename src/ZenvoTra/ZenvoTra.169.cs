@@ -8,7 +8,7 @@ namespace ZenvoTra
     /// writes parallel entries into the shared static arrays below, so one index always refers to
     /// the same word in all five arrays.
     /// </summary>
-    public class ZenvoTra
+    public partial class ZenvoTra
     {
         /// <summary>
         /// Loads the words whose first syllable is "qi" and whose second syllable starts with c,
@@ -221,16 +221,5 @@ namespace ZenvoTra
 
         }
         
-        /// <summary>
-        /// p_c1 to p_qp2 are parallel arrays shared by every loader. Their length must cover the
-        /// largest index any loader writes, at least 87 for qic1. Each array has one job: p_c1
-        /// holds the eight-letter code, p_c2 the word, p_c3 the rank as text, p_qp1 the lookup key,
-        /// and p_qp2 the full second syllable.
-        /// </summary>
-        public static string[] p_c1;
-        public static string[] p_c2;
-        public static string[] p_c3;
-        public static string[] p_qp1;
-        public static string[] p_qp2;
     }
 }

@@ -4,20 +4,8 @@ using System.Data.SqlClient;
 
 namespace ZenvoTra
 {
-    public class ZenvoTra
+    public partial class ZenvoTra
     {
-        /// <summary>
-        /// The five arrays are parallel tables, and one index describes one candidate word across
-        /// all of them. This class never allocates them, so they must be created before qit1 or
-        /// qiw1 runs. Otherwise the first store throws NullReferenceException. p_c1 holds the
-        /// letter key code, p_c2 the word, p_c3 the ranking code, p_qp1 the first syllable plus the
-        /// initial of the second, and p_qp2 the second syllable.
-        /// </summary>
-        public static string[] p_c1;
-        public static string[] p_c2;
-        public static string[] p_c3;
-        public static string[] p_qp1;
-        public static string[] p_qp2;
         /// <summary>
         /// Fills indices 0 to 53, so each array needs a length of at least 54, or index 54's
         /// absence is fine but a shorter array throws IndexOutOfRangeException partway through.

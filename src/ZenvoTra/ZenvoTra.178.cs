@@ -6,35 +6,8 @@ namespace ZenvoTra
     /// any routine runs, or the first write throws NullReferenceException. Each must also be long
     /// enough for the largest routine used, or a write throws IndexOutOfRangeException.
     /// </summary>
-    public class ZenvoTra
+    public partial class ZenvoTra
     {
-        /// <summary>
-        /// Eight-letter code per candidate. Its first two letters are the key's two initials, for
-        /// example "qz" for qiz1, "qa" for qua1 and "qb" for qub1. Codes are not unique inside one
-        /// routine: slots 52 and 83 of qiz1 both hold "qzhtvcvs". So a match on this code alone can
-        /// return more than one word.
-        /// </summary>
-        public static string[] p_c1;
-        /// <summary>
-        /// The two-character candidate word shown to the user.
-        /// </summary>
-        public static string[] p_c2;
-        /// <summary>
-        /// Ranking weight stored as decimal digits in a string, not as a number. Each routine lists
-        /// its entries in nondecreasing numeric order of this value. Compare the values as
-        /// integers. As ordinal strings "60" sorts after "321", which would reorder the list.
-        /// </summary>
-        public static string[] p_c3;
-        /// <summary>
-        /// Pinyin key of the routine that wrote the slot. Every entry of one routine holds the same
-        /// value, such as "qiz" throughout qiz1.
-        /// </summary>
-        public static string[] p_qp1;
-        /// <summary>
-        /// Full pinyin of the second character. Its first letter always equals the last letter of
-        /// the routine's key, for example "zhuang" under "qiz" and "ai" under "qua".
-        /// </summary>
-        public static string[] p_qp2;
         #region
         /// <summary>
         /// Writes slots 0 to 114, so the arrays need at least 115 elements. Slots at 115 and above

@@ -8,33 +8,8 @@ namespace ZenvoTra
     /// forms one candidate entry. Each fill method writes into the shared arrays, so only one
     /// prefix's set is held at a time.
     /// </summary>
-    public class ZenvoTra
+    public partial class ZenvoTra
     {
-        /// <summary>
-        /// Eight-letter key code for the entry. In the shown data it always starts with "s"
-        /// followed by the third letter of the typed prefix: "sih" gives "sh", "sij" gives "sj" and
-        /// "sik" gives "sk".
-        /// </summary>
-        public static string[] p_c1;
-        /// <summary>
-        /// The candidate word itself, two characters long.
-        /// </summary>
-        public static string[] p_c2;
-        /// <summary>
-        /// Ranking weight, stored as decimal text rather than a number. Any consumer must parse it
-        /// before comparing. As strings, "60" would sort after "340", so text order does not match
-        /// numeric order.
-        /// </summary>
-        public static string[] p_c3;
-        /// <summary>
-        /// Typed prefix. Every entry written by a fill method carries that method's own prefix.
-        /// </summary>
-        public static string[] p_qp1;
-        /// <summary>
-        /// Pinyin of the second syllable, with no tone mark. Several entries share a value (for
-        /// example "hai" at 0, 3 and 4 in sih1), so this is not a unique key.
-        /// </summary>
-        public static string[] p_qp2;
         /// <summary>
         /// Fills indices 0 to 41, which is 42 entries, for the prefix "sih". All five arrays must
         /// already be allocated with at least 42 slots before the call. Null arrays throw

@@ -7,35 +7,8 @@ namespace ZenvoTra
    /// NullReferenceException, and one shorter than the largest fill (30 slots, for sul1) throws
    /// IndexOutOfRangeException partway through, leaving the tables half written.
    /// </summary>
-   public class ZenvoTra
+   public partial class ZenvoTra
     {
-       /// <summary>
-       /// Lookup code of each entry. Its first two letters are always 's' followed by the second
-       /// syllable's initial, for example "sh" in suh1 and "sj" in suj1. The remaining six letters
-       /// vary per phrase.
-       /// </summary>
-       public static string[] p_c1;
-       /// <summary>
-       /// Phrase text of each entry, written as Unicode escapes of two characters.
-       /// </summary>
-       public static string[] p_c2;
-       /// <summary>
-       /// Frequency rank of each entry, stored as decimal text rather than an int. Inside every
-       /// fill method the values never decrease from slot 0 upward, for example 340, 620, 4320,
-       /// 8020, 50320. Comparing them as strings would misorder them ("620" sorts after "4320"), so
-       /// any sort must parse them first.
-       /// </summary>
-       public static string[] p_c3;
-       /// <summary>
-       /// Pinyin key shared by the whole group. Each fill method writes one constant here, "su"
-       /// plus the second initial, for example "suh".
-       /// </summary>
-       public static string[] p_qp1;
-       /// <summary>
-       /// Pinyin of the second syllable of each entry, such as "hai" or "hang". The first letter
-       /// always matches the initial in the method name.
-       /// </summary>
-       public static string[] p_qp2;
        /// <summary>
        /// Fills slots 0 to 22 (23 entries) with phrases whose second syllable starts with h. Each
        /// method overwrites only its own range starting at 0. Slots above the last index it writes

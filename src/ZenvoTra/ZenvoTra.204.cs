@@ -10,34 +10,8 @@ namespace ZenvoTra
     /// short one throws IndexOutOfRangeException part-way through, leaving some entries written and
     /// others not.
     /// </summary>
-    public class ZenvoTra
+    public partial class ZenvoTra
     {
-        /// <summary>
-        /// Lookup code, always eight lowercase letters. The first letter is "t", and the second
-        /// matches the first letter of p_qp2 at the same index: "tmn..." pairs with "ma", and
-        /// "ta..." pairs with "an".
-        /// </summary>
-        public static string[] p_c1;
-        /// <summary>
-        /// The two-character word offered as a candidate.
-        /// </summary>
-        public static string[] p_c2;
-        /// <summary>
-        /// Weight kept as a decimal string. The values seen are 60, 340, 620, 4040, 4320, 321 and
-        /// 54020. Compare them as numbers, not as text: ordinal comparison puts "4320" before
-        /// "620".
-        /// </summary>
-        public static string[] p_c3;
-        /// <summary>
-        /// Group key: the first syllable plus the first letter of the second syllable. Every entry
-        /// filled by one method shares the same key, for example "tem" for 特马 and 特命.
-        /// </summary>
-        public static string[] p_qp1;
-        /// <summary>
-        /// Full pinyin of the second syllable. Several entries can share one value, such as "she"
-        /// for 特设, 特赦 and 特舍, so this is not a unique key.
-        /// </summary>
-        public static string[] p_qp2;
 
         /// <summary>
         /// Each fill method overwrites slots from index 0 upward and stops at its own count; this

@@ -7,18 +7,8 @@ namespace ZenvoTra
 	/// p_c1 its typing code, and p_qp1/p_qp2 the pinyin of the first and second syllable. Each fill
 	/// method below rewrites the slots of all five tables for one three-letter key.
 	/// </summary>
-	public class ZenvoTra
+	public partial class ZenvoTra
 	{
-        /// <summary>
-        /// None of the arrays is allocated here. Each one must already hold at least as many slots
-        /// as the largest fill method writes (61 for biz1), or a fill throws NullReferenceException
-        /// or IndexOutOfRangeException partway through.
-        /// </summary>
-        public static  string[] p_c1;
-        public static  string[] p_c2;
-        public static  string[] p_c3;
-        public static  string[] p_qp1;
-        public static  string[] p_qp2;
 
 		/// <summary>
 		/// Writes entries 0 to 60 for the key "biz". Slots past 60 are left untouched, so entries

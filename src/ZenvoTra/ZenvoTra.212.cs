@@ -5,36 +5,8 @@ namespace ZenvoTra
     /// into the same five static arrays, so only the group loaded last is present, and calling a
     /// second loader overwrites the first group's slots.
     /// </summary>
-    public class ZenvoTra
+    public partial class ZenvoTra
     {
-        /// <summary>
-        /// Eight-letter shape code. In every entry its first two letters match the first letters of
-        /// the two syllables (for example "wt" under "wot" and "wa" under "wua"). It is not unique:
-        /// 我指 and 我走 both use "wzstvbdr", and 我意 and 我愿 both use "wysyvsdv". A lookup by this field
-        /// alone can therefore return more than one phrase.
-        /// </summary>
-        static public string[] p_c1;
-        /// <summary>
-        /// The phrase itself. An entry is spread across the five arrays at the same index, so all
-        /// five must be written together to stay aligned.
-        /// </summary>
-        static public string[] p_c2;
-        /// <summary>
-        /// Ranking value stored as digit text ("22", "41", "321", "340", "620", "4021", "50320" and
-        /// so on). Its length varies, so text comparison and numeric comparison can order entries
-        /// differently.
-        /// </summary>
-        static public string[] p_c3;
-        /// <summary>
-        /// Initials group of the entry, for example "wot". Every entry written by one loader
-        /// carries the same value.
-        /// </summary>
-        static public string[] p_qp1;
-        /// <summary>
-        /// Pinyin of the second character only. It can be longer than the group's third letter
-        /// suggests: "zhan", "zhuang" and "zhe" sit under "woz" next to "zai".
-        /// </summary>
-        static public string[] p_qp2;
         /// <summary>
         /// Writes 18 entries at indices 0 to 0x11. All five arrays must already be allocated with
         /// at least 18 slots; otherwise a null array throws NullReferenceException and a short one

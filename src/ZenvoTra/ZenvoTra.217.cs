@@ -10,32 +10,8 @@ namespace ZenvoTra
     /// the arrays. They must be created elsewhere before wuk1 or wul1 runs, or the first assignment
     /// throws NullReferenceException.
     /// </summary>
-    public class ZenvoTra
+    public partial class ZenvoTra
     {
-        /// <summary>
-        ///输入法查找数组
-        /// </summary>
-        public static string[] p_c1;
-        /// <summary>
-        /// Candidate text. Every entry written here is a two-character word.
-        /// </summary>
-        public static string[] p_c2;
-        /// <summary>
-        /// Ranking weight stored as a string of digits, such as "60", "340" or "4320". Within each
-        /// method the entries are listed in ascending numeric order of this value. Comparing the
-        /// values as strings gives a different order: "60" sorts after "4320" as text but before it
-        /// as a number.
-        /// </summary>
-        public static string[] p_c3;
-        /// <summary>
-        /// Group key shared by every entry a method writes: "wuk" for wuk1 and "wul" for wul1.
-        /// </summary>
-        public static string[] p_qp1;
-        /// <summary>
-        /// Pinyin of the second character only, such as "ke" or "liang". The first syllable is
-        /// always the "wu" carried in p_qp1.
-        /// </summary>
-        public static string[] p_qp2;
 
 
         /// <summary>

@@ -6,35 +6,8 @@ namespace ZenvoTra
     /// slots of these shared arrays, so only the group loaded last is present, and slots past its
     /// last index keep whatever an earlier group left there.
     /// </summary>
-    public class ZenvoTra
+    public partial class ZenvoTra
     {
-        /// <summary>
-        /// Lookup code per entry, always eight lowercase letters in the data shown. Its first two
-        /// letters match the layered initials of the group, such as "wm" in wum1, and the same code
-        /// may occur twice: index 0x2a and index 0x3d both hold "wmkmebrx".
-        /// </summary>
-        public static string[] p_c1;
-        /// <summary>
-        /// Candidate word per entry, always two Chinese characters here. The same word never
-        /// repeats within one group, but a word can share its code with another.
-        /// </summary>
-        public static string[] p_c2;
-        /// <summary>
-        /// Ranking value per entry, kept as a decimal string rather than a number. Text order and
-        /// numeric order differ ("4320" sorts before "620" as text), so any ordering by rank has to
-        /// parse it first.
-        /// </summary>
-        public static string[] p_c3;
-        /// <summary>
-        /// Pinyin group key per entry. It is the same within one method ("wum", "wun" or "wup"), so
-        /// it names the group that filled the tables rather than telling entries apart.
-        /// </summary>
-        public static string[] p_qp1;
-        /// <summary>
-        /// Full pinyin of the second syllable, for example "mei" or "ming". Several entries share
-        /// one value, so it narrows a group's candidates without picking out a single word.
-        /// </summary>
-        public static string[] p_qp2;
 
         /// <summary>
         /// Fills indexes 0 through 0x3e, which is 63 entries for the "wum" group. The arrays must

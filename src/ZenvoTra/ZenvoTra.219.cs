@@ -12,33 +12,8 @@ namespace ZenvoTra
     /// method here writes all five arrays at each index it touches, so the arrays must be allocated
     /// with equal length before any fill method runs.
     /// </summary>
-    public class ZenvoTra
+    public partial class ZenvoTra
     {
-        /// <summary>
-        /// Letter code of the word, eight letters long. The first two letters are the initials of
-        /// its two syllables: 务请 (wu, qing) gives "wq…". Codes need not be unique: 吴祺 and 吴淇 both
-        /// carry "wqksegrb".
-        /// </summary>
-        public static string[] p_c1;
-        /// <summary>
-        /// The candidate word itself, two Chinese characters.
-        /// </summary>
-        public static string[] p_c2;
-        /// <summary>
-        /// Ranking weight held as text. Compare these values as numbers only after parsing them. As
-        /// strings, "4040" would sort before "60".
-        /// </summary>
-        public static string[] p_c3;
-        /// <summary>
-        /// Pinyin key for the group: the full first syllable plus the initial of the second, e.g.
-        /// "wu" + "q" gives "wuq". It is the same for every entry a method writes.
-        /// </summary>
-        public static string[] p_qp1;
-        /// <summary>
-        /// Full pinyin of the second syllable. Words with the same key are told apart by this
-        /// field, e.g. "qi", "qian" or "qiang" under "wuq".
-        /// </summary>
-        public static string[] p_qp2;
 
         #region 汉词1.5版 qwq1对应词库
         /// <summary>

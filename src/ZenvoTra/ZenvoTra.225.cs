@@ -7,38 +7,11 @@ namespace ZenvoTra
     /// already be allocated before xib1 or xic1 runs, or the first store throws
     /// NullReferenceException.
     /// </summary>
-    public class ZenvoTra
+    public partial class ZenvoTra
     {
         #region 变量定义
 
         #region 字符串数组
-        /// <summary>
-        /// Key code per entry. Every code shown is eight lowercase letters and begins with the same
-        /// two letters as the table's group, "xb" in xib1 and "xc" in xic1, so the first two
-        /// letters act as the group key within the code.
-        /// </summary>
-        public static string[] p_c1;//存储汉字编码文本
-        /// <summary>
-        /// Word per entry; each shown value is exactly two Chinese characters.
-        /// </summary>
-        public static string[] p_c2;//存储汉字文本
-        /// <summary>
-        /// Ranking per entry, kept as digit text rather than a number. Values used here are "321",
-        /// "340", "620", "4320", "50320" and "54020"; they have different lengths, so comparing
-        /// them as strings gives a different order than comparing them as numbers ("4320" sorts
-        /// before "620" as text but is larger as a number).
-        /// </summary>
-        public static string[] p_c3;//存储汉字优先级文本
-        /// <summary>
-        /// Lookup prefix per entry. Every row written by xib1 holds "xib" and every row written by
-        /// xic1 holds "xic", so the prefix is the same for all slots filled in one call.
-        /// </summary>
-        public static string[] p_qp1;//存储汉字全拼文本
-        /// <summary>
-        /// Second syllable's pinyin per entry, for example "bu", "bian", "chuang". Its first letter
-        /// always matches the last letter of the prefix in p_qp1.
-        /// </summary>
-        public static string[] p_qp2;//存储汉字双拼文本
         #endregion
 
         #endregion

@@ -9,33 +9,8 @@ namespace ZenvoTra
     /// array throws NullReferenceException, and a short array throws IndexOutOfRangeException
     /// partway through a fill.
     /// </summary>
-    public class ZenvoTra
+    public partial class ZenvoTra
     {
-        /// <summary>
-        /// Letter code for each row, always eight lowercase letters here. The first two are the
-        /// group's prefix: "xd" in xid1, "xe" in xie1 and "xf" in xif1.
-        /// </summary>
-        public static string[] p_c1;
-        /// <summary>
-        /// The two-character word offered to the user for each row.
-        /// </summary>
-        public static string[] p_c2;
-        /// <summary>
-        /// Priority rank kept as a string. Every method writes its rows in ascending numeric rank,
-        /// for example 321, 340, 620, 4320, 50320. As strings "4320" sorts before "620", so that
-        /// order holds only when ranks are compared as numbers.
-        /// </summary>
-        public static string[] p_c3;
-        /// <summary>
-        /// First pinyin syllable. It is the same for every row a method writes and matches the
-        /// method's name, for example "xid" for xid1.
-        /// </summary>
-        public static string[] p_qp1;
-        /// <summary>
-        /// Second pinyin syllable, such as "de", "dian" or "fu". Within each rank group, rows are
-        /// ordered alphabetically by this value.
-        /// </summary>
-        public static string[] p_qp2;
 
     
 

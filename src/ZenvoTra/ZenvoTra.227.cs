@@ -8,33 +8,8 @@ namespace ZenvoTra
     /// same index in each array describes one candidate word, so any edit must change all five
     /// together at that index.
     /// </summary>
-    public class ZenvoTra
+    public partial class ZenvoTra
     {
-        /// <summary>
-        /// Full shape code of the word. In every entry shown, its first two letters repeat the two
-        /// pinyin initials, for example "xg" for the xig group and "xh" for the xih group.
-        /// </summary>
-        public static string[] p_c1;
-        /// <summary>
-        /// The two-character word that is shown to the user as a candidate.
-        /// </summary>
-        public static string[] p_c2;
-        /// <summary>
-        /// Frequency rank kept as text, not as a number. Ordinal string comparison puts "4320"
-        /// before "620" and "600320" before "620", so any ordering or threshold on these values has
-        /// to parse them as integers first.
-        /// </summary>
-        public static string[] p_c3;
-        /// <summary>
-        /// Group key for the first syllable. It is the same for every entry written by one fill
-        /// method: "xig" in xig1 and "xih" in xih1.
-        /// </summary>
-        public static string[] p_qp1;
-        /// <summary>
-        /// Full pinyin of the second syllable. Several entries share one value, for example four
-        /// "gong" entries in xig1, so this does not identify a word on its own.
-        /// </summary>
-        public static string[] p_qp2;
 
         /// <summary>
         /// Fills the tables for the xig group. It writes indices 0 to 50, which is 51 entries, so

@@ -7,24 +7,14 @@ namespace ZenvoTra
     /// length of at least 80. Otherwise the first write past the end throws
     /// IndexOutOfRangeException.
     /// </summary>
-    public class ZenvoTra
+    public partial class ZenvoTra
     {
 
         #region 静态成员
-        /// <summary>拼音一字符串组(字母调换)</summary>
-        public static string[] p_c1;
 
-        /// <summary>简体中文字符串组</summary>
-        public static string[] p_c2;
 
-        /// <summary>词汇权值字符串组</summary>
-        public static string[] p_c3;
 
-        /// <summary>全拼字符串组</summary>
-        public static string[] p_qp1;
 
-        /// <summary>全拼字符串组2</summary>
-        public static string[] p_qp2;
         #endregion
 
 

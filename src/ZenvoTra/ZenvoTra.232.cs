@@ -8,34 +8,8 @@ namespace ZenvoTra
     /// arrays are parallel. The same index in each describes one word, so every fill routine must
     /// write all five at each index it uses.
     /// </summary>
-    public class ZenvoTra
+    public partial class ZenvoTra
     {
-        /// <summary>
-        /// Eight-letter lookup code per word. Its first two letters are always the two pinyin
-        /// initials, for example "xd" in the xud1 group. This array, like the other four, is never
-        /// allocated here, so it must be created before any fill routine runs.
-        /// </summary>
-        public static string[] p_c1;
-        /// <summary>
-        /// The word itself, always two Chinese characters.
-        /// </summary>
-        public static string[] p_c2;
-        /// <summary>
-        /// Rank stored as decimal text, not as a number. Within each routine, entries run in
-        /// ascending numeric order of this value. Comparing it as a string would give a different
-        /// order: "4320" sorts before "60" ordinally, but 4320 &gt; 60.
-        /// </summary>
-        public static string[] p_c3;
-        /// <summary>
-        /// Group tag, equal to the routine name without its trailing "1". It is the same for every
-        /// entry a routine writes.
-        /// </summary>
-        public static string[] p_qp1;
-        /// <summary>
-        /// Pinyin of the second syllable. Its first letter matches the third letter of the group
-        /// tag, for example "da" under "xud" and "er" under "xue".
-        /// </summary>
-        public static string[] p_qp2;
 
         /// <summary>
         /// Fills indices 0 to 35, so every array needs a length of at least 36. A shorter array

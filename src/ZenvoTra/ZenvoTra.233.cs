@@ -7,36 +7,9 @@ namespace ZenvoTra
     /// Holds the candidate tables for two-character words whose first syllable is "xu". Each fill
     /// method writes one group into the same five shared arrays, starting at index 0.
     /// </summary>
-    public class ZenvoTra
+    public partial class ZenvoTra
     {
 
-        /// <summary>
-        /// Candidate codes. Every code here is eight letters long. Its first letter is always "x",
-        /// and its second letter is the initial of the second syllable: j, k, l, m or n, matching
-        /// the method that writes it.
-        /// </summary>
-        public static String[] p_c1;
-        /// <summary>
-        /// Candidate words, each two Chinese characters. Index i in this array describes the same
-        /// entry as index i in p_c1, p_c3, p_qp1 and p_qp2, so the arrays must stay in step.
-        /// </summary>
-        public static String[] p_c2;
-        /// <summary>
-        /// Weights kept as text. Within each method they never decrease when read as numbers, for
-        /// example 340, 620, 4040, 4320, 600040. Compared as strings, "4040" would sort before
-        /// "620", so callers that rank by weight need to parse the value first.
-        /// </summary>
-        public static String[] p_c3;
-        /// <summary>
-        /// First pinyin syllable of each entry. The fill methods always set it to "xu" followed by
-        /// the method's letter ("xuj", "xuk", ...), not to the bare syllable "xu".
-        /// </summary>
-        public static String[] p_qp1;
-        /// <summary>
-        /// Second pinyin syllable of each entry, written in full, for example "jia" or "jing". Its
-        /// first letter always equals the second letter of the matching p_c1 code.
-        /// </summary>
-        public static String[] p_qp2;
         /// <summary>
         /// Fills indices 0 to 68 with the "xuj" group, so all five arrays must already exist with
         /// length at least 69. Otherwise a NullReferenceException or an IndexOutOfRangeException is

@@ -7,38 +7,8 @@ namespace ZenvoTra
     /// writes one initial combination into five shared parallel arrays. An entry is the set of
     /// values stored at the same index in all five arrays.
     /// </summary>
-    public class ZenvoTra
+    public partial class ZenvoTra
     {
-        /// <summary>
-        /// None of the five arrays is created in this class. The caller must allocate each one
-        /// before any fill method runs, or the first store throws NullReferenceException. Each
-        /// array needs at least as many slots as the largest fill method writes: 37 for yeg1, 35
-        /// for yeh1, 50 for yej1 and 19 for yek1. A shorter array throws IndexOutOfRangeException
-        /// partway through, leaving the earlier slots already overwritten.
-        /// </summary>
-        public static String[] p_c1;
-        /// <summary>
-        /// The candidate word itself, two Chinese characters.
-        /// </summary>
-        public static String[] p_c2;
-        /// <summary>
-        /// The ranking weight, stored as a decimal string. Within each method, entries are written
-        /// in non-decreasing numeric order of this value. In yek1, for example, the order runs 321,
-        /// 340, 620, 4040, 4320, 50320, 600320. Compared as text instead, "50320" and "600320"
-        /// would sort before "620". Any consumer that ranks by this field must parse it as a number
-        /// to keep this order.
-        /// </summary>
-        public static String[] p_c3;
-        /// <summary>
-        /// The eight-letter lookup code. Its first two letters are always the initials of the two
-        /// syllables, so "yg" leads every code in yeg1.
-        /// </summary>
-        public static String[] p_qp1;
-        /// <summary>
-        /// The first syllable's pinyin. It is the same for every entry of one method and matches
-        /// the method's prefix.
-        /// </summary>
-        public static String[] p_qp2;
         /// <summary>
         /// Fills indices 0 to 36 with the "y" + "g" candidates. Every fill method starts at index 0
         /// and writes a fixed count. Slots past that count keep whatever an earlier call stored.

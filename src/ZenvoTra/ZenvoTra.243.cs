@@ -9,33 +9,8 @@ namespace ZenvoTra
     /// candidate. Each fill routine writes all five arrays at the same index, so adding or removing
     /// a candidate means touching all five at that index.
     /// </summary>
-    public class ZenvoTra
+    public partial class ZenvoTra
     {
-        /// <summary>
-        /// Lookup code of each candidate. In every entry shown it is eight lowercase letters. The
-        /// first letter is always 'y', and the second is the third letter of the routine's key. For
-        /// example, the "yes" entries start "ys" and the "yet" entries start "yt".
-        /// </summary>
-        public static string[] p_c1;
-        /// <summary>
-        /// Candidate word itself. In every entry shown it is two Chinese characters.
-        /// </summary>
-        public static string[] p_c2;
-        /// <summary>
-        /// Frequency rank, stored as text rather than a number. A string comparison orders "4320"
-        /// before "620", so ranking by these values needs a numeric parse first.
-        /// </summary>
-        public static string[] p_c3;
-        /// <summary>
-        /// Three-letter key prefix the candidate was filled under. Within one routine it is always
-        /// the same as the routine's name without the trailing "1".
-        /// </summary>
-        public static string[] p_qp1;
-        /// <summary>
-        /// Pinyin of the second syllable. Its first letter always equals the third letter of the
-        /// key; for example, every "yes" entry has a syllable starting with 's'.
-        /// </summary>
-        public static string[] p_qp2;
 
         /// <summary>
         /// Fills the arrays with the 60 candidates for "yes", at indexes 0 through 59. None of the

@@ -9,28 +9,8 @@ namespace ZenvoTra
     /// fill method runs. A fill method writes into whatever arrays these fields hold. If one is
     /// still null, the first assignment to it throws a NullReferenceException.
     /// </summary>
-    public class ZenvoTra
+    public partial class ZenvoTra
     {
-        /// <summary>
-        /// 候选数组1-会反应在双词的选词。
-        /// </summary>
-        public static string[] p_c1;
-        /// <summary>
-        /// 候选数组2-是实际串的汉字组合
-        /// </summary>
-        public static string[] p_c2;
-        /// <summary>
-        /// 候选数组3-是频率，是转换成long类型后再用来排顺序的。
-        /// </summary>
-        public static string[] p_c3;
-        /// <summary>
-        /// 组合词1拼音。
-        /// </summary>
-        public static string[] p_qp1;
-        /// <summary>
-        /// 组合词2拼音。
-        /// </summary>
-        public static string[] p_qp2;
 
         /// <summary>
         /// Fills rows 0 to 159 for the first syllable "yid". Every array needs a length of at least

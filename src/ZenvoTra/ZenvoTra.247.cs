@@ -6,35 +6,8 @@ namespace ZenvoTra
     /// The five arrays are parallel tables: one index describes one word across all five, so an
     /// entry is only complete once all five slots at that index are written.
     /// </summary>
-    public class ZenvoTra
+    public partial class ZenvoTra
     {
-        /// <summary>
-        /// Lookup code per entry. In every entry of this method it is eight letters and starts with
-        /// "yf", the initials of the two syllables, so a prefix match on the typed letters finds
-        /// all of these words.
-        /// </summary>
-        public static string[] p_c1;
-        /// <summary>
-        /// The two-character word shown as the candidate.
-        /// </summary>
-        public static string[] p_c2;
-        /// <summary>
-        /// Ranking value kept as a string. Entries are written in groups of equal value that rise
-        /// as the index grows ("22", then "41", "60", "321", "340", "620", "4021", "4040", "4320",
-        /// "600320"), so the index order already follows the numeric value. Comparing these as
-        /// strings would put "60" after "4320", so any sort must parse them first.
-        /// </summary>
-        public static string[] p_c3;
-        /// <summary>
-        /// Pinyin of the first syllable; every entry here stores "yif", not "yi", so matching on
-        /// this column must use that exact text.
-        /// </summary>
-        public static string[] p_qp1;
-        /// <summary>
-        /// Pinyin of the second syllable, e.g. "fa", "fan", "fang", "fei", "fen", "feng", "fu".
-        /// Several words share one value, so this column alone does not single out an entry.
-        /// </summary>
-        public static string[] p_qp2;
 
         
         /// <summary>

@@ -5,34 +5,8 @@ namespace ZenvoTra {
     /// index must mean the same entry in every table, so any insert or removal has to shift all
     /// five arrays in step.
     /// </summary>
-    public class ZenvoTra {
-        /// <summary>
-        /// Shape code per entry. Every code here is eight letters long and starts with "yt", the
-        /// initials of the two syllables. The remaining six letters are never unique: entries 29
-        /// and 33 share "ythyhdhw", entries 27 and 94 share "yththrhy", and entries 96 and 97 share
-        /// "ytyyzdsw". A lookup keyed only on this code therefore gets several hits and must not
-        /// assume one.
-        /// </summary>
-        public static String[] p_c1;
-        /// <summary>
-        /// The candidate word itself, always two characters in the entries filled here.
-        /// </summary>
-        public static String[] p_c2;
-        /// <summary>
-        /// Ranking group, stored as a digit string rather than a number. The values used are 41,
-        /// 60, 321, 340, 620, 4021, 4040, 4320, 50021, 50040 and 50320. The fill below lists them
-        /// in that order, which is ascending by numeric value. Compared as text they sort
-        /// differently: "4021" comes before "41", and "50021" before "60". Any code that compares
-        /// these values must parse them first if it depends on the listed order.
-        /// </summary>
-        public static String[] p_c3;
+    public partial class ZenvoTra {
         //词首拼
-        public static String[] p_qp1;
-        /// <summary>
-        /// Second pinyin syllable of the word, in full. Several entries share one syllable, such as
-        /// "ti" at indexes 4 and 5, so it narrows the match but does not pick a single word.
-        /// </summary>
-        public static String[] p_qp2;
         //词首拼结束
         public static void yit1() {
             // This fill writes indexes 0 to 97 only. All five arrays must already be allocated

@@ -6,35 +6,9 @@ namespace ZenvoTra
     /// Static holder for five parallel string arrays that together form one word table; an entry is
     /// the set of values sharing one index across all five arrays.
     /// </summary>
-    public  class ZenvoTra
+    public  partial class ZenvoTra
     {
  
-        /// <summary>
-        /// Letter code per entry. Every code shown is eight lowercase letters and begins with "yx",
-        /// the first letters of the two pinyin syllables, so a lookup by initials can match on the
-        /// first two characters.
-        /// </summary>
-        public static string[] p_c1;
-        /// <summary>
-        /// The two-character word itself, the text the input method offers as a candidate.
-        /// </summary>
-        public static string[] p_c2;
-        /// <summary>
-        /// Rank value per entry, kept as a decimal string rather than a number. Comparing these as
-        /// strings orders them differently than comparing them as numbers: "60" sorts after "4021"
-        /// as text but is smaller as an integer.
-        /// </summary>
-        public static string[] p_c3;
-        /// <summary>
-        /// First pinyin syllable per entry. In this method it is always "yix", which holds the "yi"
-        /// of the first character followed by the initial of the second syllable.
-        /// </summary>
-        public static string[] p_qp1;
-        /// <summary>
-        /// Second pinyin syllable per entry, written in full without tone marks, such as "xiang" or
-        /// "xuan".
-        /// </summary>
-        public static string[] p_qp2;
         /// <summary>
         /// Writes entries 0 through 167 into all five arrays. None of the arrays is created here,
         /// so each must already hold at least 168 slots before this runs. If an array is still null

@@ -1,15 +1,5 @@
 using Gma.UserActivityMonitor;
 using System.Windows.Forms;
-using NCDll2;
-using NCDll1_pydy;
-using NCDll1_qp1;
-using NCDll1_qp2;
-using NCDll1_qp3;
-using NCDll1_sx;
-using NCDll1_sx2;
-using NCDll2_pydy;
-using NCDll2_qp2;
-using NCDll2_qp3;
 
 
 

@@ -7,33 +7,8 @@ namespace ZenvoTra
     /// describes one phrase across all five arrays, so any edit must touch all five at the same
     /// index.
     /// </summary>
-    public class ZenvoTra
+    public partial class ZenvoTra
     {
-        /// <summary>
-        /// Each code written here is eight lowercase letters. In bug1 every code starts with "bg",
-        /// and in buh1 every code starts with "bh".
-        /// </summary>
-        public static string[] p_c1;
-        /// <summary>
-        /// Holds the two-character phrase for each index.
-        /// </summary>
-        public static string[] p_c2;
-        /// <summary>
-        /// Holds a digit string per entry, such as "41", "321" or "620". Entries are written in
-        /// runs that share the same string, so inserting a phrase should keep it inside its run.
-        /// </summary>
-        public static string[] p_c3;
-        /// <summary>
-        /// Every entry written by one method gets the same value here: "bug" in bug1 and "buh" in
-        /// buh1.
-        /// </summary>
-        public static string[] p_qp1;
-        /// <summary>
-        /// Holds the syllable of the second character. Several entries can share one value (for
-        /// example "guan" at indices 6, 7 and 25 in bug1), so this field alone does not identify a
-        /// phrase.
-        /// </summary>
-        public static string[] p_qp2;
 
         /// <summary>
         /// Overwrites indices 0 through 45 of all five arrays, so each array must already be

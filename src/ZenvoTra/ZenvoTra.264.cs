@@ -8,17 +8,9 @@ namespace ZenvoTra
     /// Static holder for one slice of the candidate tables. Both loaders write into the same five
     /// shared arrays, so whichever ran last decides what those arrays hold.
     /// </summary>
-    public class ZenvoTra
+    public partial class ZenvoTra
     {
 
-        /// <summary>
-        /// Five parallel arrays that only make sense together: one index is one entry across all
-        /// five. p_c2 is the two-character word, p_c3 its rank, p_c1 its eight-letter lookup code,
-        /// p_qp1 the first syllable and p_qp2 the second. None of them are allocated here, so each
-        /// must be created by the caller before a loader runs. Otherwise the first write throws a
-        /// NullReferenceException.
-        /// </summary>
-        public static string[] p_c1; public static string[] p_c2; public static string[] p_c3; public static string[] p_qp1; public static string[] p_qp2;
         /// <summary>
         /// Loads the 68 entries for "yu" plus an f-syllable into indexes 0 to 67. Every array needs
         /// a length of at least 68, or the write to index 67 throws an IndexOutOfRangeException.

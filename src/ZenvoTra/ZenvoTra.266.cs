@@ -7,26 +7,8 @@ namespace ZenvoTra
     /// index i in each describes the same candidate, so entries must be written, reordered or
     /// removed in all five together.
     /// </summary>
-    public class ZenvoTra
+    public partial class ZenvoTra
     {
-        /// <summary>
-        /// Key code per candidate, always eight lowercase letters. Every code here starts with
-        /// "yl", which matches the first letters of the two pinyin syllables in p_qp1 and p_qp2.
-        /// </summary>
-        public static string[] p_c1;
-        public static string[] p_c2;
-        /// <summary>
-        /// Frequency rank held as a decimal string, not a number. The ranks run from "60" up to
-        /// "1200020", so any ordering by rank has to parse them first; compared as strings, "620"
-        /// would sort after "4040".
-        /// </summary>
-        public static string[] p_c3;
-        /// <summary>
-        /// Pinyin of the first syllable. In this table it is "yul" for every entry, not "yu", so a
-        /// lookup has to use that same spelling.
-        /// </summary>
-        public static string[] p_qp1;
-        public static string[] p_qp2;
         /// <summary>
         /// Fills indexes 0 to 135, so each array must already be allocated with at least 136 slots
         /// before this runs. A shorter array throws IndexOutOfRangeException partway through,

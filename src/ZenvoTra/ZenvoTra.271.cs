@@ -4,34 +4,8 @@ namespace ZenvoTra
     /// Holds five parallel tables. The same index in each table describes one candidate word, so
     /// the tables must always be written and read together at matching indexes.
     /// </summary>
-    public class ZenvoTra
+    public partial class ZenvoTra
     {
-        /// <summary>
-        /// Key code for each entry. Every code set here is eight lowercase letters and starts with
-        /// "yx", which matches the "yu" plus "x" syllable pair shared by this block.
-        /// </summary>
-        public static string[] p_c1;
-        /// <summary>
-        /// Candidate word for each entry. It is written as Unicode escapes holding exactly two
-        /// characters.
-        /// </summary>
-        public static string[] p_c2;
-        /// <summary>
-        /// Ranking weight for each entry, stored as a decimal digit string rather than a number.
-        /// Any code that compares these as text must parse them first: as text "60" sorts after
-        /// "321", but as numbers 60 is smaller.
-        /// </summary>
-        public static string[] p_c3;
-        /// <summary>
-        /// Pinyin of the first syllable. This block always writes "yux" here, even though the first
-        /// character is read "yu".
-        /// </summary>
-        public static string[] p_qp1;
-        /// <summary>
-        /// Pinyin of the second syllable, such as "xi", "xian" or "xiang". One syllable appears in
-        /// many entries, so it does not identify an entry on its own.
-        /// </summary>
-        public static string[] p_qp2;
         /// <summary>
         /// Writes entries 0 through 136 into the five tables. The method never allocates the
         /// tables. Each one must already exist with at least 137 slots before this is called, or it

@@ -1,17 +1,8 @@
 namespace ZenvoTra
 {
-    public class ZenvoTra
+    public partial class ZenvoTra
     {
 
-        /// <summary>
-        /// These five arrays are parallel: one index across all five is one phrase entry. p_c2
-        /// holds the two-character phrase and p_c3 its weight, kept as a string. p_c1 holds an
-        /// eight-letter code, and p_qp1 and p_qp2 hold the group key and the second syllable. They
-        /// are static and shared, so every fill method writes into the same storage. The caller
-        /// must allocate all five before calling any fill method; otherwise the first assignment
-        /// throws NullReferenceException.
-        /// </summary>
-        public static string[] p_c1, p_c2, p_c3, p_qp1, p_qp2;
 
         /// <summary>
         /// Fills the "yuz" group, writing indices 0 through 142, so each array needs a length of at

@@ -3,19 +3,8 @@ using System.Windows.Forms;
 
 namespace ZenvoTra
 {
-    public class ZenvoTra
+    public partial class ZenvoTra
     {
-        /// <summary>
-        /// The five arrays are parallel: one slot index describes one candidate in all five. They
-        /// are never allocated in this class, so each must be created before any loader runs. Each
-        /// must be at least as long as the largest index written; zas1 writes slots 0 to 19, so it
-        /// needs a length of 20 or more.
-        /// </summary>
-        public static string[] p_c1;
-        public static string[] p_c2;
-        public static string[] p_c3;
-        public static string[] p_qp1;
-        public static string[] p_qp2;
 
         /// <summary>
         /// Loaders write only slots 0 to n-1 and clear nothing. Slots past n keep whatever an

@@ -9,33 +9,8 @@ namespace ZenvoTra
     /// single entry. Every loader below writes into the same arrays, so only one group's entries
     /// are held at a time.
     /// </summary>
-    public class ZenvoTra
+    public partial class ZenvoTra
     {
-        /// <summary>
-        /// Lookup code for each entry: eight lowercase letters whose first two are z and the second
-        /// syllable's initial. For example, "zcbxsgzd" starts with zc for ze + chang.
-        /// </summary>
-        public static string[] p_c1;
-        /// <summary>
-        /// The two-character word shown to the user.
-        /// </summary>
-        public static string[] p_c2;
-        /// <summary>
-        /// Frequency rank as decimal text. Within each loader, entries are listed in non-decreasing
-        /// numeric rank, such as 41, 60, 340, 620, 4320. As text, "4320" sorts before "620", so the
-        /// listed order holds only when ranks are compared as numbers.
-        /// </summary>
-        public static string[] p_c3;
-        /// <summary>
-        /// First pinyin key: always "ze" plus the second syllable's initial, and the same for every
-        /// entry in one loader.
-        /// </summary>
-        public static string[] p_qp1;
-        /// <summary>
-        /// Second syllable in full. It always begins with the letter that ends p_qp1, so the entry
-        /// can be matched by that initial or by the whole syllable.
-        /// </summary>
-        public static string[] p_qp2;
         #region zec1
         /// <summary>
         /// Loads the ze + c entries into slots 0 to 9. The arrays must already exist with at least

@@ -1,31 +1,7 @@
 namespace ZenvoTra
 {
-    public class ZenvoTra
+    public partial class ZenvoTra
     {
-        /// <summary>
-        /// Letter code of each phrase. Within a group every code has eight letters and begins with
-        /// the group's two initials, such as "zj" for zij. Codes are not unique: some rows share
-        /// the same code.
-        /// </summary>
-        public static string[] p_c1;
-        /// <summary>
-        /// Phrase text, indexed in step with p_c1, p_c3, p_qp1 and p_qp2.
-        /// </summary>
-        public static string[] p_c2;
-        /// <summary>
-        /// Ranking value stored as decimal text, such as "340" or "600320". Comparing these as
-        /// strings would not follow numeric order, because "4320" sorts before "620".
-        /// </summary>
-        public static string[] p_c3;
-        /// <summary>
-        /// First-syllable pinyin. In every group it equals the group name, such as "zij".
-        /// </summary>
-        public static string[] p_qp1;
-        /// <summary>
-        /// Second-syllable pinyin. The same syllable repeats across many rows, such as "ji", so it
-        /// does not identify a row.
-        /// </summary>
-        public static string[] p_qp2;
 
         /// <summary>
         /// Writes one row at the same index across all five parallel arrays, so a phrase, its rank,

@@ -9,35 +9,9 @@ namespace ZenvoTra
     /// Static holder for one candidate group at a time. Each method below overwrites the five
     /// shared lists with a single initials group, so only the most recent call's rows are current.
     /// </summary>
-    public class ZenvoTra
+    public partial class ZenvoTra
     {
-        /// <summary>
-        /// Eight-letter key code per row, at the same index as its word. The first two letters are
-        /// the two initials, for example "zn" for 阻难. The "ang" rows start with "a" and then the
-        /// second initial, for example "ab" for 昂不.
-        /// </summary>
-        public static String[] p_c1;
-        /// <summary>
-        /// The two-character word shown as the candidate. Index i in every list describes this same
-        /// word.
-        /// </summary>
-        public static String[] p_c2;
-        /// <summary>
-        /// Frequency tier kept as text, not a number. Values seen are "41", "60", "321", "340",
-        /// "620", "4320" and "50320". Compare them as strings, or parse them first.
-        /// </summary>
-        public static String[] p_c3;
 
-        /// <summary>
-        /// Initials group shared by every row of one fill, such as "zun" or "angr". It equals the
-        /// method name without its trailing "1".
-        /// </summary>
-        public static String[] p_qp1;
-        /// <summary>
-        /// Pinyin of the second character. Several rows can share it: "zus" has five rows with
-        /// "shi".
-        /// </summary>
-        public static String[] p_qp2;
 
         //组组
         public static void zun1()

@@ -19,29 +19,9 @@ namespace ZenvoTra
     /// many entries it wrote. Slots past the group's last index keep whatever an earlier call left
     /// there, so the caller has to track the count itself.
     /// </summary>
-    public class ZenvoTra
+    public partial class ZenvoTra
     {
-        /// <summary>
-        /// 汉字及对应编码(保存代码)
-        /// </summary>
-        public static string[] p_c1;
-        /// <summary>
-        /// 汉字及对应编码(保存字)
-        /// </summary>
-        public static string[] p_c2;
-        /// <summary>
-        /// 词性01形（开头保存整型数据,0）1形9名）
-        /// </summary>
-        public static string[] p_c3;
 
-        /// <summary>
-        /// 首拼
-        /// </summary>
-        public static string[] p_qp1;
-        /// <summary>
-        /// 双拼
-        /// </summary>
-        public static string[] p_qp2;
 
         /// <summary>
         /// 1形状昂泰

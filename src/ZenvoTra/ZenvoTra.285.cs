@@ -5,33 +5,8 @@ using Microsoft.Win32;
 
 namespace ZenvoTra
 {
-    public class ZenvoTra
+    public partial class ZenvoTra
     {
-       /// <summary>
-       /// Each entry i spans all five arrays: p_c1[i] is the letter code, p_c2[i] the phrase,
-       /// p_c3[i] the weight as text, p_qp1[i] the first syllable plus the second's initial, and
-       /// p_qp2[i] the full second syllable. All five must be kept in step.
-       /// </summary>
-       public static string[] p_c1;// 一维编码
-       /// <summary>
-       /// Two-character phrase text, read by index together with the other arrays.
-       /// </summary>
-       public static string[] p_c2;
-       /// <summary>
-       /// Weights are stored as digit strings such as "340" or "600320", not as numbers. Any
-       /// ordering that compares them as text rather than numerically will rank "4320" ahead of
-       /// "620".
-       /// </summary>
-       public static string[] p_c3;// 权重
-       /// <summary>
-       /// Holds the first syllable joined with the initial of the second, for example "baim" for
-       /// bai + m.
-       /// </summary>
-       public static string[] p_qp1;
-       /// <summary>
-       /// Holds the full pinyin of the second syllable, for example "mang" or "ming".
-       /// </summary>
-       public static string[] p_qp2;
 
 /// <summary>
 /// Fills slots 0 to 36, so every array must already be allocated with a length of at least 37, or

@@ -5,7 +5,7 @@ namespace ZenvoTra
     /// where index i in every array describes the same word. p_c2 holds the word, p_c3 a priority
     /// string, p_c1 the letter code, p_qp1 the shared prefix and p_qp2 the second syllable.
     /// </summary>
-    public class ZenvoTra
+    public partial class ZenvoTra
     {
         /// <summary>
         /// Writes indices 0 through 36 (0x24), so every array must already hold at least 37
@@ -616,15 +616,5 @@ namespace ZenvoTra
             p_qp2[0x4a] = "yi";
         }
 
-        /// <summary>
-        /// p_c1, p_c2, p_c3, p_qp1 and p_qp2 are parallel arrays: a given index must be written in
-        /// all five at once, or one word's code, priority and syllables end up paired with another
-        /// word.
-        /// </summary>
-        public static string[] p_c1;
-        public static string[] p_c2;
-        public static string[] p_c3;
-        public static string[] p_qp1;
-        public static string[] p_qp2;
     }
 }

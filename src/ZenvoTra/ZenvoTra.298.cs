@@ -17,37 +17,8 @@ namespace ZenvoTra
     /// writes into whatever arrays the fields reference at the time, so a caller has to assign all
     /// five before calling, or the first store throws NullReferenceException.
     /// </summary>
-    public class ZenvoTra
+    public partial class ZenvoTra
     {
-        /// <summary>
-        /// Eight-letter typing code per candidate. Within each loader the first two letters are
-        /// always "b" followed by the first letter of the second syllable. For example, beic1 codes
-        /// all start with "bc" and beie1 codes all start with "be". The rest of the code is stored
-        /// as given and nothing here derives it.
-        /// </summary>
-        public static string[] p_c1;
-        /// <summary>
-        /// The two-character candidate word itself.
-        /// </summary>
-        public static string[] p_c2;
-        /// <summary>
-        /// Ranking weight, kept as a decimal string rather than a number. The loaders use values
-        /// such as "60", "321", "340", "620", "4320", "8020" and "50320". Anything that orders
-        /// candidates by weight has to parse these first. A plain string comparison would put "620"
-        /// after "4320" and "50320".
-        /// </summary>
-        public static string[] p_c3;
-        /// <summary>
-        /// Group key for the loader that filled the entry. It is "bei" plus the first letter of the
-        /// second syllable, the same for every entry of one loader: "beib", "beic", "beid" or
-        /// "beie".
-        /// </summary>
-        public static string[] p_qp1;
-        /// <summary>
-        /// Full syllable of the second character, such as "bao" or "chang". Entries that share one
-        /// syllable are different words, for example 北菜, 备菜 and 被踩 all under "cai".
-        /// </summary>
-        public static string[] p_qp2;
 
 
         /// <summary>

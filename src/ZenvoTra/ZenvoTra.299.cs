@@ -4,33 +4,8 @@ namespace ZenvoTra
     /// Holds one candidate table as five parallel arrays. Index i in every array describes the same
     /// entry, so all five must be written together and kept the same length.
     /// </summary>
-    public class ZenvoTra
+    public partial class ZenvoTra
     {
-        /// <summary>
-        /// Word text, two Chinese characters per entry.
-        /// </summary>
-        public static string[] p_c2;
-        /// <summary>
-        /// Ranking number kept as text. Within each fill method the values rise numerically, for
-        /// example 41, 321, 340, 620, 4040, 4320, 50320. Compared as strings, "4040" sorts before
-        /// "620", so this order holds only when the text is read as a number.
-        /// </summary>
-        public static string[] p_c3;
-        /// <summary>
-        /// Eight-letter code. The first two letters are always the initials of the two syllables,
-        /// for example "bf" for bei + fa. The codes are not unique: 北郊 and 北郡 in beij1 share
-        /// "bjpjvwps", so the word in p_c2 is needed to tell entries apart.
-        /// </summary>
-        public static string[] p_c1;
-        /// <summary>
-        /// Typed key: "bei" plus the initial of the second syllable. It is the same for every entry
-        /// a fill method writes, for example "beif" throughout beif1.
-        /// </summary>
-        public static string[] p_qp1;
-        /// <summary>
-        /// Full second syllable. Its first letter always matches the last letter of p_qp1.
-        /// </summary>
-        public static string[] p_qp2;
 
 
         /// <summary>

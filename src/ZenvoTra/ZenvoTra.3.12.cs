@@ -1,4 +1,3 @@
-using qp0;
 using System.Windows.Forms;
 namespace ZenvoTra
 {

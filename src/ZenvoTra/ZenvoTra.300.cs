@@ -10,38 +10,8 @@ namespace ZenvoTra
     /// arrays, so only one table is loaded at a time, and a later call overwrites the entries
     /// written by an earlier one.
     /// </summary>
-    public class ZenvoTra
+    public partial class ZenvoTra
     {
-        /// <summary>
-        /// The eight-letter lookup code of each entry. In every entry shown, its first two letters
-        /// are the initials of the two syllables: "b" for "bei" and then the first letter of the
-        /// second syllable, so "bkjdpjdh" for 贝可 (bei, ke). Keep that prefix in step with p_qp1 and
-        /// p_qp2 when adding entries, or the word will be filed under the wrong initials.
-        /// </summary>
-        public static string[] p_c1;
-        /// <summary>
-        /// The two-character word shown to the user for the entry at the same index.
-        /// </summary>
-        public static string[] p_c2;
-        /// <summary>
-        /// The ranking weight, stored as a decimal string. The values used here are 41, 60, 321,
-        /// 340, 620, 4040, 4320, 50040 and 50320. Each loader lists its entries in non-decreasing
-        /// numeric order of this weight. As strings they do not sort that way: "4040" sorts before
-        /// "620". Any code that orders or compares these values must parse them as numbers first.
-        /// </summary>
-        public static string[] p_c3;
-        /// <summary>
-        /// The first syllable plus the first letter of the second syllable, such as "beik" for bei
-        /// + ke. Every entry a loader writes carries the same value here. That value matches the
-        /// loader's name without its trailing "1".
-        /// </summary>
-        public static string[] p_qp1;
-        /// <summary>
-        /// The full pinyin of the second syllable, written without tone marks. For example, both 被看
-        /// and 北坎 use "kan". This field is the only one that tells apart entries whose lookup codes
-        /// start alike.
-        /// </summary>
-        public static string[] p_qp2;
         /// <summary>
         /// Fills slots 0 to 34 with the 35 "bei" + k… words, so each array needs a length of at
         /// least 35. Slots from 35 upward are not touched here. They keep whatever an earlier

@@ -12,38 +12,10 @@ namespace ZenvoTra
     /// p_c2[i], p_c3[i], p_c1[i], p_qp1[i] and p_qp2[i] together. Each fill method below rewrites
     /// the same shared arrays, so only one group is present at a time.
     /// </summary>
-    public class ZenvoTra
+    public partial class ZenvoTra
     {
 
 
-        /// <summary>
-        /// Lookup code of the entry. Every code shown is eight lowercase letters, and its first two
-        /// letters are the same within one fill method: "by" in beiy1, "bz" in beiz1, "ba" in
-        /// bena1, "bb" in benb1. Codes are not unique (beiz1 entries 57 and 58 share "bzpsvyph"),
-        /// so a lookup by code can match more than one word.
-        /// </summary>
-        static public string[] p_c1;
-        /// <summary>
-        /// The two-character word itself.
-        /// </summary>
-        static public string[] p_c2;
-        /// <summary>
-        /// Weights are kept as strings, so a plain string comparison orders them differently from
-        /// their numeric value. For example, "4320" sorts before "620" as text but is larger as a
-        /// number, so parse them before comparing.
-        /// </summary>
-        static public string[] p_c3; //词频
-        /// <summary>
-        /// Pinyin of the first syllable, with the first letter of the second syllable appended. It
-        /// is the same for every entry of one method and matches the method name without its
-        /// trailing "1", for example "beiy".
-        /// </summary>
-        static public string[] p_qp1;  //全拼
-        /// <summary>
-        /// Full pinyin of the second syllable. Its first letter always matches the last letter of
-        /// p_qp1 in the shown entries, for example "beiy" with "yi" or "yong".
-        /// </summary>
-        static public string[] p_qp2;  //全拼
 
         /// <summary>
         /// Fills indices 0 to 53 for the "beiy" group. All five arrays must already be allocated

@@ -1,4 +1,3 @@
-using NCProcess;
 using System.Windows.Forms;
 
 namespace ZenvoTra

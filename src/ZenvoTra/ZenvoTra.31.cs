@@ -5,29 +5,8 @@ namespace ZenvoTra
     /// Holds parallel word-table arrays that are filled per code prefix. One index across all five
     /// arrays is one entry, so every array must be written at the same index.
     /// </summary>
-    public class ZenvoTra
+    public partial class ZenvoTra
     {
-        /// <summary>
-        /// Layered letter code of each entry. In this method every value is 8 letters and starts
-        /// with "by". Some codes repeat: "bycyssdv" is used at indexes 4, 38 and 89, and "bycysddw"
-        /// at 37 and 40. A lookup by this code can therefore match more than one word.
-        /// </summary>
-        public static string[] p_c1;
-        /// <summary>
-        /// The two-character word that is typed out for the entry.
-        /// </summary>
-        public static string[] p_c2;
-        /// <summary>
-        /// Rank code of the entry, kept as a string. The method writes the entries grouped by this
-        /// value in the order "22", "41", "321", "340", "620", "4021", "4320", "50021". Each group
-        /// occupies one run of indexes.
-        /// </summary>
-        public static string[] p_c3;
-        /// <summary>
-        /// Code of the first syllable. It is "buy" for every entry this method writes.
-        /// </summary>
-        public static string[] p_qp1;
-        public static string[] p_qp2; //拼音
         /// <summary>
         /// Fills indexes 0 through 89 of all five arrays for the "buy" prefix. The arrays are not
         /// created here. They must already exist with at least 90 slots before this runs. Otherwise

@@ -1,4 +1,3 @@
-using MessageBoxDLL;
 using System.Windows.Forms;
 using Gma.UserActivityMonitor;
 using System.Resources;

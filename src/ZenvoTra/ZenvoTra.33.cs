@@ -11,35 +11,8 @@ namespace ZenvoTra
     /// array that is too short throws IndexOutOfRangeException partway through, leaving the earlier
     /// slots already overwritten.
     /// </summary>
-    public class ZenvoTra
+    public partial class ZenvoTra
     {
-        /// <summary>
-        /// Lookup code, always eight lowercase letters in the shown data. Its first letter is the
-        /// initial of the first syllable and its second letter is the initial of the second
-        /// syllable (p_qp2). For example, "cxrhbsdd" goes with "xia" and "caleddrk" with "a". Keep
-        /// this when adding entries, so the first two letters match the two typed initials.
-        /// </summary>
-        public static string[] p_c1;
-        /// <summary>
-        /// The two-character candidate word shown to the user.
-        /// </summary>
-        public static string[] p_c2;
-        /// <summary>
-        /// Weight kept as a decimal string, not a number. Text order and numeric order differ here:
-        /// "4320" sorts before "620" as text. Any comparison therefore has to parse the value
-        /// first. Values seen range from "41" to "600320".
-        /// </summary>
-        public static string[] p_c3;
-        /// <summary>
-        /// Key of the first syllable group. It is the same for every entry a loader writes and
-        /// equals that loader's name without the trailing "1", for example "cex" for cex1.
-        /// </summary>
-        public static string[] p_qp1;
-        /// <summary>
-        /// Full pinyin of the second syllable. Its first letter matches the second letter of the
-        /// p_c1 code at the same index.
-        /// </summary>
-        public static string[] p_qp2;
         /// <summary>
         /// Loads the "cex" group into indices 0..10, which is 11 entries. Entries are listed in
         /// ascending numeric weight (340 before 620). Slots from index 11 upward are not touched,

@@ -12,36 +12,8 @@ namespace ZenvoTra
     /// upward and never clears past its last index, so stale entries from an earlier, longer fill
     /// remain in higher slots.
     /// </summary>
-    public class ZenvoTra
+    public partial class ZenvoTra
     {
-        /// <summary>
-        /// Letter code per entry, always eight lowercase letters in the shown data. Its first two
-        /// letters are always the initial of each syllable, e.g. "cxjcnerz" begins with c for cuo
-        /// and x for xing.
-        /// </summary>
-        public static string[] p_c1;
-        /// <summary>
-        /// The two-character word for each slot. It is paired with p_c1, p_c3, p_qp1 and p_qp2 at
-        /// the same index, so all five must be written together.
-        /// </summary>
-        public static string[] p_c2;
-        /// <summary>
-        /// Frequency or rank value stored as a decimal string, not as a number. The shown values
-        /// are "41", "60", "321", "340", "620", "4320", "50040", "50320" and "600320". Within each
-        /// filler the entries are grouped so values from one tier sit together.
-        /// </summary>
-        public static string[] p_c3;
-        /// <summary>
-        /// Pinyin key for the group. It is always the first syllable plus the initial of the second
-        /// syllable, e.g. "cuox" for cuo + xing. Every entry written by one filler has the same
-        /// value here.
-        /// </summary>
-        public static string[] p_qp1;
-        /// <summary>
-        /// Full pinyin of the second syllable without tone, e.g. "xing". Together with p_qp1 it
-        /// lets a typed prefix such as "cuox" be extended to a whole syllable.
-        /// </summary>
-        public static string[] p_qp2;
 
         /// <summary>
         /// Fills slots 0 to 7 for key "cuox". The arrays must hold at least 8 elements, or an

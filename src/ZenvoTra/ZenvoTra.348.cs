@@ -5,34 +5,8 @@ namespace ZenvoTra
     /// candidate, so each fill method writes all five arrays at one index in the same statement
     /// group.
     /// </summary>
-    public class ZenvoTra
+    public partial class ZenvoTra
     {
-        /// <summary>
-        /// Eight-letter code per candidate. Its first two letters always equal the typed prefix's
-        /// initials: "dg" for duog, "dh" for duoh, "dj" for duoj. Entries are not unique, so
-        /// lookups must tolerate several words sharing one code.
-        /// </summary>
-        public static string[] p_c1;
-        /// <summary>
-        /// The two-character word offered to the user.
-        /// </summary>
-        public static string[] p_c2;
-        /// <summary>
-        /// Ranking weight, held as a decimal string. Entries run in ascending numeric order.
-        /// Sorting these as strings would misorder them: "340" compares below "41" as text,
-        /// although 340 &gt; 41 as numbers. Parse before comparing.
-        /// </summary>
-        public static string[] p_c3;
-        /// <summary>
-        /// The typed syllable prefix the group belongs to. It is the same for every entry a method
-        /// writes, e.g. "duog" throughout duog1.
-        /// </summary>
-        public static string[] p_qp1;
-        /// <summary>
-        /// Full pinyin of the second character. Several entries may share one value, e.g. "gong"
-        /// appears three times in duog1.
-        /// </summary>
-        public static string[] p_qp2;
 
         /// <summary>
         /// Fills the tables for prefix "duog" with 35 entries, indices 0 through 34. All five

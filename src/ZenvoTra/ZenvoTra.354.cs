@@ -13,15 +13,8 @@ namespace ZenvoTra
     /// largest group, or the first assignment throws. fans1 writes indices up to 71, so each array
     /// needs at least 72 slots.
     /// </summary>
-    public class ZenvoTra
+    public partial class ZenvoTra
     {
-        /// <summary>
-        /// Every group method overwrites slots from 0 upward and leaves the higher slots untouched.
-        /// After a short group such as fanr1 (20 entries) runs after fans1 (72 entries), slots 20
-        /// to 71 still hold fans1 data. A reader must therefore know how many entries the current
-        /// group has instead of scanning the whole array.
-        /// </summary>
-        public static string[] p_c1, p_c2, p_c3, p_qp1, p_qp2;
 
         /// <summary>
         /// Fills 21 entries, indices 0 to 20, whose code starts with "fq" and whose p_qp1 is

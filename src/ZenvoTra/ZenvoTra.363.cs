@@ -1,18 +1,7 @@
 namespace ZenvoTra
 {
-    public class ZenvoTra
+    public partial class ZenvoTra
     {
-        /// <summary>
-        /// The five arrays are parallel: the word, lookup code, rank code and both pinyin syllables
-        /// of one candidate share the same index. They are never allocated here, so each must
-        /// already hold enough slots before any fill method runs. Otherwise the first write past
-        /// the end throws IndexOutOfRangeException.
-        /// </summary>
-        public static string[] p_c1;
-        public static string[] p_c2;
-        public static string[] p_c3;
-        public static string[] p_qp1;
-        public static string[] p_qp2;
 
         /// <summary>
         /// Fills indices 0 to 17 for words whose first syllable is gai and whose second starts with

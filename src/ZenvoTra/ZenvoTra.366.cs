@@ -9,40 +9,8 @@ namespace ZenvoTra
     /// IndexOutOfRangeException partway through. Because the fields are static and shared, two
     /// loaders running at the same time would interleave their writes into one table.
     /// </summary>
-    public class ZenvoTra
+    public partial class ZenvoTra
     {
-        /// <summary>
-        /// Per-word code of eight lowercase letters. In every entry shown, the first two letters
-        /// are the initials of the two syllables, such as "gk" for gan + k. The first letter is
-        /// always 'g', and the second letter matches the last letter of p_qp1. The remaining six
-        /// letters vary per word and are kept verbatim.
-        /// </summary>
-        public static string[] p_c1;
-        /// <summary>
-        /// The two-character word itself, which is the text offered as a candidate. Nothing
-        /// prevents the same word from appearing in two groups, and each group method only writes
-        /// the words for its own key.
-        /// </summary>
-        public static string[] p_c2;
-        /// <summary>
-        /// Frequency rank of the word, stored as a decimal string rather than a number. Within each
-        /// group the entries are written in ascending numeric order, for example 41, 321, 340, 620,
-        /// 4320, 8020, 50040. String order would differ ("60" sorts after "340"), so any comparison
-        /// or re-sort must parse the value as a number first.
-        /// </summary>
-        public static string[] p_c3;
-        /// <summary>
-        /// Group key shared by every entry a loader writes. It is always the loader's own name
-        /// without the trailing "1", for example "gank" from gank1. It is also "gan" followed by
-        /// the second letter of p_c1.
-        /// </summary>
-        public static string[] p_qp1;
-        /// <summary>
-        /// Second syllable of the word in plain pinyin without tone marks. It may be longer than
-        /// one letter ("shuang") and is not unique within a group, since several words can share it
-        /// ("ke", "shi").
-        /// </summary>
-        public static string[] p_qp2;
 
         /// <summary>
         /// Loads the "gank" group into slots 0 through 0x11, which is 18 entries. Slots from 18

@@ -1,19 +1,7 @@
 namespace ZenvoTra
 {
-    public class ZenvoTra
+    public partial class ZenvoTra
     {
-        /// <summary>
-        /// These five arrays are parallel: index i in each describes the same word. They are never
-        /// allocated here, so the caller must create all five before any fill routine runs.
-        /// Otherwise the first store throws NullReferenceException. Each array needs room for the
-        /// largest routine used, which is 61 entries for gaoz1.
-        /// </summary>
-        public static string[]
-        p_c1,        //字全码
-        p_c2,        //字词
-        p_c3,        //词频
-        p_qp1,       //前面一个字全拼
-        p_qp2;       //拼音 汉字后面的字
 
         //高y
         public static void gaoy1()

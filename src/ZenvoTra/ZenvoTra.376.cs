@@ -13,33 +13,8 @@ namespace ZenvoTra
     /// array describes the same word, so an entry must always be written to all five arrays at the
     /// same index.
     /// </summary>
-    public class ZenvoTra
+    public partial class ZenvoTra
     {
-        /// <summary>
-        /// Lookup code per word: eight letters that always begin with "g" plus the initial of the
-        /// second syllable. In guae1 every code starts with "ge", in guaf1 with "gf", and so on.
-        /// </summary>
-        public static string[] p_c1;
-        /// <summary>
-        /// The two-character candidate word itself. It is the value the other four arrays describe.
-        /// </summary>
-        public static string[] p_c2;
-        /// <summary>
-        /// Ranking value stored as a decimal string. Within each routine the rows run in
-        /// non-decreasing numeric order, for example 321, 340, 620, 4320, 100020. Compared as text,
-        /// "100020" would sort before "321", so any ordering has to parse these as numbers.
-        /// </summary>
-        public static string[] p_c3;
-        /// <summary>
-        /// Pinyin of the first syllable plus the initial letter of the second, such as "guae" or
-        /// "guaj". It is identical for every row a routine writes.
-        /// </summary>
-        public static string[] p_qp1;
-        /// <summary>
-        /// Full pinyin of the second syllable. Several rows can share a value; in guap1, "pian"
-        /// appears three times.
-        /// </summary>
-        public static string[] p_qp2;
         /// <summary>
         /// None of the routines allocates the arrays. The caller must create all five before
         /// calling, each with a length of at least the largest row count used. guaj1 writes index

@@ -6,34 +6,8 @@ namespace ZenvoTra
     /// shared parallel arrays. The same index across p_c1, p_c2, p_c3, p_qp1 and p_qp2 describes
     /// one candidate, so all five slots of an entry must be written together.
     /// </summary>
-    public class ZenvoTra
+    public partial class ZenvoTra
     {
-        /// <summary>
-        /// Lookup code per entry: eight lowercase letters. The first letter is always "g", and the
-        /// second is the first letter of the second syllable, which matches the prefix's fourth
-        /// letter, as in "gssslhyh" for 滚上 under "guns".
-        /// </summary>
-        public static string[] p_c1;
-        /// <summary>
-        /// The two-character word shown as the candidate.
-        /// </summary>
-        public static string[] p_c2;
-        /// <summary>
-        /// Ranking weight stored as a decimal string rather than a number. Values seen here include
-        /// "41", "60", "321", "340", "620", "4040", "4320", "50320" and "600320", so any comparison
-        /// must parse them, not compare the strings.
-        /// </summary>
-        public static string[] p_c3;
-        /// <summary>
-        /// Four-letter prefix: the full first syllable plus the initial of the second. For example,
-        /// "guo" plus "b" gives "guob". Every entry written by one routine carries the same value.
-        /// </summary>
-        public static string[] p_qp1;
-        /// <summary>
-        /// Full pinyin of the second syllable, which always starts with the prefix's last letter.
-        /// For example, "shang" under "guns" and "a" under "guoa".
-        /// </summary>
-        public static string[] p_qp2;
 
         /// <summary>
         /// Fills slots 0 to 11 for prefix "guns". Slots from 12 upward keep whatever an earlier

@@ -6,35 +6,8 @@ namespace ZenvoTra
     /// together for the same index. No method here allocates them; the caller must create all five
     /// arrays first, or the first assignment throws a NullReferenceException.
     /// </summary>
-    public class ZenvoTra
+    public partial class ZenvoTra
     {
-        /// <summary>
-        /// The code for each word. Its first two letters always equal the letters the calling
-        /// method is named after: guod1 writes codes starting with "gd", guof1 with "gf", guoh1
-        /// with "gh". That shared prefix is what groups a method's entries together.
-        /// </summary>
-        public static string[] p_c1;
-        /// <summary>
-        /// The two-character word shown to the user.
-        /// </summary>
-        public static string[] p_c2;
-        /// <summary>
-        /// The rank is stored as text, not a number. Within each method the entries are written in
-        /// order of ascending numeric rank, for example 41, then 60, then 340, then 620 in guod1.
-        /// Because "4040" sorts before "60" as a string, any comparison of these values must parse
-        /// them as numbers.
-        /// </summary>
-        public static string[] p_c3;//词频
-        /// <summary>
-        /// Always the same syllable-plus-initial key for every entry a given method writes, for
-        /// example "guod" in guod1.
-        /// </summary>
-        public static string[] p_qp1;//前拼
-        /// <summary>
-        /// The full second syllable, for example "dao" for 过道. Several words can share one, such as
-        /// the four "du" words in guod1.
-        /// </summary>
-        public static string[] p_qp2;//后拼
 
         #region 简赋值函数
         /// <summary>

@@ -7,34 +7,8 @@ namespace ZenvoTra
     /// Index i in every array describes the same phrase. The arrays are shared, so each fill method
     /// overwrites whatever the previous call left in the slots it writes.
     /// </summary>
-    public class ZenvoTra
+    public partial class ZenvoTra
     {
-        /// <summary>
-        /// Key code for each phrase. Every code shown is eight letters long. The first two letters
-        /// are the initials of the two syllables (for example "gt" for guo + t…). The rest is kept
-        /// exactly as written.
-        /// </summary>
-        public static string[] p_c1;
-        /// <summary>
-        /// Phrase text. The lookup code shows this string as the candidate.
-        /// </summary>
-        public static string[] p_c2;
-        /// <summary>
-        /// Ranking weight, stored as a decimal string rather than a number. Values such as "41",
-        /// "340" and "4040" only order correctly when parsed as integers. Compared as strings,
-        /// "340" would sort before "41".
-        /// </summary>
-        public static string[] p_c3;
-        /// <summary>
-        /// The syllable prefix the phrase was filed under. It is "guo" plus the first letter of the
-        /// second syllable, not the full first syllable.
-        /// </summary>
-        public static string[] p_qp1;
-        /// <summary>
-        /// Full pinyin of the second syllable. Together with p_qp1 it distinguishes phrases that
-        /// share a prefix, such as "guot" + "ta" and "guot" + "tian".
-        /// </summary>
-        public static string[] p_qp2;
         /// <summary>
         /// Fills slots 0 to 25 with the "guot" phrases. All five arrays must already be allocated
         /// with at least 26 elements. A null array throws NullReferenceException, and a shorter one

@@ -1,31 +1,8 @@
  
 namespace ZenvoTra
 {
-    public class ZenvoTra
+    public partial class ZenvoTra
     {
-        /// <summary>
-        /// The key code has eight letters. The first two are the initials of the two syllables
-        /// ("dl" in dal1, "dm" in dam1). Letters 3, 5 and 7 come from the first character and
-        /// letters 4, 6 and 8 from the second. For example, 大了 is "dlhzpznz" and 打了 is "dltzhzzz":
-        /// 大 gives h,p,n, 打 gives t,h,z, and 了 gives z,z,z in both.
-        /// </summary>
-        public static string[] p_c1;      //编码
-        public static string[] p_c2;      //汉字
-        /// <summary>
-        /// Weights are kept as text. They rise only when read as numbers; as text "4040" sorts
-        /// before "41", so parse them before comparing or sorting.
-        /// </summary>
-        public static string[] p_c3;      //选重时的权值
-        /// <summary>
-        /// Always the first syllable with the second syllable's initial attached, e.g. "dal" or
-        /// "dam", not the first syllable on its own.
-        /// </summary>
-        public static string[] p_qp1;  //拼音
-        /// <summary>
-        /// The second syllable is written without a tone mark and with u for ü, so 绿, 律 and 吕 are
-        /// all "lu" and 略 is "lue".
-        /// </summary>
-        public static string[] p_qp2;  //拼音
         #region byMe
         
         /// <summary>

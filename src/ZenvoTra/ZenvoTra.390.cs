@@ -12,30 +12,8 @@ namespace ZenvoTra
     /// first. A null array throws NullReferenceException, and a short one throws
     /// IndexOutOfRangeException partway through, leaving the arrays half-filled.
     /// </summary>
-    public class ZenvoTra
+    public partial class ZenvoTra
     {
-        /// <summary>
-        /// Every hint string here is eight letters. Its first two letters are the initials of the
-        /// two syllables, such as "hs" for hans, "ht" for hant and "hw" for hanw.
-        /// </summary>
-        public static string[] p_c1;//每个词的句中提示串
-        public static string[] p_c2;//每个词串（中文）
-        /// <summary>
-        /// Ranks are kept as text, so callers must parse them before comparing. As text, "4320"
-        /// sorts before "620" and "50040" before "620", which would reverse the order the tables
-        /// list.
-        /// </summary>
-        public static string[] p_c3;//词出现频度
-        /// <summary>
-        /// This is the typed prefix shared by every entry one routine writes, such as "hans" for
-        /// all of hans1.
-        /// </summary>
-        public static string[] p_qp1;//每个字的拼音                        
-        /// <summary>
-        /// The second syllable always starts with the last letter of the prefix. For example,
-        /// prefix "hans" pairs with "shang", "si", "shui" and so on.
-        /// </summary>
-        public static string[] p_qp2;//拼音串（汉字对应的拼音）
         /// <summary>
         /// Writes indices 0 through 73, so each array needs length 74 or more. Only those slots are
         /// written, and any slot from 74 up keeps what an earlier fill left there.

@@ -8,33 +8,8 @@ namespace ZenvoTra
 	/// value p_c3[i], its lookup code p_c1[i], its prefix syllable p_qp1[i] and its second syllable
 	/// p_qp2[i]. Any edit must keep all five arrays in step at the same index.
 	/// </summary>
-	public class ZenvoTra
+	public partial class ZenvoTra
 	{
-        /// <summary>
-        /// Lookup code for each entry. Every code shown has 8 letters. The first letter is the
-        /// first letter of the prefix syllable and the second is the first letter of the second
-        /// syllable, so "hanx"+"xiang" gives "hx…" and "haoa"+"a" gives "ha…".
-        /// </summary>
-        public static string[] p_c1;
-        /// <summary>
-        /// The two-character word shown as the candidate.
-        /// </summary>
-        public static string[] p_c2;
-        /// <summary>
-        /// Ranking value, stored as a decimal string. Within each routine the entries are ascending
-        /// by numeric value, e.g. 340, 620, 4320, 50040, 600320. Compared as text, "4320" would
-        /// sort before "620", so any code that orders entries must parse the value first.
-        /// </summary>
-        public static string[] p_c3;
-        /// <summary>
-        /// Prefix syllable. It is the same for every entry one routine writes, and equals the
-        /// routine name without its trailing "1".
-        /// </summary>
-        public static string[] p_qp1;
-        /// <summary>
-        /// Second syllable of the word. It decides the second letter of the lookup code.
-        /// </summary>
-        public static string[] p_qp2;
 
         /// <summary>
         /// Fills slots 0 to 47 for the prefix "hanx". All five arrays must already be allocated

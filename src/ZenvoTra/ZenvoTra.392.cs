@@ -8,37 +8,8 @@ using System.Windows.Forms;
     /// Static holder for five parallel tables; row i of p_c1, p_c2, p_c3, p_qp1 and p_qp2 together
     /// describe one two-character word, so all five must always be written at the same index.
     /// </summary>
-    public class ZenvoTra
+    public partial class ZenvoTra
    {
-    /// <summary>
-    /// Eight-letter code per word. Its first two letters are always the initials of the two
-    /// syllables, such as "hb" for haob rows, followed by six more letters. Nothing here allocates
-    /// this array; callers must create it before any fill method runs.
-    /// </summary>
-    public static string[] p_c1;
-    /// <summary>
-    /// The two characters of the word, used as the candidate text. Like the other tables, it must
-    /// be allocated by the caller.
-    /// </summary>
-    public static string[] p_c2;
-    /// <summary>
-    /// Ranking value kept as a string of digits. Within each fill method, rows are listed in
-    /// ascending numeric order of this value: "22", "41", "321", "340", "620", then longer values
-    /// such as "4320". Because it is a string, an ordinal comparison would not give that order
-    /// ("4320" sorts before "620" as text), so any code that ranks by it must parse it first.
-    /// </summary>
-    public static string[] p_c3;
-     /// <summary>
-     /// First-syllable group key: "hao" plus the second syllable's initial. It is the same for
-     /// every row a fill method writes, even when the first character differs (好, 毫, 号, 豪 all give
-     /// "haob").
-     /// </summary>
-     public static string[] p_qp1;
-    /// <summary>
-    /// Full spelling of the second syllable. It always starts with the letter that ends p_qp1.
-    /// Several rows may share one spelling, as with "bing" at rows 5, 6 and 20 of haob1.
-    /// </summary>
-    public static string[] p_qp2;
  
         /// <summary>
         /// Fills rows 0 to 29 for group "haob", so each array needs length of at least 30. Every

@@ -9,36 +9,8 @@ namespace ZenvoTra
     /// haoX1 method fills index 0 upward in all five arrays together, so the same index in every
     /// array describes one candidate phrase.
     /// </summary>
-    public class ZenvoTra
+    public partial class ZenvoTra
     {
-        /// <summary>
-        /// Shape code of the phrase. In every entry shown, its first two letters are "h" plus the
-        /// fourth letter of p_qp1: "hm" for haom, "hn" for haon, and so on. Lookups keyed on those
-        /// letters depend on this.
-        /// </summary>
-        public static string[] p_c1;
-        /// <summary>
-        /// The two-character phrase itself. The first character varies (好, 号, 毫, 豪, 浩, 郝, 昊, 耗, 壕,
-        /// 蚝, 皓, 濠), but every one is stored under the same "hao" prefix in p_qp1.
-        /// </summary>
-        public static string[] p_c2;
-        /// <summary>
-        /// Ranking weight held as a decimal string, not a number. Within each method the entries
-        /// run in ascending numeric order, for example 22, 41, 321, 340, 620, 4021, 8020. Compared
-        /// as text they would not: "41" sorts after "321". So parse these before comparing or
-        /// sorting them.
-        /// </summary>
-        public static string[] p_c3;
-        /// <summary>
-        /// Typed prefix for the entry: "hao" plus the first letter of the second syllable. It is
-        /// always the same within one method, for example "haoq" throughout haoq1.
-        /// </summary>
-        public static string[] p_qp1;
-        /// <summary>
-        /// Full pinyin of the second syllable. Its first letter always matches the last letter of
-        /// p_qp1, for example "haoq" with "qiang".
-        /// </summary>
-        public static string[] p_qp2;
         /// <summary>
         /// Fills the tables for prefix "haom" with 31 entries, indices 0 through 30. All five
         /// arrays must already be allocated with length at least 31. Otherwise the assignments

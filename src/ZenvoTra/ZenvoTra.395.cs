@@ -5,35 +5,8 @@ namespace ZenvoTra
     /// <summary>
     /// 用数组分层，比如jiul = jiu+l;jiuh=jiu+h.考虑和别人的首拼相同的情况下，减少编码次数
     /// </summary>
-   public  class ZenvoTra
+   public  partial class ZenvoTra
     {
-       /// <summary>
-       /// All five arrays are parallel: entry i of each belongs to the same candidate word. Every
-       /// fill routine writes into these shared static arrays. Each one must be allocated before
-       /// any routine runs, or the first store throws NullReferenceException.
-       /// </summary>
-       public static String[] p_c1;
-       /// <summary>
-       /// p_c2 holds the two-character word shown to the typist.
-       /// </summary>
-       public static String[] p_c2;
-       /// <summary>
-       /// p_c3 holds the ranking value as a decimal string. Within each routine the entries run in
-       /// ascending numeric order of this value. Callers must compare it as a number, not as text.
-       /// For example, "41" is below "321" numerically but sorts after it as a string.
-       /// </summary>
-       public static String[] p_c3;
-       /// <summary>
-       /// p_qp1 holds the typed prefix: the full first syllable plus the initial of the second,
-       /// such as "hao" + "x" giving "haox". Every entry written by one routine carries the same
-       /// prefix.
-       /// </summary>
-       public static String[] p_qp1;
-       /// <summary>
-       /// p_qp2 holds the full pinyin of the second syllable, which lets candidates under one
-       /// prefix be narrowed by the rest of the second syllable.
-       /// </summary>
-       public static String[] p_qp2;
       /// <summary>
       /// Fills slots 0 to 38 for the prefix "haox", so each array needs a length of at least 39.
       /// Otherwise IndexOutOfRangeException is thrown partway through and the arrays are left

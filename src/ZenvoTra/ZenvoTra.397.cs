@@ -6,35 +6,8 @@ namespace ZenvoTra
     /// <summary>
     /// ZenvoTra 的摘要说明。
     /// </summary>
-    public class ZenvoTra
+    public partial class ZenvoTra
     {   
-      /// <summary>
-      /// Holds the 8-letter lookup code for each entry, index-aligned with p_c2, p_c3, p_qp1 and
-      /// p_qp2. Every code shown starts with "h" plus the first letter of the second syllable's
-      /// pinyin. For example, 黑市 with p_qp2 "shi" gives a code starting "hs". Codes are not unique:
-      /// 黑沙, 黑砂 and 黑纱 all use "hssstxhp", so a lookup by code must allow several hits.
-      /// </summary>
-      public static string[] p_c1;
-      /// <summary>
-      /// Holds the two-character phrase. Slot i here belongs to slot i of every other table.
-      /// </summary>
-      public static string[] p_c2;
-      /// <summary>
-      /// Holds the ranking value as a string, not a number. Ordinal string comparison would put
-      /// "4320" before "620" and "50320" before "60", so anything that orders entries must parse
-      /// these first.
-      /// </summary>
-      public static string[] p_c3;
-      /// <summary>
-      /// Holds the first-syllable prefix. Each routine writes the same value into every slot it
-      /// fills, and that value matches the routine's name, such as "heis" in heis1.
-      /// </summary>
-      public static string[] p_qp1;
-      /// <summary>
-      /// Holds the pinyin of the second syllable. Homophones repeat here, for example "shi" for 黑市,
-      /// 黑石 and 黑士.
-      /// </summary>
-      public static string[] p_qp2;
 
       /// <summary>
       /// Fills slots 0 to 21 of all five tables with "heis" phrases. All five arrays must already

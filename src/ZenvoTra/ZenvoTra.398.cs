@@ -6,34 +6,7 @@ namespace ZenvoTra {//全拼词库
     /// one phrase across all five arrays. Every array must be allocated by the caller before any
     /// fill method runs, because no method here creates or resizes them.
     /// </summary>
-    public class ZenvoTra {
-        /// <summary>
-        /// The eight-letter input code for the phrase at the same index. In every entry shown, its
-        /// first two letters are the initials of the two syllables. For example, 很好 (hen hao) gives
-        /// "hh" and 厚爱 (hou ai) gives "ha".
-        /// </summary>
-        public static string[] p_c1;//上音
-        /// <summary>
-        /// The two-character phrase shown as a candidate. Every other array is read at the same
-        /// index to describe it.
-        /// </summary>
-        public static string[] p_c2;//候选
-        /// <summary>
-        /// Frequency rank kept as a decimal string, not a number. Within each fill method, entries
-        /// run in ascending numeric order of this value. A text comparison would not keep that
-        /// order, since "4320" sorts before "620" as text.
-        /// </summary>
-        public static string[] p_c3;//词频
-        /// <summary>
-        /// The full-pinyin key shared by every entry of one fill method. It is always the method
-        /// name without its trailing "1", such as "henh" for henh1.
-        /// </summary>
-        public static string[] p_qp1;//全拼上音
-        /// <summary>
-        /// The full pinyin of the second character only, such as "hao" for 很好. Several entries in
-        /// one method may share it, for example "zhi" for 恨之, 很值 and 很直.
-        /// </summary>
-        public static string[] p_qp2;//全拼候选
+    public partial class ZenvoTra {
         //======================================以下为根据全拼上音词库生成的命名空间=======================
         //需要将生成的下面这段代码复制到本文件的属性空间内，用中文全拼依次命名每一个空间,不能与以前使用的重名即可
         public static void henh1() {//很厚.Length = 14;         

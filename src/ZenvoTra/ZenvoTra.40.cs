@@ -7,34 +7,8 @@ namespace ZenvoTra
     /// parallel: slot i in each array describes the same word. Each fill method overwrites slots
     /// from 0 upward in place and never allocates, clears or resizes anything.
     /// </summary>
-    public class ZenvoTra
+    public partial class ZenvoTra
     {
-        /// <summary>
-        /// Eight-letter input code per slot. In every entry here the first two letters are "d" plus
-        /// the initial of the second syllable, which also match the first two letters of p_qp1 with
-        /// its middle "a" dropped. For example, "dan" pairs with codes starting "dn".
-        /// </summary>
-        public static string[] p_c1;
-        /// <summary>
-        /// Candidate word per slot: two Chinese characters, the first being 大, 打, 达 or 搭.
-        /// </summary>
-        public static string[] p_c2;
-        /// <summary>
-        /// Ranking value per slot, held as a decimal string such as "41", "340" or "4040". Within
-        /// each method, entries are written in ascending numeric order of this value. Under ordinal
-        /// string comparison that order does not hold, because "4040" sorts before "60".
-        /// </summary>
-        public static string[] p_c3;
-        /// <summary>
-        /// Layered initial key shared by every slot of one method: "dan", "dap", "daq" or "dar". It
-        /// matches the method name without its trailing 1.
-        /// </summary>
-        public static string[] p_qp1;
-        /// <summary>
-        /// Pinyin of the second syllable for the slot, without tone marks. Several slots can share
-        /// the same value, such as "ni" or "qu".
-        /// </summary>
-        public static string[] p_qp2;
 
         
 

@@ -7,7 +7,7 @@ namespace ZenvoTra
     /// five must be written together and sized alike. Nothing here allocates them, so the caller
     /// must create each array before any fill method runs.
     /// </summary>
-    public class ZenvoTra
+    public partial class ZenvoTra
     {
 
         /// <summary>
@@ -255,17 +255,5 @@ namespace ZenvoTra
             p_c2[5] = "华鳌"; p_c3[5] = "4040"; p_c1[5] = "hahahdsh"; p_qp1[5] = "huaa"; p_qp2[5] = "ao";
         }
 
-        /// <summary>
-        /// The code column. Every value written in this file is exactly eight lowercase letters.
-        /// </summary>
-        public static string[] p_c1;
-        public static string[] p_c2;
-        /// <summary>
-        /// The weight column, kept as decimal digit strings. In this file they range from "41" to
-        /// "600040".
-        /// </summary>
-        public static string[] p_c3;
-        public static string[] p_qp1;
-        public static string[] p_qp2;
     }
 }

@@ -8,39 +8,8 @@ namespace ZenvoTra
     /// (p_qp1) and second syllable (p_qp2). Each fill method writes all five tables at every index
     /// it uses, so the tables must never be reordered or trimmed on their own.
     /// </summary>
-    public class ZenvoTra
+    public partial class ZenvoTra
     {
-        /// <summary>
-        /// Letter code of each entry, always eight lowercase letters here. Its first two letters
-        /// are the first letters of the two syllables, which is what first-letter typing matches.
-        /// For example, "灰发" (hui, fa) starts with "hf", and "回国" (hui, guo) starts with "hg".
-        /// Every code within one fill method shares the same two-letter prefix.
-        /// </summary>
-        public static string[] p_c1;
-        /// <summary>
-        /// The candidate word itself, always two Chinese characters in the entries shown.
-        /// </summary>
-        public static string[] p_c2;
-        /// <summary>
-        /// Ranking value kept as a decimal string, not a number. Each method lists its entries in
-        /// ascending numeric order of this value, for example 41, 60, 321, 340, 620, 4040, 4320,
-        /// 600320. Compared as text that order would break, since "600320" sorts before "620". Code
-        /// that ranks or merges entries must therefore parse these values, and new entries belong
-        /// at the place their numeric value dictates.
-        /// </summary>
-        public static string[] p_c3;
-        /// <summary>
-        /// First-syllable key: the full first syllable followed by the first letter of the second
-        /// syllable. For example, "hui" plus "f" gives "huif". It is the same for every entry a
-        /// method writes and matches that method's name without the trailing "1".
-        /// </summary>
-        public static string[] p_qp1;
-        /// <summary>
-        /// Full pinyin of the second syllable, without tone marks. Its first letter always equals
-        /// the last letter of p_qp1 and the second letter of p_c1 for the same entry. For example,
-        /// "fang" goes with "huif" and "hf...".
-        /// </summary>
-        public static string[] p_qp2;
         /// <summary>
         /// Fills indexes 0 to 41 with words read hui + f. All five tables must already be allocated
         /// with at least 42 slots, or this throws NullReferenceException or

@@ -9,34 +9,8 @@ namespace ZenvoTra
     /// with 40 entries, then huin1 with 22), slots 22 to 39 still hold the huim words. The caller
     /// must therefore track how many entries the last fill wrote. Nothing here records that count.
     /// </summary>
-    public class ZenvoTra//独立拼音全拼子项程序
+    public partial class ZenvoTra//独立拼音全拼子项程序
     {
-        /// <summary>
-        /// Lookup code for each word, always eight letters. The first two letters are the first
-        /// letter of p_qp1 and the first letter of p_qp2. For example, "huim" with "mian" starts
-        /// "hm", and "huip" with "pan" starts "hp". Every code written here keeps that pattern.
-        /// </summary>
-        public static string[] p_c1;
-        /// <summary>
-        /// The two-character candidate word itself.
-        /// </summary>
-        public static string[] p_c2;
-        /// <summary>
-        /// Ranking weight stored as a decimal string. Within each fill method the weights rise
-        /// numerically: 60, 321, 340, 620, 4040, 4320, 50320. Compared as text they would sort
-        /// wrongly, because "60" sorts after "4040". Parse these values before comparing them. Many
-        /// entries share the same weight, so ties are normal.
-        /// </summary>
-        public static string[] p_c3;
-        /// <summary>
-        /// The syllable prefix that selected this list. It is the same for every entry a method
-        /// writes, such as "huim" throughout huim1.
-        /// </summary>
-        public static string[] p_qp1;
-        /// <summary>
-        /// Pinyin of the second character. Its first letter matches the second letter of p_c1.
-        /// </summary>
-        public static string[] p_qp2;
 
         /// <summary>
         /// Fills 40 entries, indices 0 to 39, for the prefix "huim". All five arrays must already

@@ -7,36 +7,9 @@ namespace ZenvoTra
     /// keep the arrays aligned: an entry is only complete once all five slots at that index are
     /// written.
     /// </summary>
-    public class ZenvoTra
+    public partial class ZenvoTra
     {
 
-        /// <summary>
-        /// Lookup code per phrase. Every code is eight lowercase letters, and its first two letters
-        /// are the typed prefix of the routine that writes it (for example "hs" in huis1). Codes
-        /// are not unique: entries 3 and 4 of huis1 share "hszslxrp".
-        /// </summary>
-        public static string[] p_c1 = null;
-        /// <summary>
-        /// The phrase text itself. Each value is exactly two Chinese characters.
-        /// </summary>
-        public static string[] p_c2 = null;
-        /// <summary>
-        /// Frequency rank stored as decimal text, not as a number. Smaller values sort first, and
-        /// each routine lists its entries in ascending numeric rank (60, 321, 340, 620, 4040, 4320,
-        /// 50320). Ordering them as strings would not keep that order, since "4320" sorts before
-        /// "620" as text.
-        /// </summary>
-        public static string[] p_c3 = null;
-        /// <summary>
-        /// Pinyin key for the first syllable plus the first letter of the second, for example "hui"
-        /// + "s" = "huis". It is identical for every entry a routine writes.
-        /// </summary>
-        public static string[] p_qp1 = null;
-        /// <summary>
-        /// Full pinyin of the second syllable. Its first letter always equals the last letter of
-        /// the matching p_qp1 entry.
-        /// </summary>
-        public static string[] p_qp2 = null;
         #region
         /// <summary>
         /// Writes 82 entries, indices 0 to 81, for prefix "hs" / "huis". Every array must have a

@@ -9,33 +9,8 @@ namespace ZenvoTra
     /// index is one candidate, so all five arrays must be written together at the same index. Each
     /// loader covers one abbreviation and fills from index 0 upward.
     /// </summary>
-    public class ZenvoTra
+    public partial class ZenvoTra
     {
-        /// <summary>
-        /// Lookup code per candidate. Each code is eight lowercase letters and starts with the two
-        /// typed initials, "hx" or "hy". Codes are not unique: two different words can share one
-        /// code.
-        /// </summary>
-        public static string[] p_c1;
-        /// <summary>
-        /// The candidate word itself, always two characters.
-        /// </summary>
-        public static string[] p_c2;
-        /// <summary>
-        /// Frequency rank, stored as text. Within each loader the ranks never go down as the index
-        /// rises (60, 321, 340, 620, 4040, 4320, 50320). Compare them as numbers: compared as
-        /// strings, "4040" sorts before "60".
-        /// </summary>
-        public static string[] p_c3;
-        /// <summary>
-        /// Full first syllable. A loader writes the same value into every slot it fills.
-        /// </summary>
-        public static string[] p_qp1;
-        /// <summary>
-        /// Full second syllable. Together with p_qp1 it spells the whole pinyin, e.g. "huix" +
-        /// "xin" for 灰心.
-        /// </summary>
-        public static string[] p_qp2;
 
         /// <summary>
         /// Fills indices 0 to 66, which is 67 entries. None of the arrays is created here, so each

@@ -2,8 +2,6 @@ using System.Windows.Forms;
 using System.Data.OleDb;
 using System.Runtime.InteropServices; //引用中用到了非托管代码 添加的命名空间
 using Microsoft.Win32;
-using NCDll;
-using NCDll1;
 namespace ZenvoTra
 {
     public partial class ZenvoTra

@@ -2,7 +2,6 @@ using System.Windows.Forms;
 using System.Data.SqlClient;
 using System.Data.OleDb;
 using System.Drawing.Drawing2D;
-using NCDll2;
 
 namespace ZenvoTra
 {
@@ -11,32 +10,8 @@ namespace ZenvoTra
     /// public arrays are parallel: index i in each describes the same word. They are static, so
     /// every caller shares and overwrites the same storage.
     /// </summary>
-    public class ZenvoTra
+    public partial class ZenvoTra
     {
-        /// <summary>
-        /// p_c1 holds the typing code. Every code written here is eight letters and starts with
-        /// "jc", the initials of both syllables.
-        /// </summary>
-        public static string[] p_c1;
-        /// <summary>
-        /// p_c2 holds the two-character word shown to the user.
-        /// </summary>
-        public static string[] p_c2;
-        /// <summary>
-        /// p_c3 holds the ranking weight as text, not as a number. If these are ever sorted as
-        /// strings, "4040" comes before "60", so convert them before comparing.
-        /// </summary>
-        public static string[] p_c3;
-        /// <summary>
-        /// p_qp1 holds the pinyin of the first syllable. Entries that use 金, 今, 近, 进, 尽 and other
-        /// characters all share "jin" here.
-        /// </summary>
-        public static string[] p_qp1;
-        /// <summary>
-        /// p_qp2 holds the pinyin of the second syllable. Together with p_qp1 it spells the full
-        /// reading of the word.
-        /// </summary>
-        public static string[] p_qp2;
 
         /// <summary>
         /// Writes indexes 0 through 99 of every array. The arrays must already be allocated with at

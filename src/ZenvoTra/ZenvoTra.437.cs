@@ -6,33 +6,8 @@ namespace ZenvoTra
     /// Static holder for one block of the two-character word dictionary. All five arrays are shared
     /// static state, so every loader call overwrites the same slots that any other reader sees.
     /// </summary>
-    public class ZenvoTra
+    public partial class ZenvoTra
     {
-        /// <summary>
-        /// Lookup codes, one per candidate. The arrays are parallel: index i in p_c1, p_c2, p_c3,
-        /// p_qp1 and p_qp2 describes the same candidate, so any insert, delete or reorder must be
-        /// applied at the same index in all five.
-        /// </summary>
-        public static string[] p_c1;
-        /// <summary>
-        /// Candidate words, each two characters long, shown to the user.
-        /// </summary>
-        public static string[] p_c2;
-        /// <summary>
-        /// Ranking weights held as digit strings, not numbers. Compare them after parsing: as
-        /// strings "600040" sorts before "620", but as numbers 600040 is far larger.
-        /// </summary>
-        public static string[] p_c3;
-        /// <summary>
-        /// Pinyin of the first syllable. Within one loader it never varies ("jinf" in jinf1, "jing"
-        /// in jing1).
-        /// </summary>
-        public static string[] p_qp1;
-        /// <summary>
-        /// Pinyin of the second syllable, matching the second character of the word at the same
-        /// index (p_c2[0] "金发" pairs with "fa").
-        /// </summary>
-        public static string[] p_qp2;
         /// <summary>
         /// Fills entries 0 to 59 for the "jinf" key. The arrays must already be allocated with
         /// length at least 60, or the first write fails. A null array throws NullReferenceException

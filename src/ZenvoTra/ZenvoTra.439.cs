@@ -12,30 +12,9 @@ namespace ZenvoTra
     /// one two-character word, so the five arrays must always be written and read together at the
     /// same index.
     /// </summary>
-    public class ZenvoTra
+    public partial class ZenvoTra
     {
-        /// <summary>
-        /// Short letter code of each word. Its first two letters are the initials of the two
-        /// syllables, "jj" for every row in jinj1 and "jk" for every row in jink1.
-        /// </summary>
-        public static String[] p_c1;
-        public static String[] p_c2;//汉字
-        /// <summary>
-        /// The weight is stored as text, so ranking must parse it as a number. Compared as strings,
-        /// "60" sorts after "4040" and "600040" sorts before "8020".
-        /// </summary>
-        public static String[] p_c3;//频次
 
-        /// <summary>
-        /// First syllable in full plus the initial of the second, as in "jin" + "j" = "jinj". Every
-        /// row written by one loader carries the same value.
-        /// </summary>
-        public static String[] p_qp1;//连续的全拼编码1
-        /// <summary>
-        /// Second syllable in full, as in "ji", "jian" or "jiang". Together with p_qp1 this lets a
-        /// longer typed string narrow the rows that share one prefix.
-        /// </summary>
-        public static String[] p_qp2;//连续的全拼编码2
 
         /// <summary>
         /// Writes 116 rows, indices 0 to 115, for the prefix "jinj". The arrays must already be

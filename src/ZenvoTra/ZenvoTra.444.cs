@@ -10,33 +10,8 @@ namespace ZenvoTra
     /// and p_qp2 describes a single entry, so an entry stays consistent only if all five arrays are
     /// written at the same index together.
     /// </summary>
-    public class ZenvoTra
+    public partial class ZenvoTra
     {
-        /// <summary>
-        /// Lookup code for each entry. Every code written here is eight letters and starts with
-        /// "jx", which are the initials of the two syllables. Codes are not unique: indexes 3 and
-        /// 111, 17 and 60, 18 and 63, and 30 and 31 each share a code. Any lookup keyed only on
-        /// this array can therefore match more than one word.
-        /// </summary>
-        public static string[] p_c1;
-        /// <summary>
-        /// The two-character word shown to the user for each entry.
-        /// </summary>
-        public static string[] p_c2;
-        /// <summary>
-        /// Ranking weight, stored as decimal text rather than as a number. Text order differs from
-        /// numeric order: "60" sorts after "340" as text, but 60 is less than 340. Any ranking must
-        /// parse these values before comparing them.
-        /// </summary>
-        public static string[] p_c3;
-        /// <summary>
-        /// First-syllable pinyin for each entry. This method writes "jinx" at every index it fills.
-        /// </summary>
-        public static string[] p_qp1;
-        /// <summary>
-        /// Second-syllable pinyin for each entry, such as "xi", "xian" or "xiang".
-        /// </summary>
-        public static string[] p_qp2;
 
         /// <summary>
         /// Fills indexes 0 through 112, which is 113 entries, for the prefix "jinx". The method

@@ -9,38 +9,8 @@ namespace ZenvoTra
     /// Holds static candidate tables shared across the program; every loader here writes into the
     /// same five arrays, so calling one group's method overwrites the slots another group filled.
     /// </summary>
-    public class ZenvoTra
+    public partial class ZenvoTra
     {
-        /// <summary>
-        /// For each slot the eight-letter code begins with the two letters the prefix group is
-        /// keyed on (jiuh gives "jh", jiuj gives "jj", jiuk gives "jk"), then four letters that
-        /// interleave the two characters' codes. For example "就好" in jiuh is "jh" + "jnyldh", and
-        /// "就加" in jiuj is "jj" + "jlyjdh".
-        /// </summary>
-        public static string[] p_c1;
-        /// <summary>
-        /// Holds the two-character word shown as the candidate. A slot i describes one word only
-        /// when all five arrays are written at the same index i.
-        /// </summary>
-        public static string[] p_c2;
-        /// <summary>
-        /// Holds the weight as a decimal string, not a number. Within each method the slots run in
-        /// rising numeric order, for example "22", "41", "60", "321", "340", "620", "4320". A
-        /// string comparison would put "4320" before "620", so ordering by these values has to
-        /// parse them first.
-        /// </summary>
-        public static string[] p_c3;
-        /// <summary>
-        /// Holds the typed prefix of the group. Every slot a method fills gets the same prefix,
-        /// which is also the name of that method without its trailing "1".
-        /// </summary>
-        public static string[] p_qp1;
-        /// <summary>
-        /// Holds the full pinyin syllable of the second character, for example "hao" or "huang"
-        /// under jiuh. Several words may share one syllable and even one weight, such as "就回" and
-        /// "就会", both "hui" at "321".
-        /// </summary>
-        public static string[] p_qp2;
 
         /// <summary>
         /// Fills slots 0 to 40 for prefix "jiuh". The arrays must already exist with at least 41

@@ -1,4 +1,3 @@
-using MyDll;
 using System.Windows.Forms;
 using Gma.UserActivityMonitor;
 using System.Timers;

@@ -1,6 +1,5 @@
 using System.Windows;
 using System.Timers;
-using NCDLL;
 using Gma.UserActivityMonitor;
 using System.Windows.Forms;
 
@@ -13,27 +12,8 @@ namespace ZenvoTra
     /// arrays: they must be assigned before any fill method runs, or the first store throws
     /// NullReferenceException.
     /// </summary>
-    public class ZenvoTra
+    public partial class ZenvoTra
     {
-        /// <summary>
-        /// Eight-letter lookup code. The first two letters are always "k" and the first letter of
-        /// p_qp2, e.g. "kdsbrbhd" for "看的" with p_qp2 "de". Codes are not unique within a group, so
-        /// a lookup by code can return more than one word.
-        /// </summary>
-        public static string[] p_c1;//全拼第一位，
-        public static string[] p_c2;//汉字位，
-        /// <summary>
-        /// Ranking weight stored as decimal text ("321" to "8020"). Within each method the slots
-        /// run in ascending numeric order of this value. Compared as text, "4320" sorts before
-        /// "620", so anything that orders entries must parse it first.
-        /// </summary>
-        public static string[] p_c3;//热词位
-        /// <summary>
-        /// Always "kan" plus the first letter of p_qp2, e.g. "kand" with "de". Joining p_qp1 and
-        /// p_qp2 therefore repeats that letter ("kandde"), not "kande".
-        /// </summary>
-        public static string[] p_qp1;
-        public static string[] p_qp2;
         /// <summary>
         /// Writes slots 0 to 26, so each array needs at least 27 elements. With a shorter array the
         /// store past its end throws IndexOutOfRangeException, and the slots before it stay

@@ -3,41 +3,8 @@ using System.Data.OleDb;
 using Gma.UserActivityMonitor;
 namespace ZenvoTra
 {
-    public class ZenvoTra
+    public partial class ZenvoTra
     {
-        /// <summary>
-        /// These five arrays are parallel tables: index i in each one describes the same candidate,
-        /// so every fill routine writes all five at a given index together. They are null until
-        /// something outside this class assigns them. Each one must hold at least as many slots as
-        /// the largest routine writes. kanz1 needs 24 slots (indices 0 to 23), and a shorter array
-        /// throws IndexOutOfRangeException partway through the fill.
-        /// </summary>
-        public static string[] p_c1;
-        /// <summary>
-        /// p_c2 holds the two-character candidate word shown to the user. It is the only column
-        /// that tells apart entries whose other columns match, such as 看一 and 看云 in kany1.
-        /// </summary>
-        public static string[] p_c2;
-        /// <summary>
-        /// p_c3 holds the ranking value as a digit string, not a number. Its length varies from two
-        /// digits ("41") to six ("604020"). Within every routine here, entries appear ordered by
-        /// the length of this string and then by its value, for example "340", "620", "4040",
-        /// "4320" in kanx1. A new entry should be slotted in at the matching position rather than
-        /// appended, or the candidates will come out of this order.
-        /// </summary>
-        public static string[] p_c3;
-        /// <summary>
-        /// p_c1 holds the 8-letter shape code. Its first letter is always "k", and its second is
-        /// the first letter of p_qp2, for example "kw..." for every kanw entry. This is the
-        /// first-letter key the user types. The code is not unique: 看一 and 看云 both use "kyshrhhh".
-        /// </summary>
-        public static string[] p_qp1;
-        /// <summary>
-        /// p_qp1 holds the first-syllable group, and it is identical for every entry a routine
-        /// writes. It always equals the routine's name without the trailing "1", for example "kaob"
-        /// in kaob1.
-        /// </summary>
-        public static string[] p_qp2;
         /// <summary>
         /// p_qp2 holds the second syllable in full, and it repeats within a routine. For example,
         /// four kaoj entries share "ji". The arrays are not cleared first, so slots past this

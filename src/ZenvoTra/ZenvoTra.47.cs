@@ -1,4 +1,3 @@
-using qpbsrf1_1_NCDll2;
 using Gma.UserActivityMonitor;
 using System.Windows.Forms;
 

@@ -6,35 +6,8 @@ namespace ZenvoTra
     /// Holds five parallel tables, one slot per candidate. The same index across p_c1, p_c2, p_c3,
     /// p_qp1 and p_qp2 describes one word, so a row has to be written to all five arrays together.
     /// </summary>
-    public class ZenvoTra
+    public partial class ZenvoTra
     {
-        /// <summary>
-        /// Letter code of the word, always eight lowercase letters. The first two letters are "l"
-        /// plus the initial of the second syllable, so every row filled by laoq1 starts with "lq".
-        /// In the rows shown, the third letter follows the first character: "l" for 老, "t" for 捞,
-        /// "c" for 劳, "g" for 牢, "r" for 佬.
-        /// </summary>
-        public static String[] p_c1;
-        /// <summary>
-        /// The two-character word shown as the candidate.
-        /// </summary>
-        public static String[] p_c2;
-        /// <summary>
-        /// Ranking weight stored as decimal digits in a string. It has to be parsed as a number
-        /// before it is compared. As text, "340" sorts before "41", but as numbers 41 comes before
-        /// 340.
-        /// </summary>
-        public static String[] p_c3;
-        /// <summary>
-        /// First syllable plus the initial of the second, for example "laos" for 老师. Every row
-        /// written by one method gets the same value.
-        /// </summary>
-        public static String[] p_qp1;
-        /// <summary>
-        /// Full pinyin of the second syllable. Several words can share one, such as 老铁, 捞铁-free 烙铁
-        /// and 老帖 all on "tie", so this value does not identify a row by itself.
-        /// </summary>
-        public static String[] p_qp2;
 
         /// <summary>
         /// Fills slots 0 to 24 with words read as lao plus a syllable starting with q. The caller

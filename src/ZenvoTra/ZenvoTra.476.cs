@@ -17,31 +17,9 @@ namespace ZenvoTra //命名空间
     /// second initial. Each method writes rows into the five shared arrays below, all at the same
     /// index, so a row is the value at index i of every array.
     /// </summary>
-    public class ZenvoTra
+    public partial class ZenvoTra
     {
         //组词数据存放数组
-        public static string[] p_c1;
-        /// <summary>
-        /// p_c2 holds the word itself, e.g. "林开".
-        /// </summary>
-        public static string[] p_c2;
-        /// <summary>
-        /// p_c3 holds the ranking weight as digit text. Within each method the rows run from the
-        /// smallest weight to the largest, e.g. 340, 620, 4320, 50320, 600320. Any code that reads
-        /// them in index order gets that order. Compare them as numbers, not as strings: as strings
-        /// "4320" sorts before "620".
-        /// </summary>
-        public static string[] p_c3;
-        /// <summary>
-        /// p_qp1 is "lin" plus the second word's initial, e.g. "link". Every row in a method
-        /// carries the same value, which also matches the method name minus its trailing "1".
-        /// </summary>
-        public static string[] p_qp1;
-        /// <summary>
-        /// p_qp2 is the full pinyin of the second character, e.g. "kai" for 开. Rows differ here
-        /// even when p_qp1 is shared.
-        /// </summary>
-        public static string[] p_qp2;
 
         /// <summary>
         /// Fills rows 0 to 15 (16 rows). None of these methods allocates the arrays, so all five

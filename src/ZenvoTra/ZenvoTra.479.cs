@@ -5,22 +5,8 @@ namespace ZenvoTra
 	/// its eight-letter code, and p_qp1/p_qp2 its two syllables. Any change to an entry must touch
 	/// all five at the same index, or one row would mix values from different phrases.
 	/// </summary>
-	public class ZenvoTra
+	public partial class ZenvoTra
 	{
-        /// <summary>
-        /// None of these arrays is allocated here. A caller must create all five before any fill
-        /// method runs. If one is null, the first write throws NullReferenceException.
-        /// </summary>
-        public static string[] p_c1;
-        public static string[] p_c2;
-        public static string[] p_c3;
-        /// <summary>
-        /// Within one fill method every row gets the same p_qp1 value (lius, liut or liuw). That
-        /// value also names the method, so the method name and the stored syllable have to stay in
-        /// step.
-        /// </summary>
-        public static string[] p_qp1;
-        public static string[] p_qp2;
         //流sh1
         public static void lius1()
         {

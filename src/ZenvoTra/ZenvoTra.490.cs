@@ -8,44 +8,12 @@ namespace ZenvoTra
     /// loader writes. The largest here is maoc1, which writes indexes 0 to 30, so it needs 31
     /// slots.
     /// </summary>
-    public class ZenvoTra
+    public partial class ZenvoTra
     {
-        /// <summary>
-        /// Letter code per candidate, always eight lowercase letters in the shown data. The first
-        /// two letters are the initials of the two syllables. For example, manz1 uses "mz…" and
-        /// maog1 uses "mg…". Only those two letters follow from the shown pinyin fields.
-        /// </summary>
-        public static string[] p_c1;
 
-        /// <summary>
-        /// The two-character word offered as the candidate. The same characters can appear under
-        /// different pinyin in different loaders, and different words can share identical pinyin
-        /// (满族 and 满足 are both "manz" + "zu"). Code that looks candidates up by pinyin must
-        /// therefore expect several hits.
-        /// </summary>
-        public static string[] p_c2;
 
-        /// <summary>
-        /// Ranking value kept as a digit string, not a number. Sorting these as strings does not
-        /// match sorting them as numbers ("4320" would sort before "620"), so anything that
-        /// compares them must parse them first. Within every loader shown, the rows are written in
-        /// non-decreasing numeric order of this value.
-        /// </summary>
-        public static string[] p_c3;
 
-        /// <summary>
-        /// The prefix a loader serves: the first full syllable followed by the initial of the
-        /// second. For example, "manz" is "man" plus "z". It is the same for every row a single
-        /// loader writes and equals the loader's name without the trailing "1".
-        /// </summary>
-        public static string[] p_qp1;
         
-        /// <summary>
-        /// Full pinyin of the second syllable. Its first letter always matches the last letter of
-        /// p_qp1 and the second letter of p_c1. For example, "maob" pairs with "biao", and
-        /// "mbjmcetx" starts with m and b.
-        /// </summary>
-        public static string[] p_qp2;
 
         /// <summary>
         /// Loads the 30 candidates for "manz" into indexes 0 to 29. Loaders only overwrite; they

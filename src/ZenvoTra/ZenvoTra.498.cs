@@ -8,33 +8,8 @@ namespace ZenvoTra
     /// Each fill method writes slots 0..n-1 of all five, so any code reading them must use one
     /// index across the tables.
     /// </summary>
-    public class ZenvoTra
+    public partial class ZenvoTra
     {
-        /// <summary>
-        /// Lookup codes. Every code here is eight lowercase letters. The first two are the initials
-        /// of the two syllables, "mx" or "my", so a prefix match on typed initials finds these
-        /// rows.
-        /// </summary>
-        public static string[] p_c1;
-        /// <summary>
-        /// The two-character word shown to the user. Never read here, only assigned.
-        /// </summary>
-        public static string[] p_c2;
-        /// <summary>
-        /// Weights are kept as decimal strings, not numbers. Compare them after parsing: as strings
-        /// "340" sorts before "41" and "4040" before "620".
-        /// </summary>
-        public static string[] p_c3;
-        /// <summary>
-        /// First-syllable key. In every shown row it is "mei" plus the initial of the second
-        /// syllable ("meix", "meiy"), not the bare syllable "mei".
-        /// </summary>
-        public static string[] p_qp1;
-        /// <summary>
-        /// Full pinyin of the second syllable, such as "xiang" or "yuan". The same syllable repeats
-        /// across many rows, since homophones share it.
-        /// </summary>
-        public static string[] p_qp2;
 
         /// <summary>
         /// Fills slots 0..52, so every table needs a length of at least 53, or this throws

@@ -9,33 +9,9 @@ namespace ZenvoTra
     /// below fills one second-initial group. The five arrays are parallel: slot i of each describes
     /// the same word.
     /// </summary>
-    public class ZenvoTra
+    public partial class ZenvoTra
     {
-        /// <summary>
-        /// Never allocated in this class, so a caller must create all five arrays before calling
-        /// any fill method; otherwise the first store throws NullReferenceException. Each array
-        /// needs room for the largest group, which is 34 entries for aid1, indexes 0..33.
-        /// </summary>
-        public static string[] p_c1;//原始动态节点内容
-        public static string[] p_c2;//称谓
-        /// <summary>
-        /// Weights are stored as decimal text, not numbers. Every group lists its entries in
-        /// ascending numeric weight, for example 41, 60, 340, 4040, 4320, 50320, 54020 in aib1.
-        /// Comparing them as strings gives a different order, because "340" sorts before "60", so
-        /// parse them before ranking.
-        /// </summary>
-        public static string[] p_c3;//权重值
 
-        /// <summary>
-        /// Always "ai" plus the first letter of the second syllable, for example "aib" with "bu".
-        /// Every entry in one method has the same value.
-        /// </summary>
-        public static string[] p_qp1;//首拼
-        /// <summary>
-        /// Holds the full pinyin of the second character only. Its first letter always matches the
-        /// last letter of p_qp1 in the same slot.
-        /// </summary>
-        public static string[] p_qp2;//拼音
 
         /// <summary>
         /// Each fill method writes only indexes 0 to its own count minus 1, and it never clears the

@@ -8,28 +8,9 @@ namespace ZenvoTra
     /// its last row. A second call overwrites those leading slots, and any entries beyond its count
     /// that a longer earlier fill left in place stay in the tables.
     /// </summary>
-    public class ZenvoTra
+    public partial class ZenvoTra
 	{
 
-        /// <summary>
-        /// p_c1 holds the eight-letter typing code of each phrase; every row in this file writes
-        /// one entry at the same index in all five arrays, so they have to be read together by
-        /// index.
-        /// </summary>
-        public static string[] p_c1;
-        public static string[] p_c2;
-        /// <summary>
-        /// p_c3 holds the ranking weight as a string, not a number. Values such as "60", "340",
-        /// "4040" and "600320" only compare correctly once parsed, because ordinal string order
-        /// would put "600320" before "620".
-        /// </summary>
-        public static string[] p_c3;
-        /// <summary>
-        /// p_qp1 holds "di" joined to the first letter of the second syllable, so "dit" for 地铁 (di
-        /// + tie). p_qp2 holds the full second syllable, "tie".
-        /// </summary>
-        public static string[] p_qp1;
-        public static string[] p_qp2;
         
         /// <summary>
         /// The arrays must already be allocated before this runs, since it only assigns elements;

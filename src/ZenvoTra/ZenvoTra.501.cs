@@ -8,39 +8,9 @@ namespace ZenvoTra
     /// letter. Each mindX1-style method writes one code's candidate list into the shared tables
     /// below, starting at slot 0. Nothing is returned; callers read the tables after the call.
     /// </summary>
-    public class ZenvoTra
+    public partial class ZenvoTra
     {
-        /// <summary>
-        /// Internal key code of each candidate, one per slot. Every key shown is eight lowercase
-        /// letters. The first letter is always "m" and the second always equals the fourth letter
-        /// of p_qp1 in the same slot, so "mind" entries begin "md" and "minh" entries begin "mh".
-        /// Keep this pattern when adding rows.
-        /// </summary>
-        public static string[] p_c1;
-        /// <summary>
-        /// Candidate word shown to the user: two Chinese characters per slot. The slot index ties
-        /// it to the same index in p_c1, p_c3, p_qp1 and p_qp2, so all five tables must be written
-        /// at the same index for one candidate.
-        /// </summary>
-        public static string[] p_c2;
-        /// <summary>
-        /// Ranking weight, held as text rather than a number. Shown values are 41, 60, 321, 340,
-        /// 620, 4040, 4320 and 50320. Within each method the rows are listed with weights never
-        /// decreasing. If weights are ever sorted as strings instead of parsed, "4320" sorts before
-        /// "620" and "50320" before "60", which would reverse the intended order.
-        /// </summary>
-        public static string[] p_c3;
 
-        /// <summary>
-        /// The abbreviated code typed for the candidate, always "min" plus one letter. Every row
-        /// written by one method carries the same value, matching the method name.
-        /// </summary>
-        public static string[] p_qp1;
-        /// <summary>
-        /// Full pinyin of the second character, without tones. Its first letter always equals the
-        /// last letter of p_qp1 in the same slot: "mind" rows hold "da", "de", "dian" and so on.
-        /// </summary>
-        public static string[] p_qp2;
 
         //mind,mine,minf,ming,minh,minj,mink,minl,minm,minn,minp,minq,minr,mins,mint
 

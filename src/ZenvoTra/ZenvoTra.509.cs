@@ -1,5 +1,4 @@
 using System.Windows.Forms;
-using ABCV;
 
 
 namespace ZenvoTra
@@ -13,41 +12,8 @@ namespace ZenvoTra
     /// more, or it throws IndexOutOfRangeException partway through and leaves the tables half
     /// filled.
     /// </summary>
-    public class ZenvoTra
+    public partial class ZenvoTra
     {
-        /// <summary>
-        /// Lookup code for each phrase, always eight lowercase letters here. Its first two letters
-        /// match the first and fourth letters of the group key in p_qp1. For example, key "neit"
-        /// gives the code prefix "nt" in "ntjcpyds", and key "nenb" gives "nb" in "nbnpskfh". The
-        /// remaining six letters are kept exactly as written. Two phrases with the same syllables,
-        /// such as 内廷 and 内听 (both "ting"), still get distinct codes, so the code alone separates
-        /// them.
-        /// </summary>
-        public static string[] p_c1;
-        /// <summary>
-        /// The two-character phrase shown to the user. The same phrase never appears twice within
-        /// one group here.
-        /// </summary>
-        public static string[] p_c2;
-        /// <summary>
-        /// Weight kept as a decimal string, not a number. Within every group the entries are listed
-        /// in ascending numeric order: neiz1 runs 41, 60, 340, 4040, 50040, and niel1 runs 321,
-        /// 620, 4320, 50320, 600320. Compare these values numerically. Compared as strings, "60"
-        /// sorts after "4040" and "340", so a text sort would reorder the candidates.
-        /// </summary>
-        public static string[] p_c3;
-        /// <summary>
-        /// Group key: the first syllable followed by the first letter of the second syllable, e.g.
-        /// "neit" or "nenb". Every entry a loader writes carries that loader's own key, so the key
-        /// matches the method name without its trailing "1".
-        /// </summary>
-        public static string[] p_qp1;
-        /// <summary>
-        /// Full pinyin of the second syllable, without tone. Several entries in one group can share
-        /// it: neiy1 has three "yuan" and three "yun" entries, and neiz1 has three "zhi" entries
-        /// with different weights.
-        /// </summary>
-        public static string[] p_qp2;
 
         /// <summary>
         /// Group "neit": 14 entries, indices 0 to 13. Weights rise from 60 to 4040. A loader only

@@ -5,32 +5,8 @@ namespace ZenvoTra
     /// replace only the slots they name, so all five arrays must already exist and be long enough,
     /// or the call throws.
     /// </summary>
-    public class ZenvoTra
+    public partial class ZenvoTra
     {
-        /// <summary>
-        /// Eight-letter lookup code. Its first two letters are the same for every entry in one fill
-        /// method: "dy" in diy1, "dz" in diz1, "da" in dua1.
-        /// </summary>
-        public static string[] p_c1;
-        /// <summary>
-        /// The two-character candidate word shown to the user.
-        /// </summary>
-        public static string[] p_c2;
-        /// <summary>
-        /// Ranking weight, kept as a decimal string. Compare it only after parsing: as strings
-        /// "4040" sorts before "41", which reverses the numeric order.
-        /// </summary>
-        public static string[] p_c3;
-        /// <summary>
-        /// Typed key prefix. It is the same for every entry one fill method writes, and it matches
-        /// the method name.
-        /// </summary>
-        public static string[] p_qp1;
-        /// <summary>
-        /// Pinyin of the word's second syllable. Several entries share one value, such as "yi" or
-        /// "yu", so it does not identify a single word.
-        /// </summary>
-        public static string[] p_qp2;
 
         /// <summary>
         /// Writes 63 "diy" entries into slots 0 to 62 (0x3e) of all five arrays, so each array

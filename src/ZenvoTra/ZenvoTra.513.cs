@@ -1,13 +1,8 @@
 using System.Windows.Forms;
 namespace ZenvoTra
 {
-    public class ZenvoTra
+    public partial class ZenvoTra
     {
-        public static string[] p_c1;
-        public static string[] p_c2;
-        public static string[] p_c3;
-        public static string[] p_qp1;
-        public static string[] p_qp2;
         /// <summary>
         /// All five arrays are shared and start out null, so the caller must allocate each one
         /// before calling any fill routine. Each array needs at least as many slots as the largest

@@ -10,33 +10,8 @@ namespace ZenvoTra
     /// allocate the arrays. They must already exist and be long enough, or the first assignment
     /// throws.
     /// </summary>
-    public class ZenvoTra
+    public partial class ZenvoTra
     {
-        /// <summary>
-        /// Typing code for each word. Its first two letters are always the initials of the two
-        /// syllables ("pp" for "pinp", "qd" for "qiad"), so the code's first two letters match the
-        /// key's first and last letters.
-        /// </summary>
-        public static string[] p_c1;
-        /// <summary>
-        /// The two-character word shown as the candidate.
-        /// </summary>
-        public static string[] p_c2;
-        /// <summary>
-        /// Ranking weight, stored as a decimal string. Any ordering must parse it first: compared
-        /// as text, "4320" sorts before "620".
-        /// </summary>
-        public static string[] p_c3;
-        /// <summary>
-        /// The key the routine loads, repeated on every row. It is the first syllable plus the
-        /// second syllable's initial.
-        /// </summary>
-        public static string[] p_qp1;
-        /// <summary>
-        /// Full pinyin of the second syllable. It always begins with the last letter of p_qp1
-        /// ("pinq" pairs with "qing", "qi", "qiong").
-        /// </summary>
-        public static string[] p_qp2;
 
         /// <summary>
         /// Writes indices 0 to 12, so every array needs a length of at least 13. Slots past the

@@ -7,34 +7,8 @@ namespace ZenvoTra
     /// every array describes the same phrase. Because the fields are static, only one group is
     /// loaded at a time, and every load routine overwrites the same storage.
     /// </summary>
-    public class ZenvoTra
+    public partial class ZenvoTra
     {
-        /// <summary>
-        /// Letter code of row i. Its first two letters are the initials of the phrase's two
-        /// syllables: "qg" for qing+gao, "ql" for qinl+lan. Lookups by code must allow for repeats,
-        /// because two rows of one group can carry the same eight letters (rows 10 and 15 of
-        /// qinl1).
-        /// </summary>
-        public static string[] p_c1;
-        /// <summary>
-        /// The two-character phrase shown to the user for row i.
-        /// </summary>
-        public static string[] p_c2;
-        /// <summary>
-        /// Ranking weight of row i, stored as decimal text. Convert it to a number before
-        /// comparing. As strings, "620" sorts after "4320", while numerically it comes before.
-        /// </summary>
-        public static string[] p_c3;
-        /// <summary>
-        /// First-syllable key of row i. It always equals the method name minus its trailing "1"
-        /// ("qing", "qinh" and so on), so one routine fills this column with a single value.
-        /// </summary>
-        public static string[] p_qp1;
-        /// <summary>
-        /// Second-syllable pinyin of row i. Several rows in a group share a value (three rows of
-        /// "gong" in qing1), so it does not identify a row.
-        /// </summary>
-        public static string[] p_qp2;
        
       /// <summary>
       /// Loads 17 rows, indexes 0 to 16. None of the loaders allocate the arrays. The caller must

@@ -8,38 +8,8 @@ namespace ZenvoTra
     /// throws IndexOutOfRangeException partway through, leaving the earlier slots filled and the
     /// later ones stale.
     /// </summary>
-    public class ZenvoTra
+    public partial class ZenvoTra
     {
-        /// <summary>
-        /// Letter code of the candidate, always eight letters long. Its first two letters follow
-        /// the prefix being filled: "sm" for shim, "sn" for shin and "so" for shio. Codes are not
-        /// unique, since 石梅 at index 0x36 and 石魔 at index 0x59 of shim1 share "smcmjbhm". A lookup
-        /// by code alone can therefore match more than one word.
-        /// </summary>
-        public static string[] p_c1;
-        /// <summary>
-        /// The two-character word shown to the user.
-        /// </summary>
-        public static string[] p_c2;
-        /// <summary>
-        /// Ranking number of the candidate, stored as decimal digits in a string. Within each fill
-        /// method the entries are grouped by this number in ascending numeric order, for example
-        /// 22, 41, 60, 321, 340, 620, 4040, 4320, 50320. An ordinal string comparison would not
-        /// keep that order, because "321" sorts before "41". Any sort or comparison on this field
-        /// has to parse it as a number first.
-        /// </summary>
-        public static string[] p_c3;
-        /// <summary>
-        /// Pinyin of the first syllable, spelled to the four-letter prefix the method fills. For
-        /// example it is "shim" for every entry of shim1, even though the first character itself is
-        /// read "shi".
-        /// </summary>
-        public static string[] p_qp1;
-        /// <summary>
-        /// Pinyin of the second syllable in full, such as "mian" or "ming". Appending it to "shi"
-        /// gives the complete reading of the word.
-        /// </summary>
-        public static string[] p_qp2;
 
         /// <summary>
         /// Fills indices 0 through 0x5b (91), so every array needs a length of at least 92. Slots

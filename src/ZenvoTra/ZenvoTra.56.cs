@@ -7,36 +7,8 @@ namespace ZenvoTra
     /// describes one phrase. No loader allocates the arrays. The caller must create them before
     /// calling any loader, each long enough for that loader's highest index.
     /// </summary>
-    public class ZenvoTra
+    public partial class ZenvoTra
     {
-        /// <summary>
-        /// Eight-letter key per phrase. Letter 0 is the first letter of p_qp1 and letter 1 is the
-        /// first letter of p_qp2, for example "dz" for 度则. In every entry here, letters 2, 4 and 6
-        /// follow the first character (都 always gives z, w, s). Letters 3, 5 and 7 follow the
-        /// second character.
-        /// </summary>
-        public static String[] p_c1;
-        /// <summary>
-        /// The two-character phrase itself, stored in the same slot as its keys.
-        /// </summary>
-        public static String[] p_c2;
-        /// <summary>
-        /// Digit string used as the ranking code. Within each loader, entries are written in
-        /// ascending numeric order of this value, for example 60, 321, 340, 620, 4320, 50320 in
-        /// duz1. New entries must keep that order.
-        /// </summary>
-        public static String[] p_c3;
-        /// <summary>
-        /// Group key: the first syllable followed by the initial of the second syllable, for
-        /// example "du" + "z" gives "duz". Every entry written by one loader carries the same
-        /// value, which matches the loader's name.
-        /// </summary>
-        public static String[] p_qp1;
-        /// <summary>
-        /// Full pinyin of the second syllable. Several phrases in one group can share it, such as
-        /// the many "zi" and "zhong" entries.
-        /// </summary>
-        public static String[] p_qp2;
         #region -----du开始-----
         /// <summary>
         /// Fills slots 0 through 71 for the "duz" group, so every array needs at least 72 elements.

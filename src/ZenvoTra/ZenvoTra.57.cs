@@ -9,7 +9,7 @@ namespace ZenvoTra
 	/// arrays, so only one initial-pair set is held at a time and whichever method ran last decides
 	/// the contents.
 	/// </summary>
-	public class ZenvoTra
+	public partial class ZenvoTra
 	{
         /// <summary>
         /// Slot i of p_c1, p_c2, p_c3, p_qp1 and p_qp2 together form one entry, so the five arrays

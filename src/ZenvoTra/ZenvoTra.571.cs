@@ -8,39 +8,12 @@ namespace ZenvoTra
     /// Every caller shares the same arrays, so loading one group replaces what another caller may
     /// still be reading.
     /// </summary>
-    public class ZenvoTra
+    public partial class ZenvoTra
     {
 
 
 
 
-        /// <summary>
-        /// Letter code of each word. In every entry shown, its first two letters are the same as
-        /// the first and last letters of the p_qp1 value (shus gives "ss", shut gives "st", shuw
-        /// gives "sw"). All five arrays hold 100 slots, so index 99 is the highest one a routine
-        /// can fill. Writing index 100 or above throws IndexOutOfRangeException.
-        /// </summary>
-        public static string[] p_c1=new string[100];
-        /// <summary>
-        /// The two-character word itself. The same word can appear twice with different
-        /// second-syllable pinyin or weights, so no slot can be found by looking up the word text.
-        /// </summary>
-        public static string[] p_c2 = new string[100];
-        /// <summary>
-        /// Weight is stored as a string of digits, not a number. Compared as strings, "4040" sorts
-        /// before "620", although as numbers it is larger. Convert the value before ordering by
-        /// size.
-        /// </summary>
-        public static string[] p_c3 = new string[100];
-        /// <summary>
-        /// Pinyin of the first syllable group. Every slot one routine writes gets the same value,
-        /// so this records which routine last filled that slot.
-        /// </summary>
-        public static string[] p_qp1 = new string[100];
-        /// <summary>
-        /// Pinyin of the second syllable for each word, matched by index to p_c2.
-        /// </summary>
-        public static string[] p_qp2 = new string[100];
 
 
         /// <summary>

@@ -11,38 +11,8 @@ namespace ZenvoTra
     /// earlier call left in them, so the caller needs to track how many entries the current group
     /// set.
     /// </summary>
-    public class ZenvoTra
+    public partial class ZenvoTra
     {
-        /// <summary>
-        /// Letter code of each entry. In every shown entry it is eight letters, and its first two
-        /// letters equal the prefix's first letter plus the first letter of the entry's second
-        /// syllable: "shuz" with "zai" gives "sz...", "suib" with "bu" gives "sb...". New entries
-        /// should keep that shape.
-        /// </summary>
-        public static string[] p_c1;
-        /// <summary>
-        /// The two-character word shown as a candidate. The same word can legally appear only once
-        /// per group, but the same second syllable can repeat across many entries.
-        /// </summary>
-        public static string[] p_c2;
-        /// <summary>
-        /// Ranking value stored as a decimal string, not a number. Values seen are "321", "340",
-        /// "620", "4040", "4320", "8020", "50040", "50320", "54020" and "600320". Because they
-        /// differ in length, comparing them as strings orders "4320" before "620"; a caller that
-        /// wants numeric order has to parse them first.
-        /// </summary>
-        public static string[] p_c3;
-        /// <summary>
-        /// Group key shared by every entry a method writes; it always equals the name of the method
-        /// minus the trailing "1" (shuz1 writes "shuz").
-        /// </summary>
-        public static string[] p_qp1;
-        /// <summary>
-        /// Full pinyin of the word's second syllable, for example "zhi" for 数值 or "suo" for 搜索.
-        /// Several entries may share one value, which is how homophones such as 数值, 数只 and 树枝
-        /// coexist in one group.
-        /// </summary>
-        public static string[] p_qp2;
         //shuz
         public static void shuz1()
         {

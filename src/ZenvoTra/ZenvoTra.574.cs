@@ -7,39 +7,9 @@ namespace ZenvoTra
     /// five parallel arrays. One slot index is a single entry across all five arrays, so a given
     /// index must always be written in all of them together.
     /// </summary>
-    public class ZenvoTra
+    public partial class ZenvoTra
     {
 
-        /// <summary>
-        /// Typing code for each entry, always eight lowercase letters. In every entry shown, the
-        /// first letter is "s" and the second is the first letter of the matching p_qp2 value. For
-        /// example, "随从" with p_qp2 "cong" gets the code "sc…". A new entry that breaks this
-        /// pattern would sit in a group its code does not match.
-        /// </summary>
-        public static string[] p_c1;
-        /// <summary>
-        /// The phrase text itself. Duplicate readings are allowed: "碎花", "绥化", "碎化", "穗华" and "穗花"
-        /// all share the pinyin "hua" in the same group, and nothing here dedupes them.
-        /// </summary>
-        public static string[] p_c2;
-        /// <summary>
-        /// Frequency rank, stored as a decimal string. Within each fill method the values never
-        /// decrease from slot 0 upward, compared as numbers. For example, suid1 runs 340, 620,
-        /// 4320, 50040, 54020. Compared as strings this order would break, because "4320" sorts
-        /// before "620". Any code that sorts or compares these values has to parse them first.
-        /// </summary>
-        public static string[] p_c3;
-        /// <summary>
-        /// First-syllable key: "sui" followed by one letter. That letter is the only thing that
-        /// decides which method an entry belongs to.
-        /// </summary>
-        public static string[] p_qp1;
-        /// <summary>
-        /// Full pinyin of the second character. It may start with a two-letter initial such as
-        /// "ch", "zh" or "sh". Those entries are still grouped by the first letter alone, so "cha"
-        /// and "chuan" sit in suic1 next to "cai" and "ci".
-        /// </summary>
-        public static string[] p_qp2;
 
 
         //首字母为s 的词库 

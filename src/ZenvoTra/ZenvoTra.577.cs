@@ -6,36 +6,8 @@ namespace ZenvoTra
     /// Holds one group of phrase entries per prefix. Each suoX1 method overwrites slots of the same
     /// five shared arrays, so only the most recently called group is visible at a time.
     /// </summary>
-    public class ZenvoTra
+    public partial class ZenvoTra
     {
-        /// <summary>
-        /// Key code for each entry. Every code shown is eight characters, and its first two letters
-        /// match the pinyin initial of each syllable, so "sj" opens every code in suoj1 and "sk"
-        /// every code in suok1.
-        /// </summary>
-        public static string[] p_c1;
-        /// <summary>
-        /// The two-character phrase for the entry. Its index is the same as the key code's index in
-        /// p_c1, and the two stay linked only by that shared index.
-        /// </summary>
-        public static string[] p_c2;
-        /// <summary>
-        /// Ranking weight kept as a decimal string, not a number. It has to be parsed before any
-        /// numeric sort, because comparing the strings would put "4320" ahead of "60".
-        /// </summary>
-        public static string[] p_c3;
-        /// <summary>
-        /// The first syllable plus the second initial, identical within a group. For example,
-        /// "suoj" is stored in every entry of suoj1, so an entry can be matched while only that
-        /// much is typed.
-        /// </summary>
-        public static string[] p_qp1;
-        /// <summary>
-        /// Full pinyin of the second syllable. Several entries in a group can share one, as "ji"
-        /// does for indices 5 to 11 of suoj1, so this value alone does not pick out a single
-        /// phrase.
-        /// </summary>
-        public static string[] p_qp2;
         
         /// <summary>
         /// Fills indices 0 to 44, which needs all five arrays to be allocated first with at least

@@ -7,35 +7,8 @@ namespace ZenvoTra
     /// upward, so only the most recent call's rows are meaningful. The class never creates the
     /// arrays; a caller must assign them first, or the first write throws NullReferenceException.
     /// </summary>
-    public class ZenvoTra
+    public partial class ZenvoTra
     {
-        /// <summary>
-        /// Eight-letter key code. Its first two letters are the first letter of p_qp1 and the first
-        /// letter of p_qp2 for the same index. "taiw" with "wan" gives "tw", and "tana" with "an"
-        /// gives "ta". A new entry must keep that pattern.
-        /// </summary>
-        public static string[] p_c1;
-        /// <summary>
-        /// Candidate word text, always two characters in the shown data.
-        /// </summary>
-        public static string[] p_c2;
-        /// <summary>
-        /// Ranking weight stored as a decimal string. Values range from two digits ("41") to five
-        /// ("50040"). Ordering them as text would put "4040" before "60" and "50040" before "60",
-        /// so they have to be compared as numbers.
-        /// </summary>
-        public static string[] p_c3;
-        /// <summary>
-        /// Pinyin prefix the entry belongs to. Every row written by one routine carries the same
-        /// value, the routine's own prefix.
-        /// </summary>
-        public static string[] p_qp1;
-        /// <summary>
-        /// Pinyin of the second syllable. It begins with the last letter of the prefix: "taiw"
-        /// leads to "wan", "tana" leads to "an". Several rows may share one value, such as the many
-        /// "wei" or "yuan" rows, so it does not identify an entry by itself.
-        /// </summary>
-        public static string[] p_qp2;
         #region 【taiw】
         /// <summary>
         /// Fills the 16 entries 0 to 15 for the prefix "taiw". The five arrays must already be

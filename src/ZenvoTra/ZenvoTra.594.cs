@@ -20,34 +20,8 @@ namespace ZenvoTra//ck表首拼词库
     /// candidate words. One index means one entry across all five arrays, so any edit must touch
     /// the same slot in every array.
     /// </summary>
-    public class ZenvoTra
+    public partial class ZenvoTra
     {
-        /// <summary>
-        /// Short input code of each entry. Its first two letters are always the initials of the two
-        /// syllables, for example "tl" for tuol plus le. The letters after those come from the data
-        /// and are not derived here.
-        /// </summary>
-        public static string[] p_c1;
-        /// <summary>
-        /// The candidate word itself, always two characters.
-        /// </summary>
-        public static string[] p_c2;
-        /// <summary>
-        /// Rank code of each entry. Within each method, entries appear in groups by this code:
-        /// "321" first, then "340", "620", "4320", "50320" and "600320". A new entry should go
-        /// inside the group that shares its code.
-        /// </summary>
-        public static string[] p_c3;
-        /// <summary>
-        /// First syllable of the entry. It is always the same value for every slot a single method
-        /// writes.
-        /// </summary>
-        public static string[] p_qp1;
-        /// <summary>
-        /// Second syllable of the entry. It is written separately from the first syllable, so an
-        /// entry can be matched on either part.
-        /// </summary>
-        public static string[] p_qp2;
 
         /// <summary>
         /// Fills slots 0 to 34 for "tuol". Every array must already exist and hold at least 35

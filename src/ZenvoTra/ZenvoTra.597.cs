@@ -7,18 +7,9 @@ namespace ZenvoTra
     /// all five arrays, so an entry is read back across p_c1, p_c2, p_c3, p_qp1 and p_qp2 by a
     /// shared index.
     /// </summary>
-    public class ZenvoTra
+    public partial class ZenvoTra
     {
-        /// <summary>
-        /// Set from outside before any fill method runs; every fill method writes into these arrays
-        /// and throws NullReferenceException if one is still null.
-        /// </summary>
-        public static string[] p_c1;
-        public static string[] p_c2;
-        public static string[] p_c3;
-        public static string[] p_qp1;
 
-        public static string[] p_qp2;
 
         /// <summary>
         /// Fills slots 0 to 11 for prefix "waiw". Arrays must hold at least 12 elements or the

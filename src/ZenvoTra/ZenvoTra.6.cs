@@ -1,4 +1,3 @@
-using WindowsFormsApplication1;
 
 namespace ZenvoTra
 {

@@ -11,14 +11,8 @@ namespace ZenvoTra
     /// p_c1, p_c2, p_c3, p_qp1 and p_qp2 always describes the same word, so any entry has to be
     /// written to all five at one index.
     /// </summary>
-    public class ZenvoTra
+    public partial class ZenvoTra
     {
-        /// <summary>
-        /// Lookup code for each word, always eight lowercase letters. The first two letters are the
-        /// initials of the two syllables, so "wj" is for wei+j and "wk" is for wei+k. A prefix
-        /// match on typed initials relies on that.
-        /// </summary>
-        public static string[] p_c1;
         /// <summary>
         /// Overwrites indices 0 to 119 with the two-character words whose pinyin is wei plus a
         /// syllable starting with j. All five arrays must already be allocated with a length of at
@@ -157,26 +151,6 @@ namespace ZenvoTra
             p_c2[118] = "魏浚"; p_c3[118] = "54020"; p_c1[118] = "wjwsbmmf"; p_qp1[118] = "weij"; p_qp2[118] = "jun";
             p_c2[119] = "崴酱"; p_c3[119] = "604020"; p_c1[119] = "wjspxxny"; p_qp1[119] = "weij"; p_qp2[119] = "jiang";
         }
-        /// <summary>
-        /// The word itself, as two Chinese characters. Its index matches the same entry in p_c1,
-        /// p_c3, p_qp1 and p_qp2.
-        /// </summary>
-        public static string[] p_c2;
-        /// <summary>
-        /// Frequency rank as a decimal string. In the shown data a smaller number comes earlier in
-        /// each table, for example "60" at index 0 of weik1 and "54020" at its end.
-        /// </summary>
-        public static string[] p_c3;
-        /// <summary>
-        /// The pinyin of the first syllable plus the initial of the second, which is "weij" or
-        /// "weik" here. It is the same for every entry that one method writes.
-        /// </summary>
-        public static string[] p_qp1;
-        /// <summary>
-        /// Full pinyin of the second syllable, such as "ji", "jiang" or "kuang". Together with
-        /// p_qp1, it lets a longer typed string narrow the candidates past the initial.
-        /// </summary>
-        public static string[] p_qp2;
         /// <summary>
         /// Overwrites indices 0 to 51 with the words for wei plus a k-syllable. It needs the arrays
         /// allocated with at least 52 slots. It sets no count and clears nothing, so if weij1 ran

@@ -6,34 +6,8 @@ namespace ZenvoTra
     /// Static holder for one dictionary block. The five arrays are parallel: index i in each
     /// describes the same entry, so a row must set all five or the block goes out of step.
     /// </summary>
-    public class ZenvoTra
+    public partial class ZenvoTra
     {
-        /// <summary>
-        /// Lookup code per entry. Every code here is eight lowercase letters and starts with "wy",
-        /// the initials of the two syllables, so a search on a typed prefix such as "wy" or "wyk"
-        /// matches rows by this field.
-        /// </summary>
-        public static string[] p_c1;
-        /// <summary>
-        /// Word text per entry, always two characters in this block.
-        /// </summary>
-        public static string[] p_c2;
-        /// <summary>
-        /// Ranking number per entry, kept as a digit string rather than an int. Rows are written in
-        /// ascending numeric order (41, 60, 321, 340, 620, 4021 and on to 54020), so anything that
-        /// compares these must parse them; compared as text, "620" would sort after "4021".
-        /// </summary>
-        public static string[] p_c3;
-        /// <summary>
-        /// Pinyin of the first syllable. Every row of weiy1 writes "weiy" here, the "wei" syllable
-        /// followed by the initial of the second.
-        /// </summary>
-        public static string[] p_qp1;//全拼string[] qp1
-        /// <summary>
-        /// Pinyin of the second syllable, such as "yi", "you" or "yuan"; it starts with "y",
-        /// matching the last letter of the p_qp1 value.
-        /// </summary>
-        public static string[] p_qp2;
         /// <summary>
         /// Fills indices 0 to 112 of all five arrays, 113 entries in all. It allocates nothing:
         /// each array must already be non-null and hold at least 113 slots, or the first assignment

@@ -9,35 +9,9 @@ namespace ZenvoTra
     /// and never clears or resizes, so slots past its last entry keep whatever an earlier routine
     /// left there.
     /// </summary>
-    public class ZenvoTra
+    public partial class ZenvoTra
     {
-        /// <summary>
-        /// Shape code per entry, eight letters. Its first two letters are the initials of the two
-        /// syllables, as in "xg" for every entry of xiag1, so a lookup keyed on initials lines up
-        /// with p_qp1 and p_qp2.
-        /// </summary>
-        public static string[] p_c1;
-        /// <summary>
-        /// The two-character word shown to the user. Index i in p_c1, p_c2, p_c3, p_qp1 and p_qp2
-        /// always describes the same word, so all five arrays must be filled together.
-        /// </summary>
-        public static string[] p_c2;
-        /// <summary>
-        /// Ranking value stored as a decimal string. Within each routine the values never fall as
-        /// the index rises, e.g. 41, 60, 340, 620, 4040, 4320, so the lowest index holds the
-        /// smallest value.
-        /// </summary>
-        public static string[] p_c3;
 
-        /// <summary>
-        /// Pinyin prefix typed for the first syllable. Every routine writes the same value into
-        /// each slot it fills, matching the routine's name without the trailing 1.
-        /// </summary>
-        public static string[] p_qp1;
-        /// <summary>
-        /// Full pinyin of the second syllable, e.g. "gong" for 下工.
-        /// </summary>
-        public static string[] p_qp2;
 
 
     /// <summary>

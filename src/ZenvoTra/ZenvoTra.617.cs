@@ -7,35 +7,10 @@ namespace ZenvoTra
     /// entries. Only one block is held at a time, so callers must read the tables before loading
     /// another.
     /// </summary>
-    public class ZenvoTra
+    public partial class ZenvoTra
     {
 
-        /// <summary>
-        /// Eight-letter lookup code for each entry. In every entry shown, the first two letters are
-        /// the initials of the two syllables, such as "xx" for xia+x… and "xy" for xia+y….
-        /// </summary>
-        public static string[] p_c1;
-        /// <summary>
-        /// The candidate word itself. It shares its index with p_c1, p_c3, p_qp1 and p_qp2, and the
-        /// five values at one index form a single entry.
-        /// </summary>
-        public static string[] p_c2;
-        /// <summary>
-        /// Weight kept as a decimal string, not a number. Compare it only after parsing. As
-        /// strings, "4021" sorts before "60", although as numbers 4021 is greater.
-        /// </summary>
-        public static string[] p_c3;
 
-        /// <summary>
-        /// First-syllable key. It is the same for every entry one loader writes: "xiax" in xiax1
-        /// and "xiay" in xiay1.
-        /// </summary>
-        public static string[] p_qp1;
-        /// <summary>
-        /// Pinyin of the second syllable. Several entries can share it, such as "xiang" or "yi", so
-        /// it does not pick out a single word.
-        /// </summary>
-        public static string[] p_qp2;
         //输入首拼拼音表串
         public static void xiax1()
         {

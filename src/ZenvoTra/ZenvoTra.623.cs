@@ -7,29 +7,8 @@ namespace ZenvoTra
     /// p_qp2 together describe one word, so any edit must touch the same index in all five or the
     /// rows drift apart.
     /// </summary>
-    public class ZenvoTra
+    public partial class ZenvoTra
     {
-        /// <summary>
-        /// Lookup code per word; every one shown is eight lowercase letters starting with the two
-        /// initials of the word, here "xb" or "xc".
-        /// </summary>
-        public static string[] p_c1;
-        public static string[] p_c2;
-        /// <summary>
-        /// Rank kept as text, not a number, so sorting these strings directly would put "4040"
-        /// before "60"; rows here are grouped in ascending numeric order, from "41" up to "600040".
-        /// </summary>
-        public static string[] p_c3;
-        /// <summary>
-        /// First pinyin part as typed, always the full first syllable plus the second initial, such
-        /// as "xinb", not the first syllable alone.
-        /// </summary>
-        public static string[] p_qp1;
-        /// <summary>
-        /// Second syllable in full, such as "bu" or "chuang"; with p_qp1 it gives the spelled-out
-        /// reading of the word.
-        /// </summary>
-        public static string[] p_qp2;
 
         /// <summary>
         /// Loads the words typed as "xinb" into slots 0 to 56, overwriting the same arrays that

@@ -6,36 +6,10 @@ namespace ZenvoTra
     /// arrays must be allocated by the caller before any filler runs. The largest filler writes 19
     /// entries (indices 0 to 18), so each array needs a length of at least 19.
     /// </summary>
-    public class ZenvoTra
+    public partial class ZenvoTra
     {
 
-        /// <summary>
-        /// Shorthand key code of the candidate. In every entry it starts with "x" followed by the
-        /// initial of the second syllable, so it always agrees with the last letter of p_qp1. For
-        /// example, "xfrjcpnd" in xiuf1 pairs with p_qp1 "xiuf".
-        /// </summary>
-        public static string[] p_c1;
-        /// <summary>
-        /// Candidate word text, always two Chinese characters in this class.
-        /// </summary>
-        public static string[] p_c2;
-        /// <summary>
-        /// Ranking code kept as a string, not a number. Values differ in length ("60", "340",
-        /// "4040", "600320"), so a plain string comparison can order them differently from a
-        /// numeric one. For example, "60" sorts after "340" as text but is smaller as a number.
-        /// </summary>
-        public static string[] p_c3;
 
-        /// <summary>
-        /// First syllable plus the second syllable's initial, e.g. "xiu" + "f" = "xiuf". It is the
-        /// same for every entry a single filler writes.
-        /// </summary>
-        public static string[] p_qp1;
-        /// <summary>
-        /// Full second syllable. Its first letter always equals the last letter of p_qp1 in the
-        /// same slot, e.g. "feng" under "xiuf".
-        /// </summary>
-        public static string[] p_qp2;
 
 
         #region xiu 条件序列

@@ -3,26 +3,8 @@ using System.Data.SqlClient;
 
 namespace ZenvoTra
 {
-    public class ZenvoTra
+    public partial class ZenvoTra
     {
-		/// <summary>
-		/// p_c1, p_c2, p_c3, p_qp1 and p_qp2 are parallel tables. Slot i in each one describes the
-		/// same candidate, so a routine must write all five at the same index. Moving one
-		/// assignment to another index puts one word's code next to another word's pinyin.
-		/// </summary>
-		public static string[] p_c1;
-		public static string[] p_c2;
-		public static string[] p_c3;
-		/// <summary>
-		/// Holds the first syllable plus the first letter of the second syllable, for example "yan"
-		/// + "d" = "yand". It matches the routine name without its trailing "1".
-		/// </summary>
-		public static string[] p_qp1;
-		/// <summary>
-		/// Holds the full pinyin of the second character only, such as "dang" for the second
-		/// character of 延宕. Callers can use it to narrow candidates that share the same p_qp1.
-		/// </summary>
-		public static string[] p_qp2;
         //-------------------------
         public static void yand1()
         {

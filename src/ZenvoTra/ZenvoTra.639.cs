@@ -1,7 +1,6 @@
 using System.Data.SqlClient;
 using System.Data.OleDb;
 using System.Windows.Forms;
-using System.Sql;
 using ZenvoTra;
 
 namespace ZenvoTra {

@@ -8,31 +8,7 @@ namespace ZenvoTra {
     /// across p_c1[i], p_c2[i], p_c3[i], p_qp1[i] and p_qp2[i]. Every fill method writes into the
     /// same slots, so the tables hold only the most recent fill.
     /// </summary>
-    public class ZenvoTra {
-        /// <summary>
-        /// Typing code for each phrase. It is eight lowercase letters, and the first two are the
-        /// two syllable initials, such as "fb" for fu+bao. The arrays are never allocated here, so
-        /// they must be created with enough length before any fill method runs.
-        /// </summary>
-        public static string[] p_c1;
-        /// <summary>
-        /// The two-character phrase itself, at the same index as its code.
-        /// </summary>
-        public static string[] p_c2;
-        /// <summary>
-        /// Frequency tier, kept as a string rather than a number. Inside each fill method the
-        /// entries run in ascending tier order: 340, then 620, then 4320, and 600320 only at the
-        /// end of fuc1.
-        /// </summary>
-        public static string[] p_c3;
-        /// <summary>
-        /// 拼音1
-        /// </summary>
-        public static string[] p_qp1;
-        /// <summary>
-        /// 拼音2
-        /// </summary>
-        public static string[] p_qp2;
+    public partial class ZenvoTra {
         /// <summary>
         /// Fills slots 0 to 52 with "fu" + b phrases, so each array needs a length of at least 53,
         /// or an IndexOutOfRangeException stops the fill partway. Slots from 53 up are not touched

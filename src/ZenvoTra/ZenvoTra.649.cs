@@ -10,35 +10,8 @@ namespace ZenvoTra
     /// describe the same word. A new entry must set all five at the same index, or rows will mix
     /// data from different words.
     /// </summary>
-    public class ZenvoTra
+    public partial class ZenvoTra
     {
-        /// <summary>
-        /// Eight-letter code of the word. Its first two letters are the initials of the two
-        /// syllables: "yb" for prefix "yinb" with second syllable "bao". The remaining letters are
-        /// kept exactly as given.
-        /// </summary>
-        public static string[] p_c1;
-        /// <summary>
-        /// The two-character word shown as a candidate.
-        /// </summary>
-        public static string[] p_c2;
-        /// <summary>
-        /// Ranking value, stored as text. Within each fill method the values never decrease from
-        /// index 0 onward (60, 340, 620, 4320, 50320). Any comparison must parse them as numbers:
-        /// as strings, "60" sorts after "50320".
-        /// </summary>
-        public static string[] p_c3;
-        /// <summary>
-        /// Prefix the method fills for, such as "yinb". It is the same value in every row one
-        /// method writes.
-        /// </summary>
-        public static string[] p_qp1;
-        /// <summary>
-        /// Pinyin of the second syllable. Its first letter equals the second letter of the p_c1
-        /// code. Several rows may share one value, for example "bao" at indices 0, 4 and 5 of
-        /// yinb1.
-        /// </summary>
-        public static string[] p_qp2;
 
         /// <summary>
         /// Fills rows 0 to 33 for prefix "yinb". All five arrays must already be allocated with

@@ -8,24 +8,8 @@ namespace ZenvoTra
     /// p_c1 its eight-letter code, p_qp1 and p_qp2 the two syllables. An entry is only whole when
     /// all five hold the same index, so any edit must touch all five arrays at that index.
     /// </summary>
-    public class ZenvoTra
+    public partial class ZenvoTra
     {
-        /// <summary>
-        /// Eight-letter key code for each entry. In this method every code begins "yx", matching
-        /// the "you" plus "x" syllable pair.
-        /// </summary>
-        public static string[] p_c1;
-        /// <summary>
-        /// Weight stored as digit text. Sorting these as strings would put "4040" ahead of "620",
-        /// so they must be parsed before comparing them by size.
-        /// </summary>
-        public static string[] p_c2;
-        public static string[] p_c3;
-        /// <summary>
-        /// First-syllable spelling. Every entry in this method sets it to "youx".
-        /// </summary>
-        public static string[] p_qp1; 
-        public static string[] p_qp2; 
         /// <summary>
         /// Writes indices 0 through 113 into all five arrays. Each array must already exist with
         /// length 114 or more. A null array throws NullReferenceException, and a shorter one throws

@@ -7,33 +7,8 @@ namespace ZenvoTra
     /// index i in each describes the same word. Nothing here allocates them, so they must be
     /// created before fuj1 or fuk1 runs, or the first store throws NullReferenceException.
     /// </summary>
-    public class ZenvoTra
+    public partial class ZenvoTra
     {
-        /// <summary>
-        /// Letter code per entry, always eight letters here. The first two are the initials of both
-        /// syllables ("fj" or "fk"). Lookup by typed initials can rely on that prefix.
-        /// </summary>
-        public static string[] p_c1;
-        /// <summary>
-        /// The two-character word itself, the text offered as a candidate.
-        /// </summary>
-        public static string[] p_c2;
-        /// <summary>
-        /// Rank value kept as a string. Within each block the values only rise with the index (321,
-        /// 340, 620, 4320, 50320, 600320). Compared as text, "4320" sorts before "620", so any
-        /// ordering by this field must parse it as a number first.
-        /// </summary>
-        public static string[] p_c3;
-        /// <summary>
-        /// Pinyin of the first syllable. Every entry in a block carries the same value ("fuj" in
-        /// fuj1, "fuk" in fuk1), so it names the block rather than the exact syllable "fu".
-        /// </summary>
-        public static string[] p_qp1;
-        /// <summary>
-        /// Pinyin of the second syllable, such as "jiu" or "kang". Words that share it can be told
-        /// apart only by p_c2 and p_c1.
-        /// </summary>
-        public static string[] p_qp2;
 
         /// <summary>
         /// Fills indices 0 through 101, so every array needs at least 102 slots or an

@@ -8,36 +8,8 @@ namespace ZenvoTra
     /// describes the same word, so the five arrays must always be written together at the same
     /// index.
     /// </summary>
-    public class ZenvoTra
+    public partial class ZenvoTra
     {
-        /// <summary>
-        /// Lookup code for the word at the same index. Every entry shown is eight letters long, and
-        /// its first two letters are the typed initials ("zs" in zais1, "zt" in zait1). Codes are
-        /// not unique: zait1 stores "ztzysdtw" at both 15 and 18.
-        /// </summary>
-        public static String[] p_c1;
-        /// <summary>
-        /// The word itself, always two characters. The first character is one of 在, 再, 载, 栽, 宰 or
-        /// 灾.
-        /// </summary>
-        public static String[] p_c2;
-        /// <summary>
-        /// Ranking code, stored as a decimal string. Within each method the entries are laid out so
-        /// that these values never decrease when read as numbers, for example 22, 41, 321, 340,
-        /// 620, 4021, 4320, 50021. Compared as text the order would differ, because "4021" sorts
-        /// before "41".
-        /// </summary>
-        public static String[] p_c3;
-        /// <summary>
-        /// Pinyin of the first syllable. Each method writes one value to all of its entries, e.g.
-        /// "zais".
-        /// </summary>
-        public static String[] p_qp1;
-        /// <summary>
-        /// Pinyin of the second syllable. Several entries can share one value; zais1 has eight
-        /// entries with "shi".
-        /// </summary>
-        public static String[] p_qp2;
         /// <summary>
         /// Fills indices 0 through 60 (61 entries) for the initials z-s. No array is allocated or
         /// checked here. All five arrays must already exist with a length of at least 61, otherwise

@@ -8,16 +8,8 @@ namespace ZenvoTra
     /// Holds one lookup routine per key. Each routine fills the same five shared arrays, so only
     /// one key's candidates are held at a time.
     /// </summary>
-    public class ZenvoTra
+    public partial class ZenvoTra
     {
-        /// <summary>
-        /// These arrays are parallel: index i in all five describes one candidate word. The
-        /// routines never allocate them. A caller must create each array first, with a length of at
-        /// least the largest row count of any routine it calls (28 for zaoz1). Calling a routine on
-        /// null arrays throws NullReferenceException, and a shorter array throws
-        /// IndexOutOfRangeException partway through, leaving the earlier rows already overwritten.
-        /// </summary>
-        public static String[] p_c1, p_c2, p_c3, p_qp1, p_qp2;
 /// <summary>
 /// Fills rows 0 to 15 for key "zaox". Rows from 16 up are not touched. They keep whatever an
 /// earlier call left there, so a caller that reads past this routine's count sees another key's

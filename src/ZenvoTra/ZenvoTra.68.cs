@@ -1,26 +1,7 @@
 namespace ZenvoTra
 {
-   public class ZenvoTra
+   public partial class ZenvoTra
 {
-    /// <summary>
-    /// Holds the typing code for each entry. A code is not unique within the table.
-    /// </summary>
-    public static string[] p_c1;//编码
-    public static string[] p_c2;//汉字
-    /// <summary>
-    /// Holds the pinyin of the first syllable, one per entry.
-    /// </summary>
-    public static string[] p_qp1;//全拼1
-    /// <summary>
-    /// Holds the pinyin of the second syllable. Rows with the same second syllable can sit in
-    /// different weight groups. For example, "le" appears at 340 and 620.
-    /// </summary>
-    public static string[] p_qp2;//全拼2
-    /// <summary>
-    /// Weights are decimal text, not numbers. Ranking must parse them. An ordinal string comparison
-    /// would put "620" above "4320" and "600320", since '6' sorts after '4'.
-    /// </summary>
-    public static string[] p_c3;//词的权重
 /// <summary>
 /// Fills slots 0 to 114 of the five shared arrays with one word per slot. The caller must allocate
 /// every array with at least 115 elements first. Otherwise the first assignment throws a

@@ -8,33 +8,8 @@ namespace ZenvoTra
     /// arrays forms one record: phrase, rank, lookup code and the two pinyin parts. A record is
     /// only complete when the same index is written in every array.
     /// </summary>
-    public class ZenvoTra
+    public partial class ZenvoTra
     {
-        /// <summary>
-        /// Eight-letter lookup code per record. In the shown data it always starts with "z"
-        /// followed by the initial of the second syllable, e.g. "zl" for every zhil1 entry and "zm"
-        /// for every zhim1 entry.
-        /// </summary>
-        public static string[] p_c1;
-        /// <summary>
-        /// The phrase itself, two Chinese characters.
-        /// </summary>
-        public static string[] p_c2;
-        /// <summary>
-        /// Rank value kept as text, e.g. "60" or "4320". Any ordering by rank must parse it as a
-        /// number first. Compared as strings, "60" sorts after "4320", while numerically it is the
-        /// smallest.
-        /// </summary>
-        public static string[] p_c3;
-        /// <summary>
-        /// First pinyin part: the full first syllable plus the initial of the second, e.g. "zhil"
-        /// or "zhim". It is the same for every record written by one loader method.
-        /// </summary>
-        public static string[] p_qp1;
-        /// <summary>
-        /// Second pinyin syllable, written out in full, e.g. "lai" or "liang".
-        /// </summary>
-        public static string[] p_qp2;
         /// <summary>
         /// Fills indices 0 to 85 with the phrases whose first pinyin part is "zhil". All five
         /// arrays must already be allocated with length 86 or more. A null array throws

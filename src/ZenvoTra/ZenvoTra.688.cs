@@ -12,32 +12,8 @@ namespace ZenvoTra
     /// Static holder for one block of the two-character word tables. All five arrays are shared
     /// across the program and indexed together, so slot i in each array describes the same word.
     /// </summary>
-    public  class ZenvoTra
+    public  partial class ZenvoTra
     {
-        /// <summary>
-        /// Per-word letter code, eight lowercase letters. In every entry here the first two letters
-        /// are "zs", the initials of the two syllables, and the other six vary from word to word.
-        /// </summary>
-        public static string[] p_c1;
-        /// <summary>
-        /// The word itself, always two Chinese characters in this block.
-        /// </summary>
-        public static string[] p_c2;
-        /// <summary>
-        /// Priority rank held as a decimal string. Ranks run from "41" to "50320" and never go down
-        /// as the index rises. Any comparison must parse them as numbers: as strings, "4040" sorts
-        /// before "41" and "50320" before "60".
-        /// </summary>
-        public static string[] p_c3;
-        /// <summary>
-        /// First syllable of each word. Every entry in this block sets it to "zhis".
-        /// </summary>
-        public static string[] p_qp1;
-        /// <summary>
-        /// Full second syllable, for example "shi", "shang" or "suan". All of them start with "s",
-        /// which matches the second letter of the p_c1 code.
-        /// </summary>
-        public static string[] p_qp2;
         /// <summary>
         /// Writes entries 0 to 161 into the five shared arrays and allocates nothing. Each array
         /// must already exist with a length of at least 162. A null array throws

@@ -9,18 +9,8 @@ namespace ZenvoTra
 	/// p_c1 its eight-letter code, p_qp1 the first-syllable group and p_qp2 the second syllable. An
 	/// entry is valid only when all five are written at the same index.
 	/// </summary>
-	public class ZenvoTra //#class
+	public partial class ZenvoTra //#class
 	{
-		/// <summary>
-		/// All five arrays are never allocated here, so each one must be created before any fill
-		/// method runs, or the first store throws a NullReferenceException. Each must have at least
-		/// as many slots as the largest fill writes, which is 92 for zhul1.
-		/// </summary>
-		public static String[] p_c1;
-		public static String[] p_c2;
-		public static String[] p_c3;
-		public static String[] p_qp1;
-		public static String[] p_qp2;
 
 		/// <summary>
 		/// Fills indices 0 to 30 (31 entries) for the "zhuk" group. Slots from 31 onward are not

@@ -4,7 +4,6 @@ using System.Drawing; //处理位图类
 using System.Diagnostics;//调试，运行，跟踪  
 using System.Threading;//线程  
 
-using NCDll1;
 
 using System.Data.OleDb;
 

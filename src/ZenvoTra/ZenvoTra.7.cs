@@ -4,15 +4,8 @@ namespace ZenvoTra
     /// Each routine writes one letter-prefix group into the shared static arrays. Only one group is
     /// held at a time, so calling another routine overwrites the rows from the previous call.
     /// </summary>
-    public class ZenvoTra
+    public partial class ZenvoTra
     {
-        /// <summary>
-        /// All five arrays are parallel: index i in each describes the same candidate. They must be
-        /// allocated by the caller before any routine runs, or the first assignment throws
-        /// NullReferenceException. Each must hold at least as many slots as the largest group, 43
-        /// here for and1, or a write runs past the end with IndexOutOfRangeException.
-        /// </summary>
-        public static string[] p_c1, p_c2, p_c3, p_qp1, p_qp2;
         /// <summary>
         /// Fills rows 0 to 28 and leaves any higher slots as they were. A caller must track the row
         /// count per group rather than scan for an end marker, because stale rows from a larger

@@ -5,33 +5,8 @@ namespace ZenvoTra
     /// second starts with "q" or "r". All five arrays are shared statics that another routine has
     /// to allocate before any fill runs.
     /// </summary>
-    public class ZenvoTra
+    public partial class ZenvoTra
     {
-        /// <summary>
-        /// Letter code for each entry. In every row shown it is eight letters, beginning with the
-        /// two initials ("fq" or "fr"), so rows can be matched on that prefix.
-        /// </summary>
-        public static string[] p_c1 = null;
-        /// <summary>
-        /// The two-character word. The same index in p_c1, p_c3, p_qp1 and p_qp2 holds that word's
-        /// other fields, so all five arrays must share one length and index scheme.
-        /// </summary>
-        public static string[] p_c2 = null;
-        /// <summary>
-        /// Ranking value kept as a digit string, not a number. Its length varies ("321", "4320",
-        /// "600320"), so treating it as a string or as a number can sort rows differently.
-        /// </summary>
-        public static string[] p_c3 = null;
-        /// <summary>
-        /// Pinyin for the first syllable together with the second initial, e.g. "fuq" or "fur".
-        /// Every row of a routine gets the same value.
-        /// </summary>
-        public static string[] p_qp1 = null;
-        /// <summary>
-        /// Full pinyin of the second syllable, e.g. "qu", "qian", "rong". This separates words that
-        /// share the initials "fq" or "fr".
-        /// </summary>
-        public static string[] p_qp2 = null;
         /// <summary>
         /// Fills indices 0 to 59, so every array needs at least 60 slots or this throws
         /// IndexOutOfRangeException. It throws NullReferenceException if any array is still null.

@@ -3,34 +3,14 @@ namespace ZenvoTra
     /// <summary>
     /// 功能：将NCDLL词库数据添加到字符串数组中。
     /// </summary>
-    public class ZenvoTra
+    public partial class ZenvoTra
     {
         #region 静态 数组
 
-        /// <summary>
-        /// 编码 临时变量
-        /// </summary>
-        public static string[] p_c1;
 
-        /// <summary>
-        /// 词语 临时变量
-        /// </summary>
-        public static string[] p_c2;
 
-        /// <summary>
-        /// 字词使用频率 临时变量
-        /// </summary>
-        public static string[] p_c3;
 
-        /// <summary>
-        /// 拼音上屏字母序列 临时变量
-        /// </summary>
-        public static string[] p_qp1;
 
-        /// <summary>
-        /// 拼音编码序列 临时变量
-        /// </summary>
-        public static string[] p_qp2;
 
         #endregion
 

@@ -8,27 +8,8 @@ namespace ZenvoTra
     /// p_qp1 and the second syllable in p_qp2. Adding, removing or moving an entry means changing
     /// all five at the same index.
     /// </summary>
-    public class ZenvoTra
+    public partial class ZenvoTra
     {
-        /// <summary>
-        /// This class never allocates these arrays. The caller must create all five before calling
-        /// any fill method, or the first write throws NullReferenceException.
-        /// </summary>
-        public static string[] p_c1;
-        /// <summary>
-        /// Every word here is exactly two characters. The first character always belongs to the
-        /// syllable in p_qp1, and the second character to the syllable in p_qp2.
-        /// </summary>
-        public static string[] p_c2;
-        /// <summary>
-        /// The ranking value is stored as text, not as a number. The values used here are "321",
-        /// "340", "620", "4320" and "50320". Within each method the entries are written grouped by
-        /// this value in that sequence, so a new entry should go into the group that matches its
-        /// value.
-        /// </summary>
-        public static string[] p_c3;
-        public static string[] p_qp1;
-        public static string[] p_qp2;
 
         /// <summary>
         /// A fill method writes only indices 0 to n-1 for its own group and never clears the rest

@@ -8,35 +8,8 @@ namespace ZenvoTra
        /// phrase. Each loader method fills one spelling group into these arrays, starting at index
        /// 0.
        /// </summary>
-       public  class ZenvoTra
+       public  partial class ZenvoTra
         {
-   /// <summary>
-   /// Eight-letter key code for each phrase. In the shown data, the first two letters are the
-   /// initials of the two syllables: "bianh" + "hao" gives a code starting "bh", and "bianj" +
-   /// "jiu" gives "bj".
-   /// </summary>
-   public static string[] p_c1;
-   /// <summary>
-   /// The two-character phrase itself. Duplicate readings are allowed: "变好" and "编好" both use
-   /// "bianh" + "hao", so p_c2 is the only field that tells such entries apart.
-   /// </summary>
-   public static string[] p_c2;
-   /// <summary>
-   /// Ranking value, stored as decimal text. Inside each loader the values never decrease
-   /// numerically, e.g. 41, 60, 321, 340, 620, 50040. They are not in text order, because "50040"
-   /// sorts before "60" as a string. Any comparison must parse the numbers first.
-   /// </summary>
-   public static string[] p_c3;
-   /// <summary>
-   /// Spelling prefix shared by the whole group. It is the first syllable plus the second
-   /// syllable's first letter, and it equals the loader's name without the trailing "1".
-   /// </summary>
-   public static string[] p_qp1;
-   /// <summary>
-   /// Pinyin of the second syllable, written without tone marks. Its first letter always matches
-   /// the last letter of p_qp1 for the same entry.
-   /// </summary>
-   public static string[] p_qp2; 
         /// <summary>
         /// Fills the "bianh" group into indices 0 through 36, which is 37 entries. All five arrays
         /// must already be allocated with at least 37 slots. If one is null, a

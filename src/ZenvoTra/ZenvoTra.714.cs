@@ -9,31 +9,8 @@ namespace ZenvoTra
     /// fill method writes straight into these shared statics, so the caller must allocate all five
     /// arrays before calling one, or the first assignment throws NullReferenceException.
     /// </summary>
-    public class ZenvoTra
+    public partial class ZenvoTra
     {
-        /// <summary>
-        /// Each value here is eight letters long. The first two letters are always "b" plus the
-        /// first letter of the second syllable, for example "bc" for the "bingc" group, so a
-        /// two-letter prefix picks out the same rows as p_qp1.
-        /// </summary>
-        public static string[] p_c1;//简拼编码
-        public static string[] p_c2;//文字
-        /// <summary>
-        /// Weights are stored as text, not numbers. Ordinal string order disagrees with numeric
-        /// order: "4040" sorts before "620" as text but is larger as a number. Any ranking or
-        /// comparison must parse the value first.
-        /// </summary>
-        public static string[] p_c3;//词频
-        /// <summary>
-        /// Each value is "bing" plus the initial letter of the second syllable, so every row one
-        /// method writes shares the same value here.
-        /// </summary>
-        public static string[] p_qp1;//全拼
-        /// <summary>
-        /// Holds the full second syllable. The first letter of each value always matches the last
-        /// letter of the p_qp1 value on the same row, for example "bingc" with "cha".
-        /// </summary>
-        public static string[] p_qp2;//全拼分割验证
         //***********p_c3[0]=词频，p_c1[0]=简拼首字母
 
         public static void bingc1()

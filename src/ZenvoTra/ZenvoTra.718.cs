@@ -12,34 +12,8 @@ namespace ZenvoTra
     /// The arrays are never allocated in this class, so they must be assigned before any loader
     /// runs, or the first store throws NullReferenceException.
     /// </summary>
-    public class ZenvoTra
+    public partial class ZenvoTra
     {
-        /// <summary>
-        /// Input code for each entry, always eight letters here. Its first letter is "c" and its
-        /// second letter is the last letter of the p_qp1 prefix; for example "cengj" gives codes
-        /// starting "cj" and "chaib" gives codes starting "cb".
-        /// </summary>
-        public static string[] p_c1;
-        /// <summary>
-        /// The two-character word shown as the candidate.
-        /// </summary>
-        public static string[] p_c2;
-        /// <summary>
-        /// Ranking value kept as text. The values differ in length ("41", "340", "4320", "50320"),
-        /// so a string comparison would not follow their numeric order: "340" sorts before "41"
-        /// although 340 is larger. Convert them to numbers before ordering by this field.
-        /// </summary>
-        public static string[] p_c3;
-        /// <summary>
-        /// Prefix that the loaded group answers to. Every entry written by one loader gets the same
-        /// value, equal to the method name without its trailing "1".
-        /// </summary>
-        public static string[] p_qp1;
-        /// <summary>
-        /// Pinyin of the second syllable. It can repeat within a group; for example chaih1 stores
-        /// "huo" three times, for different words.
-        /// </summary>
-        public static string[] p_qp2;
 
         /// <summary>
         /// Each loader writes indices 0 through n-1 only and never clears the rest. Slots at n and

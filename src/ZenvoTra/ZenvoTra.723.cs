@@ -9,36 +9,8 @@ namespace ZenvoTra
     /// Because the arrays are shared and static, a later fill call overwrites an earlier one, so
     /// two fills must not run at once on the same arrays.
     /// </summary>
-    public class ZenvoTra
+    public partial class ZenvoTra
     {
-        /// <summary>
-        /// Input code per word, always eight lowercase letters in the shown data. The first letter
-        /// is always c, and the second is the first letter of the second syllable in p_qp2. For
-        /// example, p_qp2 "da" gives a code starting "cd", and "er" gives "ce". The remaining six
-        /// letters are kept exactly as listed.
-        /// </summary>
-        public static String[] p_c1;
-        /// <summary>
-        /// The two-character word itself. Entry i here pairs with entry i in p_c1, p_c3, p_qp1 and
-        /// p_qp2.
-        /// </summary>
-        public static String[] p_c2;
-        /// <summary>
-        /// Rank or frequency code stored as a string. Within each fill method, entries are grouped
-        /// so that equal values sit together, for example all "340" before all "620". Compare these
-        /// as strings or parse them; the values differ in length ("321" against "600320").
-        /// </summary>
-        public static String[] p_c3;
-        /// <summary>
-        /// Pinyin of the first syllable plus the initial of the second. It is the same for every
-        /// entry a given method writes, matching the method name (chend1 writes "chend").
-        /// </summary>
-        public static String[] p_qp1;
-        /// <summary>
-        /// Pinyin of the second syllable alone, such as "da", "dong" or "huang". Its first letter
-        /// matches the second letter of the p_c1 code.
-        /// </summary>
-        public static String[] p_qp2;
         #region ---------------chend---------   chend
         /// <summary>
         /// Fills indices 0 to 33, so all five arrays must already be allocated with length at least

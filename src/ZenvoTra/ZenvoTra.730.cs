@@ -9,36 +9,8 @@ namespace ZenvoTra
     /// caller must create them before calling any method. They must also be long enough for the
     /// largest group: chunh1 writes indices 0 to 26, which needs a length of at least 27.
     /// </summary>
-    public class ZenvoTra
+    public partial class ZenvoTra
     {
-          /// <summary>
-          /// Lookup code per entry. Its first two letters are always "c" followed by the group
-          /// letter, for example "cd..." in chund1 and "ch..." in chunh1. The remaining six letters
-          /// are kept exactly as given, because lookup depends on them.
-          /// </summary>
-          public static string[] p_c1;
-    /// <summary>
-    /// Candidate word text per entry. The same word text may appear in more than one group only if
-    /// its p_qp2 differs. Within one group, several words may share the same p_qp2, as with 春华, 淳华,
-    /// 春花 and 春化 all under "hua".
-    /// </summary>
-    public static string[] p_c2;
-    /// <summary>
-    /// Ranking figure, stored as a string. In every method, entries run in ascending numeric order
-    /// of this figure: 321, 340, 620, 4320, 50320. Compare these values as numbers, not as text. As
-    /// text, "4320" sorts before "620", which would reverse the order shown.
-    /// </summary>
-    public static string[] p_c3;
-     /// <summary>
-     /// Group key: always "chun" plus the group letter, for example "chund". Every entry written by
-     /// one method gets the same value.
-     /// </summary>
-     public static string[] p_qp1;
-     /// <summary>
-     /// Full spelling of the second syllable. It always begins with the group letter, for example
-     /// "dan" and "deng" in chund1.
-     /// </summary>
-     public static string[] p_qp2;
         /// <summary>
         /// Writes 15 entries, at indices 0 to 14. Each method overwrites only its own count of
         /// slots, from index 0 upward, and never clears the rest. After a call to chunh1 (27

@@ -8,35 +8,12 @@ namespace ZenvoTra
     /// across all five arrays describes one candidate word, so a write to one array at index i must
     /// be matched by writes to the other four at the same i.
     /// </summary>
-    public class ZenvoTra
+    public partial class ZenvoTra
     {
 
 
         #region 数组初始说明      
         //c1数组按单个或组合编码输入,c2为对应汉字,c3则为相近读音排序       
-        public static string[] p_c1;
-        /// <summary>
-        /// Candidate words. Every entry written in this file is two characters, and each first
-        /// character is read "deng", which is why all the p_qp1 values start with "deng".
-        /// </summary>
-        public static string[] p_c2;
-        /// <summary>
-        /// Ranking value, kept as a string. Each method writes the entries grouped by this value in
-        /// a fixed order (321, 340, 620, 4320, 50320, 600320, 50040 where present). Any sort on it
-        /// must choose text or numeric comparison on purpose: as text "4320" sorts before "620",
-        /// but as numbers it sorts after.
-        /// </summary>
-        public static string[] p_c3;
-        /// <summary>
-        /// The first syllable plus the initial letter of the second syllable, for example "dengb".
-        /// It always equals "deng" followed by the first letter of the matching p_qp2 entry.
-        /// </summary>
-        public static string[] p_qp1;
-        /// <summary>
-        /// Full pinyin of the second character. Several entries in one method may share a value,
-        /// for example "bao" at indices 7 and 8 of dengb1, so this is not a unique key.
-        /// </summary>
-        public static string[] p_qp2;
 
         #endregion
 

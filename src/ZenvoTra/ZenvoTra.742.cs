@@ -8,36 +8,8 @@ namespace ZenvoTra
     /// of all five arrays for one pinyin prefix group, so one index always describes one word
     /// across p_c1, p_c2, p_c3, p_qp1 and p_qp2.
     /// </summary>
-    public class ZenvoTra
+    public partial class ZenvoTra
     {
-        /// <summary>
-        /// Lookup code per entry, eight letters in every row shown. The first two letters repeat
-        /// the group key, so the diaoc rows all begin "dc" and the diaod rows "dd". Keep that
-        /// prefix when adding rows or the entry will not line up with its group.
-        /// </summary>
-        public static string[] p_c1;
-        /// <summary>
-        /// The two-character word offered as a suggestion. Slot i here pairs with slot i of every
-        /// other array.
-        /// </summary>
-        public static string[] p_c2;
-        /// <summary>
-        /// Priority weight stored as decimal text, not a number. Values such as "321", "340",
-        /// "620", "4040", "4320" and "8020" appear. Any comparison must parse them first, since as
-        /// strings "620" sorts after "4320".
-        /// </summary>
-        public static string[] p_c3;
-        /// <summary>
-        /// Pinyin prefix of the group. It is the full first syllable plus the initial letter of the
-        /// second, for example "diao" + "c" gives "diaoc". It is identical in every row a routine
-        /// writes.
-        /// </summary>
-        public static string[] p_qp1;
-        /// <summary>
-        /// Full pinyin of the second syllable. It always begins with the last letter of p_qp1, for
-        /// example "diaoc" pairs with "can", "che" or "chuang".
-        /// </summary>
-        public static string[] p_qp2;
         /// <summary>
         /// Loads the 24 "diaoc" words into slots 0..23. None of the arrays is allocated here, so
         /// all five must already exist with length at least 24. Otherwise the first store throws a

@@ -14,36 +14,8 @@ namespace ZenvoTra
     /// NullReferenceException. If an array is shorter than the group being filled, the write throws
     /// IndexOutOfRangeException partway through, leaving the tables half filled.
     /// </summary>
-    public class ZenvoTra
+    public partial class ZenvoTra
     {
-        /// <summary>
-        /// Lookup code of each candidate, always eight lowercase letters in the shown data. Its
-        /// first two letters are the initials of both syllables, so "gg" heads every entry of
-        /// gangg1 and "gh" every entry of gangh1.
-        /// </summary>
-        public static string[] p_c1;
-        /// <summary>
-        /// The candidate word itself, two Chinese characters.
-        /// </summary>
-        public static string[] p_c2;
-        /// <summary>
-        /// Ranking value of each candidate, kept as a decimal string. The shown values are "321",
-        /// "340", "620", "4320" and "50320". Within every group the entries are listed so these
-        /// values never decrease as the index grows. For example, in gangj1 index 0 holds "321",
-        /// index 1 holds "340", indices 2 to 31 hold "620", 32 and 33 hold "4320", and 34 holds
-        /// "50320". A new entry should go where its value keeps that order.
-        /// </summary>
-        public static string[] p_c3;
-        /// <summary>
-        /// Spelling of the first syllable plus the initial of the second. It is the same for a
-        /// whole group, for example "gangh" for every entry of gangh1.
-        /// </summary>
-        public static string[] p_qp1;
-        /// <summary>
-        /// Full spelling of the second syllable. Several words may share one, as 钢管 and 钢罐 both use
-        /// "guan" in gangg1, so this table alone does not pick out a single word.
-        /// </summary>
-        public static string[] p_qp2;
         /// <summary>
         /// Fills indices 0 to 18, so every table must hold at least 19 elements. Only those slots
         /// are written. Any slot from 19 upward keeps whatever an earlier, larger group left there,

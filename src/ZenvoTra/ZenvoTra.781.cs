@@ -1,16 +1,8 @@
 namespace ZenvoTra
 {
-        public class ZenvoTra
+        public partial class ZenvoTra
         {
 
-           /// <summary>
-           /// The five arrays are parallel: index i in each describes the same candidate word. They
-           /// must be allocated before any fill method runs, with at least 60 slots, because hongj1
-           /// writes up to index 59. The fill methods only assign slots and never clear them, so
-           /// after a shorter fill (hongk1 writes 23 entries) any higher slots still hold words
-           /// from an earlier, longer fill.
-           /// </summary>
-           public   static string[] p_c1,p_c2,p_c3,p_qp1,p_qp2;
 
 
 

@@ -1,5 +1,4 @@
 using System.Windows.Forms;
-using NCDll0_xPy;
 
 namespace ZenvoTra
 {

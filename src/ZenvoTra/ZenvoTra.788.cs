@@ -9,32 +9,8 @@ namespace ZenvoTra
     /// partway through. Each routine overwrites slots from 0 upward and never clears the slots
     /// after its last entry, so anything left there from an earlier call stays in place.
     /// </summary>
-    public class ZenvoTra
+    public partial class ZenvoTra
     {
-        /// <summary>
-        /// Key code per phrase. Each one shown is eight lowercase letters. The first two letters
-        /// are the initials of the two syllables, for example "ht" for huan plus tai. The remaining
-        /// six letters differ from phrase to phrase.
-        /// </summary>
-        public static string[] p_c1;//词组编码或成语
-        public static string[] p_c2;//词组显示
-        /// <summary>
-        /// Ranking weight, kept as a digit string rather than a number. The trailing comments such
-        /// as "先6后2" read the leading digits and the last nonzero digit, for example "620" is 6
-        /// then 2 and "4320" is 4 then 3. Strings of different length, such as "340", "4320" and
-        /// "600040", would not order by value under a plain string comparison.
-        /// </summary>
-        public static string[] p_c3;//词频
-        /// <summary>
-        /// First-syllable pinyin plus the initial of the second syllable, for example "huant".
-        /// Every entry within one routine shares the same value, and that value names the routine.
-        /// </summary>
-        public static string[] p_qp1;//词组声母（了、的）
-        /// <summary>
-        /// Full pinyin of the second syllable, for example "tai", "tian" or "zhuang". Several
-        /// entries can share it, because different characters can have the same reading.
-        /// </summary>
-        public static string[] p_qp2;//词组音母（了、的）
         #region 桓字组
         /// <summary>
         /// Loads 23 entries, indices 0 to 22, for huan plus a t-initial syllable. Entries are

@@ -7,34 +7,8 @@ namespace ZenvoTra
     /// method overwrites it, so only the group filled last is current, and two fills running at
     /// once would mix their entries.
     /// </summary>
-    public class ZenvoTra
+    public partial class ZenvoTra
     {
-        /// <summary>
-        /// Lookup code, always eight lowercase letters. Its first two letters are the first letters
-        /// of the two syllables: "jb" throughout jianb1, "jc" throughout jianc1. The other six
-        /// letters are taken as they stand.
-        /// </summary>
-        public static string[] p_c1;
-        /// <summary>
-        /// The two-character word shown as the candidate, one per index.
-        /// </summary>
-        public static string[] p_c2;
-        /// <summary>
-        /// Ranking value, kept as a digit string. Entries are stored in ascending numeric order,
-        /// such as 340, 620, 4320, 50320. Compared as strings, "4320" would sort before "620", so
-        /// any reordering has to parse the value as a number first.
-        /// </summary>
-        public static string[] p_c3;
-        /// <summary>
-        /// First syllable's full pinyin plus the first letter of the second syllable, such as
-        /// "jianb". Its last letter always equals the first letter of the matching p_qp2 entry.
-        /// </summary>
-        public static string[] p_qp1;
-        /// <summary>
-        /// Full pinyin of the second syllable. Dropping the last letter of p_qp1 and appending this
-        /// gives the word's pinyin: "jianb" and "bao" give "jianbao" for 简报.
-        /// </summary>
-        public static string[] p_qp2;
         /// <summary>
         /// Fills indices 0 through 52, which is 53 entries for words that start with "jian" and
         /// whose second syllable starts with b. The caller must first assign all five arrays with

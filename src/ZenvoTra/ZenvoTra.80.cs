@@ -8,36 +8,8 @@ namespace ZenvoTra
     /// each array describes one candidate. The five arrays must be kept parallel: a row written to
     /// only some of them would pair a word with another word's weight, code or pinyin.
     /// </summary>
-    public class ZenvoTra
+    public partial class ZenvoTra
         {
-        /// <summary>
-        /// Letter code of the candidate, eight letters in every row shown. The first two letters
-        /// are the initials of the two syllables, for example "gg" for gu plus gen and "gj" for gu
-        /// plus jia. The remaining six letters are copied as data and are not derived here.
-        /// </summary>
-        public static string[] p_c1;
-        /// <summary>
-        /// The two-character candidate word. It is read together with the entries at the same index
-        /// in the other arrays.
-        /// </summary>
-        public static string[] p_c2;
-        /// <summary>
-        /// Ranking weight stored as decimal digits in a string, not as a number. Within each method
-        /// the rows run from the smallest weight to the largest, read as numbers. Ordinal string
-        /// order would differ: "60" sorts after "4040" as text. Anything that compares these values
-        /// must parse them first.
-        /// </summary>
-        public static string[] p_c3;
-        /// <summary>
-        /// The typed prefix the row belongs to. Every row written by a method carries the same
-        /// value, and it matches the method name, for example "gug" in gug1().
-        /// </summary>
-        public static string[] p_qp1;
-        /// <summary>
-        /// Pinyin of the second syllable. Several rows may share one value, such as the three
-        /// "gong" rows in gug1(), because different words can have the same sound.
-        /// </summary>
-        public static string[] p_qp2;
         /// <summary>
         /// 输入,初排查找 gug1()
         /// </summary>

@@ -8,36 +8,8 @@ namespace ZenvoTra
     /// below write into arrays shared with whatever else assigns these fields, and the class keeps
     /// no state of its own.
     /// </summary>
-    public class ZenvoTra
+    public partial class ZenvoTra
     {
-        /// <summary>
-        /// None of the five arrays is created here. Each must be assigned before jings1 or jingt1
-        /// runs, or the first store throws a NullReferenceException. jings1 writes indices 0 to
-        /// 103, so every array needs a length of at least 104 for it. jingt1 writes 0 to 60, so 61
-        /// is enough for that one.
-        /// </summary>
-        public static string[] p_c1;
-        /// <summary>
-        /// p_c2 holds the two-character word shown as the candidate. The same index in the other
-        /// four arrays describes that same word, so all five must be written together.
-        /// </summary>
-        public static string[] p_c2;
-        /// <summary>
-        /// p_c3 is the weight, kept as a digit string rather than a number. Entries run from "41"
-        /// up to "600040", and entries with the same weight sit next to each other. Any code that
-        /// compares these as text rather than as numbers will order "620" after "4320".
-        /// </summary>
-        public static string[] p_c3;
-        /// <summary>
-        /// p_qp1 holds the pinyin of the first syllable plus the initial of the second. Within one
-        /// method it never changes: "jings" in jings1 and "jingt" in jingt1.
-        /// </summary>
-        public static string[] p_qp1;
-        /// <summary>
-        /// p_qp2 holds the full pinyin of the second character, for example "shi", "shang" or
-        /// "tou". Its first letter always matches the last letter of p_qp1 on the same row.
-        /// </summary>
-        public static string[] p_qp2;//声明静态变量
         /// <summary>
         /// Fills the shared arrays with the 104 entries for the prefix "jings", at indices 0 to
         /// 103. It overwrites those slots and leaves any index above 103 as it was. So after a

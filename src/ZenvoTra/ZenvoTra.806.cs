@@ -6,32 +6,9 @@ namespace ZenvoTra
   /// same index in all five. Each fill method overwrites the arrays in place, so only one syllable
   /// group's candidates are held at a time.
   /// </summary>
-  public  class ZenvoTra
+  public  partial class ZenvoTra
     {
 
-        ///jingw
-        public static string[] p_c1;
-        /// <summary>
-        /// Candidate word, always two characters. Index i here belongs with index i of p_c1, p_c3,
-        /// p_qp1 and p_qp2.
-        /// </summary>
-        public static string[] p_c2;
-        /// <summary>
-        /// Ranking weight, stored as a decimal string rather than a number. The values differ in
-        /// length ("41", "321", "4021", "604020"). A plain string comparison would put "321" before
-        /// "41", so any ordering by weight has to parse them first.
-        /// </summary>
-        public static string[] p_c3;
-        /// <summary>
-        /// Pinyin of the first syllable, as its group name ("jingw" or "jingx"). It is identical
-        /// across every entry a single fill method writes.
-        /// </summary>
-        public static string[] p_qp1;
-        /// <summary>
-        /// Pinyin of the second syllable, written out in full (for example "wang" or "xiang"). It
-        /// lets entries that share the same initials be told apart.
-        /// </summary>
-        public static string[] p_qp2;
 
         /// <summary>
         /// Fills indices 0 through 39 with 40 "jingw" candidates. All five arrays must already be

@@ -13,29 +13,9 @@ namespace ZenvoTra
     /// p_qp2 together describe one candidate word, so all five arrays must be indexed together and
     /// never reordered one at a time.
     /// </summary>
-    public class ZenvoTra
+    public partial class ZenvoTra
     {
         //lian
-        public static String[] p_c1;//编码
-        /// <summary>
-        /// The two-character word shown as the candidate.
-        /// </summary>
-        public static String[] p_c2;//数据
-        /// <summary>
-        /// The frequency rank, held as decimal text. Within each method the rows run in ascending
-        /// numeric order of this value, from 60 up to 600320.
-        /// </summary>
-        public static String[] p_c3;//频率
-        /// <summary>
-        /// The first-syllable key that every row of one method shares, for example "lianh" for all
-        /// rows of lianh1.
-        /// </summary>
-        public static String[] p_qp1;//简拼
-        /// <summary>
-        /// Pinyin is written without tones, and ü is written as u, so 律 and 铝 both appear as "lu".
-        /// Several rows may share the same value.
-        /// </summary>
-        public static String[] p_qp2;//对应词的第2个字的拼音
         /// <summary>
         /// Fills rows 0 to 29, so each array must already be allocated with at least 30 slots. A
         /// null array throws NullReferenceException and a shorter one throws

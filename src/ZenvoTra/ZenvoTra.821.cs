@@ -13,35 +13,8 @@ namespace ZenvoTra
     /// group. The five arrays are parallel: slot i in each describes the same word. Only one
     /// group's data is held at a time, since every method writes from slot 0 upward.
     /// </summary>
-    public class ZenvoTra
+    public partial class ZenvoTra
     {
-        /// <summary>
-        /// Letter code per slot, always eight lowercase letters in this file. The first two letters
-        /// are the initials of the two syllables, e.g. "lj" for lingj + ji, so a two-letter prefix
-        /// match selects the whole group.
-        /// </summary>
-        public static string[] p_c1;
-        /// <summary>
-        /// The two-character word shown as the candidate.
-        /// </summary>
-        public static string[] p_c2;
-        /// <summary>
-        /// Ranking value, kept as a decimal string. Within each method the entries are written in
-        /// ascending numeric order, e.g. 60, 340, 620, 4320 in lingj1. Comparing these as strings
-        /// would give a different order ("4320" sorts before "620"), so numeric order needs the
-        /// value parsed.
-        /// </summary>
-        public static string[] p_c3;
-        /// <summary>
-        /// First syllable plus the next initial, e.g. "lingj". It is the same for every slot a
-        /// method writes, so it identifies the group.
-        /// </summary>
-        public static string[] p_qp1;
-        /// <summary>
-        /// Full pinyin of the second syllable, e.g. "jiao". Several slots may share it, e.g. three
-        /// "ji" words in lingj1, so it is not a unique key.
-        /// </summary>
-        public static string[] p_qp2;
 
         /// <summary>
         /// Writes slots 0 to 29 (30 entries) for "lingj". The arrays must already be allocated with

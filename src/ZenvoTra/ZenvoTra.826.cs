@@ -5,35 +5,8 @@ namespace ZenvoTra
     /// Each method writes entry i across the five parallel arrays, so index i in every array
     /// describes the same word. Callers must read the arrays by matching index.
     /// </summary>
-    public class ZenvoTra
+    public partial class ZenvoTra
     {
-        /// <summary>
-        /// Lookup code for each entry. Its first letter is the first letter of p_qp1 and its second
-        /// letter is the last letter of p_qp1: "ldqbkbvd" goes with "luand", and "mbxctsvd" goes
-        /// with "mangb". The code is not unique: in luanz1, entries 1 and 9 share "lzqjkhvs". A
-        /// search by code alone can therefore match more than one word.
-        /// </summary>
-        static public string[] p_c1;
-        /// <summary>
-        /// The candidate word itself, always two characters in the shown data.
-        /// </summary>
-        static public string[] p_c2;
-        /// <summary>
-        /// Weight stored as a decimal string, not a number. Compare values after parsing them.
-        /// Compared as text, "41" would sort after "340" and "4320".
-        /// </summary>
-        static public string[] p_c3;
-        /// <summary>
-        /// The typed prefix: the full first syllable plus the first letter of the second syllable.
-        /// "luan" + "d" gives "luand". Every entry written by one method carries the same value,
-        /// which matches the method name without its trailing "1".
-        /// </summary>
-        static public string[] p_qp1;
-        /// <summary>
-        /// Full second syllable. It always begins with the last letter of p_qp1, as in "luand" with
-        /// "dian".
-        /// </summary>
-        static public string[] p_qp2;
         /// <summary>
         /// None of these methods allocates the arrays. All five must already exist before any call
         /// and be at least as long as the highest index written plus one. Here that means 15 for

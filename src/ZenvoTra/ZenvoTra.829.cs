@@ -9,37 +9,8 @@ namespace ZenvoTra
     /// left there from an earlier fill stays in place, so the caller has to know how many rows the
     /// last fill wrote.
     /// </summary>
-    public class ZenvoTra
+    public partial class ZenvoTra
     {
-        /// <summary>
-        /// Lookup code for each candidate. In every row shown, its first two letters are the
-        /// initials of the two syllables, for example "ms" for the mengs group and "ma" for miana.
-        /// Any new row has to keep that prefix or it will not match the same keystrokes as its
-        /// neighbours.
-        /// </summary>
-        public static String[] p_c1;
-        /// <summary>
-        /// The two-character word shown to the user. Duplicate words are allowed across groups, for
-        /// example 梦缘 and 梦山 live in different groups with their own codes.
-        /// </summary>
-        public static String[] p_c2;
-        /// <summary>
-        /// Ranking weight, stored as text rather than a number. Rows in each fill method are listed
-        /// in ascending order of this value when it is read as an integer, for example 340, 620,
-        /// 4040, 4320, 8020, 600320. Comparing the values as strings would give a different order
-        /// ("600320" sorts before "620"), so any sort or comparison must parse them first.
-        /// </summary>
-        public static String[] p_c3;
-        /// <summary>
-        /// Group key, the first syllable plus the initial of the second, for example "meng" plus
-        /// "s" gives "mengs". Every row written by one fill method carries the same key.
-        /// </summary>
-        public static String[] p_qp1;
-        /// <summary>
-        /// Full second syllable. Its first letter always equals the last letter of the group key in
-        /// the rows shown, for example key "mengt" with "tian".
-        /// </summary>
-        public static String[] p_qp2;
 
 
         /// <summary>

@@ -7,36 +7,9 @@ namespace ZenvoTra
 	/// p_c1, p_c2, p_c3, p_qp1 and p_qp2 describes one word, so the five arrays must always be
 	/// written together at the same index.
 	/// </summary>
-	public class ZenvoTra
+	public partial class ZenvoTra
 	{
 
-        /// <summary>
-        /// Letter code of each word. The first two letters are the initials of the two syllables,
-        /// so "mh" means ming plus an h syllable. Codes are not unique: 明来 and 明罗 both use
-        /// "mlrwjded", so a lookup by code can return more than one word.
-        /// </summary>
-        public static String[] p_c1;
-        /// <summary>
-        /// The word itself, which is the text shown as a candidate.
-        /// </summary>
-        public static String[] p_c2;
-        /// <summary>
-        /// Rank kept as digit text, not as a number. Within each routine the entries run 321, 340,
-        /// 620, 4320, 600320, which is ascending only by numeric value. A plain string comparison
-        /// would put "4320" before "620", so any sort must parse these values first.
-        /// </summary>
-        public static String[] p_c3;
-        /// <summary>
-        /// Typed prefix: the first syllable followed by the initial of the second. The full pinyin
-        /// is this value minus its last letter, plus p_qp2. For example, "mingh" drops its last
-        /// letter to give "ming", and adding "hao" gives "minghao".
-        /// </summary>
-        public static String[] p_qp1;
-        /// <summary>
-        /// Full pinyin of the second syllable only. Its first letter always matches the last letter
-        /// of p_qp1 at the same index.
-        /// </summary>
-        public static String[] p_qp2;
 		/// <summary>
 		/// Fills entries 0 to 37 for the prefix "mingh". None of the arrays are created here, so
 		/// every array must already exist with at least 38 slots. Otherwise this throws a

@@ -11,32 +11,10 @@ namespace ZenvoTra
     /// NullReferenceException. The largest routine, pengh1, writes indices 0 to 23, so each table
     /// needs at least 24 slots or it throws IndexOutOfRangeException.
     /// </summary>
-    public class ZenvoTra
+    public partial class ZenvoTra
     {
         //初始化代码提示
-        public static string[] p_c1;
-        /// <summary>
-        /// Holds the candidate word itself, two Chinese characters per entry.
-        /// </summary>
-        public static string[] p_c2;
-        /// <summary>
-        /// Holds a ranking value kept as a decimal string. Within every routine the entries run in
-        /// ascending numeric order, for example 340, 620, 4021, 4040 in pangy1. Compared as text
-        /// they would not be in order, because "620" sorts after "4021". New entries should keep
-        /// the numeric order, and any comparison needs to parse the numbers first.
-        /// </summary>
-        public static string[] p_c3;
 
-        /// <summary>
-        /// Holds the key, which is always the routine name without its trailing "1", for example
-        /// "pangz" for pangz1. Its last letter is the initial of the second syllable.
-        /// </summary>
-        public static string[] p_qp1;
-        /// <summary>
-        /// Holds the second syllable in full. It always starts with the key's last letter, so the
-        /// key "z" covers zhu, zhan and zuo as well as za. Likewise "c" covers che and chuan.
-        /// </summary>
-        public static string[] p_qp2;
 
         //以下是每个声母的双拼码的处理
 

@@ -7,25 +7,8 @@ namespace ZenvoTra
     /// 0 to n-1 and leaves any higher slot as it was. A caller that reuses the arrays must track
     /// the count itself, or stale entries from an earlier, longer group stay visible.
     /// </summary>
-    public class ZenvoTra{
-        /// <summary>
-        /// Eight-letter code per candidate. Its first two letters are always the initials of the
-        /// two syllables, for example "pt" for pian + t.
-        /// </summary>
-        public static string[] p_c1;
-        public static string[] p_c2;//候选字
-        /// <summary>
-        /// Ranking weights are stored as strings. They must be parsed before comparing: as text
-        /// "340" sorts before "60", while as numbers 60 comes first.
-        /// </summary>
-        public static string[] p_c3;
-        /// <summary>
-        /// First syllable in full pinyin. Within a routine it equals the routine name without the
-        /// trailing "1", for example "piant" in piant1.
-        /// </summary>
-        public static string[] p_qp1;
+    public partial class ZenvoTra{
 					//汉字全拼编码
-        public static string[] p_qp2;//汉字全拼编码
 
         /// <summary>
         /// Group pian + t, 9 entries (slots 0-8). Entries are listed by ascending numeric weight,

@@ -2,16 +2,8 @@ using System.Windows.Forms;
 
 namespace ZenvoTra
 {
-    public class ZenvoTra
+    public partial class ZenvoTra
     {
-        /// <summary>
-        /// The five arrays are parallel tables, and one index across all of them is one entry. p_c2
-        /// holds the word, p_c3 its rank value as a string, p_c1 its eight-letter key code, and
-        /// p_qp1 and p_qp2 the pinyin of the first and second syllables. None of the fill methods
-        /// allocates them, so they must be created before any call, or the first assignment throws
-        /// NullReferenceException.
-        /// </summary>
-        public static string[] p_c1; public static string[] p_c2; public static string[] p_c3; public static string[] p_qp1; public static string[] p_qp2;
 
         /// <summary>
         /// Fills the tables with the words whose first syllable is "qian" and whose second syllable

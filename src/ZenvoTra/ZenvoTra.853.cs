@@ -5,30 +5,8 @@ namespace ZenvoTra
     /// p_qp2[i] together describe one two-character phrase, so an entry is only complete when all
     /// five are set at the same index.
     /// </summary>
-    public class ZenvoTra
+    public partial class ZenvoTra
     {
-        /// <summary>
-        /// Every key code written here is eight lowercase letters. Its first two letters are the
-        /// initials of the two pinyin parts, so "qian" + "fa" gives "qf".
-        /// </summary>
-        public static string[] p_c1;//码  注册码  新2 3码首笔码+末笔码+全字码+末笔码
-        public static string[] p_c2;//字
-        /// <summary>
-        /// Each fill method writes entries in nondecreasing numeric order of this value (41, 60,
-        /// 321, 340, 620, 4040, ...). The values are strings, so comparing them as text would not
-        /// keep that order: "60" sorts after "4040".
-        /// </summary>
-        public static string[] p_c3;//编码位置顺序
-        /// <summary>
-        /// Always "qian" followed by the initial of the second syllable: "qianf", "qiang" or
-        /// "qianh". It therefore equals the first pinyin part plus p_qp2[i][0].
-        /// </summary>
-        public static string[] p_qp1;//组词三字母分配
-        /// <summary>
-        /// The second character's full pinyin, for example "fa" or "feng". Its first letter matches
-        /// the second letter of p_c1 at the same index.
-        /// </summary>
-        public static string[] p_qp2;//组词三字母分配
         #region qian...
         /// <summary>
         /// Fills indices 0 to 42 with the "qianf" group. All five arrays must already be allocated

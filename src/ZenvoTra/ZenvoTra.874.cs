@@ -10,40 +10,8 @@ namespace ZenvoTra
     /// words whose first syllable is spelled "shan" and whose second syllable starts with X. Every
     /// caller sees the same arrays, so loading one group replaces what another group put there.
     /// </summary>
-    public class ZenvoTra
+    public partial class ZenvoTra
     {
-        /// <summary>
-        /// Lookup code, always eight letters in the shown data. The first two letters are "s" plus
-        /// the second syllable's initial. For example, 山就 is "sj...", the same pair the user types
-        /// for shan + j. These codes are not unique within a group, so a match on this field alone
-        /// can return more than one entry.
-        /// </summary>
-        public static string[] p_c1;   //首拼词语字符串（实际上已使用系统的编码）还是用自己的编码少判断次数
-        /// <summary>
-        /// The two-character word shown to the user as a candidate. It is never null for any index
-        /// a shanX1 method writes.
-        /// </summary>
-        public static string[] p_c2;   //词语（字符串）
-        /// <summary>
-        /// Ranking weight, kept as a string rather than a number. The shown values are "321",
-        /// "340", "620", "4040", "4320", "50040", "50320", "54020" and "600320". Their lengths
-        /// differ, so comparing them as text sorts differently from comparing them as numbers:
-        /// "4320" sorts before "620" as text but is larger numerically. Any code that parses or
-        /// compares these values has to pick one of the two readings deliberately.
-        /// </summary>
-        public static string[] p_c3;   //词大小（字符串）    
-        /// <summary>
-        /// Spelling of the first syllable plus the next initial. In the shown groups it is always
-        /// "shan" followed by the group letter, such as "shanj", so it is the same for every entry
-        /// a method writes.
-        /// </summary>
-        public static string[] p_qp1;  //词上字母                     
-        /// <summary>
-        /// Full spelling of the second syllable. Its first letter always equals the group's
-        /// initial, for example "jiu" or "jia" under j. Several entries in a group can share one
-        /// spelling, which is how homophones like 山家 and 善家 ("jia") sit side by side.
-        /// </summary>
-        public static string[] p_qp2;  //词下字母  
         ///////////////////////////////////////////////首拼词库j
         public static void shanj1()
         {

@@ -18,43 +18,14 @@ namespace ZenvoTra
     /// any fill method runs, or the first write throws NullReferenceException or
     /// IndexOutOfRangeException.
     /// </summary>
-    public class ZenvoTra
+    public partial class ZenvoTra
 
     {
 
-        /// <summary>
-        /// Key codes, one per entry. Every code is eight letters, and the first two are the first
-        /// letters of the group's two syllables, for example "hp" for every entry written by hep1.
-        /// Codes are not unique within a group: hep1 gives the same code to entries 2 and 23, and
-        /// heq1 gives the same code to entries 6 and 26. A lookup by code can therefore match more
-        /// than one word.
-        /// </summary>
-        public static string[] p_c1;
 
-        /// <summary>
-        /// The two-character word shown to the user. Its index lines up with the same index in the
-        /// other four arrays, so all five must be written together for an entry to stay consistent.
-        /// </summary>
-        public static string[] p_c2;
 
-        /// <summary>
-        /// Ranking value held as decimal text. In every fill method these values only rise with the
-        /// index: 41, 60, 340, 620, 4040, 4320. Compared as strings, "4040" would sort before
-        /// "620", so any ordering has to parse them as numbers first.
-        /// </summary>
-        public static string[] p_c3;
 
-        /// <summary>
-        /// Group label, the same for every entry a method writes, such as "hep" in hep1. It is not
-        /// the pinyin of the first character alone.
-        /// </summary>
-        public static string[] p_qp1;
 
-        /// <summary>
-        /// Pinyin of the second character, such as "ping" for 和平. Its first letter always matches
-        /// the second letter of the entry's key code.
-        /// </summary>
-        public static string[] p_qp2;
 
         /// <summary>
         /// Fills the "hep" group with 27 entries at indices 0 to 26, so every array needs a length

@@ -8,35 +8,8 @@ namespace ZenvoTra
     /// "shou". Every field stays null until code outside this class assigns arrays to it, so either
     /// loader throws NullReferenceException if it runs first.
     /// </summary>
-    public class ZenvoTra
+    public partial class ZenvoTra
     {
-        /// <summary>
-        /// Key code per entry, always eight lowercase letters. The first letter is the initial of
-        /// the first syllable and the second is the first letter of the second syllable, so every
-        /// code here starts "sx" or "sy".
-        /// </summary>
-        public static string[] p_c1;//编码
-        /// <summary>
-        /// Word text per entry. The same index ties it to p_c1, p_c3, p_qp1 and p_qp2, so these
-        /// five arrays must stay the same length and be written at the same positions.
-        /// </summary>
-        public static string[] p_c2;//汉字
-        /// <summary>
-        /// Ranking weight per entry, stored as a decimal string rather than a number. In each
-        /// loader, entries run in non-decreasing order of this value, and callers that compare
-        /// weights must parse it first, because as strings "4040" sorts before "60".
-        /// </summary>
-        public static string[] p_c3;
-        /// <summary>
-        /// First part of the pinyin: the full first syllable plus the initial letter of the second,
-        /// such as "shoux" or "shouy". It is the same for every entry written by one loader.
-        /// </summary>
-        public static string[] p_qp1;//双拼的声韵
-        /// <summary>
-        /// Remaining letters of the second syllable's pinyin, for example "xian" or "yu". Joined
-        /// with p_qp1 minus its final letter, it gives the full pinyin, such as "shou" + "xian".
-        /// </summary>
-        public static string[] p_qp2;
         /// <summary>
         /// Writes entries 0 to 50 (51 rows) for "shou" followed by an x syllable. Each array must
         /// hold at least 51 slots or an IndexOutOfRangeException is thrown partway through, leaving

@@ -11,37 +11,8 @@ namespace ZenvoTra
     /// index. Every fill routine overwrites these shared tables from index 0, so a caller has to
     /// read one routine's result before calling the next one.
     /// </summary>
-    public class ZenvoTra
+    public partial class ZenvoTra
     {
-        /// <summary>
-        /// Lookup code for each candidate, always eight lowercase letters here. Its first letter is
-        /// always 's' and its second letter always equals the first letter of p_qp2 at the same
-        /// index. For example, "sbgcdswd" pairs with "bu", and "scmcblmp" pairs with "cai".
-        /// </summary>
-        public static string[] p_c1;
-        /// <summary>
-        /// Two-character word for each candidate. The same second syllable can appear on several
-        /// different words, for example 送不 and 松布 both have "bu". Because of this, no single field
-        /// other than the index identifies a candidate.
-        /// </summary>
-        public static string[] p_c2;
-        /// <summary>
-        /// Priority for each candidate, stored as a decimal digit string. Within each routine,
-        /// entries run in ascending numeric order: 321, 340, 620, 4040, 4320, 50320, 600320.
-        /// Compare these values as numbers, not as strings. As strings "4320" sorts before "620",
-        /// so an ordinal sort would reorder the list.
-        /// </summary>
-        public static string[] p_c3;
-        /// <summary>
-        /// First syllable for each candidate. A routine writes the same value to every index it
-        /// fills, "song" followed by that routine's letter, such as "songb".
-        /// </summary>
-        public static string[] p_qp1;
-        /// <summary>
-        /// Second syllable for each candidate. It always begins with the letter that ends the p_qp1
-        /// value at the same index.
-        /// </summary>
-        public static string[] p_qp2;
 
         /// <summary>
         /// Fills indexes 0 to 18, which is 19 candidates for "songb". The five arrays must already

@@ -6,27 +6,14 @@ using Microsoft.Win32;
 
 using Gma.UserActivityMonitor;
 
-using 分层首拼输入法双词版1._7;
  
  
 namespace ZenvoTra
 {     
-    public class ZenvoTra 
+    public partial class ZenvoTra 
     {
         
 
-/// <summary>
-/// The five arrays are parallel: index i in each holds one field of the same entry, so a group
-/// method writes all five at an index before moving to the next. They are only written here; the
-/// caller must allocate every array first. A null array throws NullReferenceException, and one
-/// shorter than the group's highest index plus one throws IndexOutOfRangeException partway through,
-/// leaving the earlier indices filled.
-/// </summary>
-public static String[] p_c1;
-public static String[] p_c2;
-public static String[] p_c3;
-public static String[] p_qp1;
-public static String[] p_qp2;
 
 /// <summary>
 /// Fills indices 0 to 34, so each array needs at least 35 slots. Every group starts again at index

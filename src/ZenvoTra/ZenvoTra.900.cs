@@ -9,39 +9,10 @@ namespace ZenvoTra
     /// The fields are static, so there is exactly one set of tables per process. Two fill calls
     /// made at the same time would write into the same slots.
     /// </summary>
-    public class ZenvoTra
+    public partial class ZenvoTra
     {
 
 
-        /// <summary>
-        /// Lookup code for the entry. In every entry here it is eight lowercase letters. The first
-        /// letter is always "t". The second is the first letter of the second syllable, which
-        /// matches the last letter of p_qp1 at the same index. A maintainer adding entries should
-        /// keep that prefix, or the entry will disagree with its own p_qp1 group.
-        /// </summary>
-        public static string[] p_c1;
-        /// <summary>
-        /// The word itself, two Chinese characters, at the same index as its code in p_c1. None of
-        /// these arrays is allocated here. The caller must create all five before any fill method
-        /// runs, or the first write throws NullReferenceException.
-        /// </summary>
-        public static string[] p_c2;
-        /// <summary>
-        /// Ranking value, kept as a decimal digit string rather than a number. Any code that orders
-        /// or compares entries by it must parse it first. Compared as text, "4040" sorts before
-        /// "620", which is not the numeric order.
-        /// </summary>
-        public static string[] p_c3;
-        /// <summary>
-        /// First syllable key: always "tang" plus the first letter of the second syllable. It is
-        /// the same for every entry a given fill method writes.
-        /// </summary>
-        public static string[] p_qp1;
-        /// <summary>
-        /// Full second syllable, for example "dong" or "huang". Several entries in one method can
-        /// share it, such as the five "dao" words in tangd1.
-        /// </summary>
-        public static string[] p_qp2;
  
 
         /// <summary>

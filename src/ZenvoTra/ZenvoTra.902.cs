@@ -9,14 +9,8 @@ namespace ZenvoTra
     /// before any filler runs, because nothing here creates them. Index i in each array describes
     /// the same candidate, so the five arrays must stay in step.
     /// </summary>
-    public class ZenvoTra
+    public partial class ZenvoTra
     {        
-        /// <summary>
-        /// p_c2 holds the word and p_c3 its weight as a decimal string. p_c1 holds an eight-letter
-        /// code whose first two letters are the initials of the two syllables, for example "tc" for
-        /// tengc. p_qp1 holds the typed prefix and p_qp2 the second syllable's full pinyin.
-        /// </summary>
-        public static string[] p_c1,p_c2, p_c3, p_qp1, p_qp2;
         /// <summary>
         /// Each filler writes only indices 0 to n-1, where n is this method's entry count (13
         /// here). It never clears higher slots, so entries left by an earlier, longer call stay in

@@ -9,22 +9,8 @@ namespace ZenvoTra
     /// Holds five parallel tables filled by the tian* routines: index i in every array describes
     /// the same candidate word, so all five must be written together and read with the same index.
     /// </summary>
-    public class ZenvoTra
+    public partial class ZenvoTra
     {
-        /// <summary>
-        /// None of the arrays is allocated here; they must already exist with at least as many
-        /// slots as the longest routine writes (54 for tianj1), or an IndexOutOfRangeException is
-        /// thrown partway through, leaving the tables half filled.
-        /// </summary>
-        public static string[] p_c1;
-        public static string[] p_c2;
-        public static string[] p_c3;
-        public static string[] p_qp1;//全拼字典中索引
-        /// <summary>
-        /// Holds the second syllable in full pinyin, so a candidate can be matched when more than
-        /// the initial has been typed, e.g. "hao" for 天好.
-        /// </summary>
-        public static string[] p_qp2;
 
         /// <summary>
         /// Fills slots 0 to 50 with words whose second syllable starts with h. Each code in p_c1

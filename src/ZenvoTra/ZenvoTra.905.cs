@@ -8,31 +8,8 @@ namespace ZenvoTra
     /// spellings. The arrays are shared by every fill method, so only one group's entries are valid
     /// at a time.
     /// </summary>
-    public class ZenvoTra
+    public partial class ZenvoTra
     {
-        /// <summary>
-        /// Letter codes are always 8 letters long. The first two letters are "t" plus the first
-        /// letter of the second syllable, as in "tq" for tianq. Codes are not unique: 填沙 and 填砂
-        /// both use "tstszxbp", and 添添 and 舔舔 both use "ttssttxx". A code alone therefore cannot
-        /// pick out one word.
-        /// </summary>
-        public static string[] p_c1;
-        public static string[] p_c2;
-        /// <summary>
-        /// Weights are stored as decimal strings, not numbers. Any ordering must parse them first.
-        /// Compared as text, "4040" sorts before "60", which is the reverse of their numeric order.
-        /// </summary>
-        public static string[] p_c3;
-        /// <summary>
-        /// Always "tian" plus the first letter of the second syllable, for example "tianq". It is
-        /// the same for every entry a given method writes.
-        /// </summary>
-        public static string[] p_qp1;
-        /// <summary>
-        /// The full second syllable. It may be longer than the initial in p_qp1: the "tians" group
-        /// holds both "san" and "shang".
-        /// </summary>
-        public static string[] p_qp2;
 
         /// <summary>
         /// Fills indices 0 to 38 with words whose second syllable starts with q. All five arrays

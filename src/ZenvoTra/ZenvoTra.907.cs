@@ -10,40 +10,11 @@ namespace ZenvoTra
     /// same index. Each fill method below overwrites the tables in place; it does not allocate
     /// them.
     /// </summary>
-    public class ZenvoTra
+    public partial class ZenvoTra
     {
-        /// <summary>
-        /// Lookup code for each word, eight lowercase letters in every row shown. The first letter
-        /// is 't', the first letter of the shared first syllable, and the second is the first
-        /// letter of the second syllable: "tiany" rows start "ty", "tianz" rows "tz", "tiaoa" rows
-        /// "ta".
-        /// </summary>
-        public static string[] p_c1;        ////////编码字段
-        /// <summary>
-        /// The candidate word itself, always two Chinese characters here. Several rows can share a
-        /// second syllable, such as the many "yi" words, so this field and the code are what tell
-        /// them apart.
-        /// </summary>
-        public static string[] p_c2;        ////////汉字字段,
-        /// <summary>
-        /// Frequency rank, kept as decimal text. Rows are written in ascending numeric order of
-        /// this value, but as strings "4040" sorts before "60", so any ordering or comparison must
-        /// parse the value as a number first.
-        /// </summary>
-        public static string[] p_c3;        ////////词频数
-        /// <summary>
-        /// First-syllable pinyin. Within one fill method it is the same for every row and equals
-        /// the prefix the method is named after.
-        /// </summary>
-        public static string[] p_qp1;
 
 
 
-        /// <summary>
-        /// Second-syllable pinyin. It always starts with the last letter of the p_qp1 value on the
-        /// same row, for example "tiany" with "yi", "yang" or "yuan".
-        /// </summary>
-        public static string[] p_qp2;
 
 
 

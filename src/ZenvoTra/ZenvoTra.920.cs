@@ -8,38 +8,9 @@ namespace ZenvoTra {
     /// are parallel: one index describes one candidate across all five. They are shared by every
     /// fill method, so only one prefix's data can be held at a time.
     /// </summary>
-    public class ZenvoTra 
+    public partial class ZenvoTra 
     {
 
-        /// <summary>
-        /// Lookup code of each candidate, always eight lowercase letters. The first two letters are
-        /// the initials of the two syllables ("wh", "wj", "wk"), so they match the method that
-        /// writes them. The arrays stay null until the caller allocates them, and each fill method
-        /// throws NullReferenceException if it runs first.
-        /// </summary>
-        public static string[] p_c1;
-        /// <summary>
-        /// The candidate word itself, always two characters. The comment above each entry repeats
-        /// its first character.
-        /// </summary>
-        public static string[] p_c2;    // 汉字
-        /// <summary>
-        /// Ranking weight as a decimal string. The fill methods write entries in ascending numeric
-        /// order of this value, e.g. 60, 340, 620, 4040, 4320, 600040, 600320. Parse it as a number
-        /// before comparing: as strings, "600040" sorts before "620" and "60" sorts after "340".
-        /// </summary>
-        public static string[] p_c3;
-        /// <summary>
-        /// The typed prefix for the entry: the full first syllable plus the second syllable's
-        /// initial. For example, "wangh" is "wang" + "h". Every entry written by one method carries
-        /// the same value.
-        /// </summary>
-        public static string[] p_qp1;   // 拼音
-        /// <summary>
-        /// Full pinyin of the second syllable only. Its first letter equals the last letter of
-        /// p_qp1 for that entry, e.g. "hai" under "wangh".
-        /// </summary>
-        public static string[] p_qp2;   // 拼音2
 
         /// <summary>
         /// Fills indices 0 through 54 for the prefix "wangh", so each array must have length of at

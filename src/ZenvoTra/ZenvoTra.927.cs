@@ -9,37 +9,9 @@ namespace ZenvoTra
   /// arrays, so all five must be created before any fill method runs, or the first assignment
   /// throws NullReferenceException.
   /// </summary>
-  public   class ZenvoTra
+  public   partial class ZenvoTra
     {
-      /// <summary>
-      /// Lookup code per row. In every row shown it is eight lowercase letters, and the first two
-      /// are the pinyin initials of the two syllables, for example "xt" for xian plus t.
-      /// </summary>
-      public static string[] p_c1;
-      /// <summary>
-      /// The candidate word itself, which is always two Chinese characters in the rows shown.
-      /// </summary>
-      public static string[] p_c2;
-      /// <summary>
-      /// Ranking value, kept as a decimal string. Rows are written in ascending numeric order, for
-      /// example 41, 60, 340, 620, 4320, 8020, 50040. Any sort must parse the string to a number
-      /// first. An ordinal string comparison would put "4320" before "620" because '4' sorts before
-      /// '6'.
-      /// </summary>
-      public static string[] p_c3;
 
-      /// <summary>
-      /// First-syllable prefix. It is the full first syllable followed by the initial of the second
-      /// syllable, for example "xian" + "t" = "xiant". Every row written by one method carries the
-      /// same value.
-      /// </summary>
-      public static string[] p_qp1;
-      /// <summary>
-      /// Full pinyin of the second syllable without tone. Several rows can share it, for example
-      /// "tan" appears at indexes 0, 4, 13, 14 and 31 of xiant1, so it does not identify a row on
-      /// its own.
-      /// </summary>
-      public static string[] p_qp2;
         /// <summary>
         /// Fills rows 0 through 36 for the prefix "xiant", so each array needs a length of at least
         /// 37. Indexes past 36 are not written, and whatever an earlier fill left there stays in

@@ -5,38 +5,12 @@ namespace ZenvoTra//读取自定义词库
     /// p_qp2. The fill methods never allocate these arrays. The caller must create all five before
     /// calling one, or the first write throws NullReferenceException.
     /// </summary>
-    public class ZenvoTra//读取自定义词库——2018.9.25
+    public partial class ZenvoTra//读取自定义词库——2018.9.25
     {
-        /// <summary>
-        /// The lookup code of each word. Every code written here is eight letters long. The first
-        /// letter is always "x", and the second is the first letter of the word's second syllable
-        /// (c, d or e). Codes are not unique: in xiaod1, 小的 and 笑的 share "xdzbpbdd", and 小得 and 笑得
-        /// share "xdzcprdc". A lookup by code must therefore expect several hits.
-        /// </summary>
-        public static string[] p_c1;//词编码
 
-        /// <summary>
-        /// The word text. Each one is two Chinese characters.
-        /// </summary>
-        public static string[] p_c2;//词内容
 
-        /// <summary>
-        /// The frequency weight, kept as a decimal string. Compare weights as numbers, not as text:
-        /// as strings "4040" sorts before "620", but as numbers 620 &lt; 4040.
-        /// </summary>
-        public static string[] p_c3;//词频
 
-        /// <summary>
-        /// The first-syllable key. Within one fill method it is the same for every entry, "xiao"
-        /// followed by the second syllable's first letter. Example: "xiaoc" in xiaoc1.
-        /// </summary>
-        public static string[] p_qp1;//词首拼
 
-        /// <summary>
-        /// The full spelling of the second syllable. Many entries share one value; in xiaoc1 both
-        /// 小长 and 校长 use "chang".
-        /// </summary>
-        public static string[] p_qp2;//词尾拼
 
         #region qpcy1_txt_2
         /// <summary>

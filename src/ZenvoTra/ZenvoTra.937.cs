@@ -4,36 +4,8 @@ using System.Data.SqlTypes;
 using System.Windows.Forms;
 
 namespace ZenvoTra
-{   public class ZenvoTra
+{   public partial class ZenvoTra
     {
-        /// <summary>
-        /// Lookup code for each candidate. Its first two letters are the initials of the two
-        /// syllables: "xgmhjhhs" starts with x for xing and g for gan. The other six letters are
-        /// kept exactly as stored.
-        /// </summary>
-        public static string[] p_c1;
-        /// <summary>
-        /// The two-character word shown as the candidate. Index i in all five arrays describes the
-        /// same word, so a row must be written to every array at the same index.
-        /// </summary>
-        public static string[] p_c2;
-        /// <summary>
-        /// Ranking weight, stored as a decimal string and not as a number. Within each routine the
-        /// weights never decrease as the index rises, for example 41, 60, 340, 620, 4040, 4320,
-        /// 54020 in xingh1. Inserting a row out of that order breaks the ascending run.
-        /// </summary>
-        public static string[] p_c3;
-        /// <summary>
-        /// First-syllable spelling followed by the initial of the second syllable, for example
-        /// "xingg" for 杏干. It is the same for every row one routine writes, and it is the prefix
-        /// the routine is named after.
-        /// </summary>
-        public static string[] p_qp1;
-        /// <summary>
-        /// Full spelling of the second syllable, for example "gan". Several rows share one value,
-        /// such as "guan" for 行管, 形管, 姓管 and 型管, so it does not identify a row on its own.
-        /// </summary>
-        public static string[] p_qp2;
         /// <summary>
         /// Fills indices 0 to 43, which is 44 rows. All five arrays must already be allocated by
         /// the caller with length of at least 44, or the first write past the end throws

@@ -8,33 +8,8 @@ namespace ZenvoTra
     /// arrays describes one entry. None of the arrays is allocated here, so they must be created
     /// before any loader runs, or the first write throws a NullReferenceException.
     /// </summary>
-    public class ZenvoTra
+    public partial class ZenvoTra
     {
-        /// <summary>
-        /// Letter code of each entry. Every code shown is eight lowercase letters, and its first
-        /// two letters are the initials of the two syllables, as "yg" for entries whose prefix ends
-        /// in "g".
-        /// </summary>
-        public static string[] p_c1;
-        /// <summary>
-        /// The word itself, always two Chinese characters in the shown tables.
-        /// </summary>
-        public static string[] p_c2;
-        /// <summary>
-        /// Frequency weight kept as decimal text, not a number. Comparing these as strings would
-        /// order "620" after "4320", so anything that ranks by weight must parse them first.
-        /// </summary>
-        public static string[] p_c3;
-        /// <summary>
-        /// Syllable prefix shared by every entry of one loader: the first syllable plus the initial
-        /// of the second, as "yang" + "g" = "yangg".
-        /// </summary>
-        public static string[] p_qp1;
-        /// <summary>
-        /// Full pinyin of the second syllable, as "gao" in "阳高". Its first letter always matches
-        /// the last letter of the prefix in the same entry.
-        /// </summary>
-        public static string[] p_qp2;
         /// <summary>
         /// Fills indices 0 to 39 with the "yangg" candidates, forty entries in all. The arrays must
         /// each hold at least 40 slots, or the last writes throw IndexOutOfRangeException. Within

@@ -6,36 +6,8 @@ namespace ZenvoTra
     /// same index in each describes one word. Any of huz1, jia1 or jib1 refills them in place, so
     /// only one group's data is meaningful at a time.
     /// </summary>
-    public class ZenvoTra
+    public partial class ZenvoTra
     {
-        /// <summary>
-        /// Typing code, eight letters per entry. The first two letters are the initials of the two
-        /// syllables, for example "hz" for hu+zhi and "jb" for ji+bu. The other six letters are
-        /// kept exactly as listed.
-        /// </summary>
-        public static string[] p_c1;
-        /// <summary>
-        /// The two-character word itself. This is the text the entry produces.
-        /// </summary>
-        public static string[] p_c2;
-        /// <summary>
-        /// Weight or frequency class, stored as a string, not as a number. Within each loader the
-        /// rows run in ascending numeric order of this value, for example 60, 340, 620, 4320,
-        /// 600320 in huz1. Comparing the values as strings would not give that order, because
-        /// "4320" sorts before "620".
-        /// </summary>
-        public static string[] p_c3;
-        /// <summary>
-        /// First syllable plus the first letter of the second syllable. For 互制 (hu zhi) this is
-        /// "huz", and for 季铵 (ji an) it is "jia". Every row in a loader carries the same value,
-        /// which is that loader's group key.
-        /// </summary>
-        public static string[] p_qp1;
-        /// <summary>
-        /// Full second syllable. Its first letter always equals the last letter of p_qp1 in the
-        /// same row, so "huz" pairs with "zhi", "zuo" or "zeng", and "jia" pairs with "an" or "ao".
-        /// </summary>
-        public static string[] p_qp2;
         /// <summary>
         /// Fills indices 0 to 58 of all five arrays. All five must already be allocated with length
         /// of at least 59. If any array is null, a NullReferenceException is thrown; if any is

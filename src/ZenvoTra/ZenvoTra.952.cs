@@ -19,19 +19,11 @@ using System.Drawing.Imaging;
     /// Slots past the current group's count keep whatever an earlier, longer fill left there, so
     /// the count of valid entries has to be tracked outside these arrays.
     /// </summary>
-    public class ZenvoTra
+    public partial class ZenvoTra
     {
 
 
 
-        /// <summary>
-        /// p_c2 holds the word, p_c3 its rank as a decimal string, and p_c1 the eight-letter typing
-        /// code. p_qp1 is the group key: the first syllable followed by the first letter of the
-        /// second syllable. p_qp2 is the full second syllable. The arrays are public static and
-        /// shared by every caller, so two fills that run at once interleave their writes into the
-        /// same slots.
-        /// </summary>
-        public static string[] p_c1;     public static string[] p_c2;     public static string[] p_c3;      public static string[] p_qp1;     public static string[] p_qp2;
    
 
     /// <summary>

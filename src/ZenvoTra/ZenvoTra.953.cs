@@ -10,19 +10,8 @@ namespace ZenvoTra
     /// each long enough for the largest fill method (46 entries for yongj1), before any fill method
     /// runs. Otherwise the first write throws.
     /// </summary>
-    public class ZenvoTra
+    public partial class ZenvoTra
     {
-        /// <summary>
-        /// Parallel tables indexed together: for one entry index i, p_c2[i] is the word, p_c3[i]
-        /// its rank code, p_c1[i] its letter code, and p_qp1[i] and p_qp2[i] its two pinyin parts.
-        /// Every fill method below writes all five at the same index, so the arrays must stay in
-        /// step.
-        /// </summary>
-        public static string[] p_c1;
-        public static string[] p_c2;
-        public static string[] p_c3;
-        public static string[] p_qp1;
-        public static string[] p_qp2;
         /// <summary>
         /// Writes indices 0 to 16 for words whose second syllable begins with f. Nothing is cleared
         /// first, so slots beyond 16 keep whatever an earlier fill left there. A reader must bound

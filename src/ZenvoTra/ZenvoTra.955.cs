@@ -6,32 +6,8 @@ namespace ZenvoTra
     /// read across all five arrays at that same index, so every routine writes all five arrays for
     /// each index it touches.
     /// </summary>
-    public class ZenvoTra
+    public partial class ZenvoTra
     {
-        /// <summary>
-        /// Lookup code of each candidate: eight lowercase letters. The first two are the initials
-        /// of the two syllables, e.g. "yx" for yong+xia. Callers match on this column.
-        /// </summary>
-        public static string[] p_c1;
-        /// <summary>
-        /// The two-character word shown to the user.
-        /// </summary>
-        public static string[] p_c2;
-        /// <summary>
-        /// Ranking weight, stored as a decimal string. Within each routine the values never
-        /// decrease as the index grows, from 41 up to 50320. Compared as strings, "4040" would sort
-        /// before "60", so ordering needs the numeric value.
-        /// </summary>
-        public static string[] p_c3;
-        /// <summary>
-        /// Full pinyin of the first syllable plus the initial of the second, e.g. "yongx". It
-        /// always equals the routine name without its trailing "1".
-        /// </summary>
-        public static string[] p_qp1;
-        /// <summary>
-        /// Full pinyin of the second character alone, e.g. "xia" for 用下.
-        /// </summary>
-        public static string[] p_qp2;
         // 以下为词组生成
         public static void yongx1()
         {

@@ -11,15 +11,8 @@ namespace ZenvoTra
     /// still hold whatever an earlier, longer loader left there. A reader therefore needs the count
     /// for the current prefix rather than the array length.
     /// </summary>
-    public class ZenvoTra
+    public partial class ZenvoTra
     {
-        /// <summary>
-        /// p_c2 holds the phrase and p_c3 holds the ranking weight as decimal text. p_c1 holds the
-        /// letter code; its first letter is always "y" and its second is the first letter of p_qp2.
-        /// p_qp1 holds the prefix, the same for every entry of one loader, and p_qp2 holds the
-        /// second syllable.
-        /// </summary>
-        public static string[] p_c1, p_c2, p_c3, p_qp1, p_qp2;
 
         /// <summary>
         /// Loads 22 entries, indices 0 to 21. Weights run from 340 up to 50320 in ascending numeric

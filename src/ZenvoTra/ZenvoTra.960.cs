@@ -9,22 +9,10 @@ namespace ZenvoTra
     /// entries), before calling any method. Otherwise the first assignment throws
     /// NullReferenceException or IndexOutOfRangeException.
     /// </summary>
-    public class ZenvoTra
+    public partial class ZenvoTra
     {
     #region [ 原* ]
         #region 原t
-        /// <summary>
-        /// 有52个
-        /// </summary>
-        public static string[] p_c1;
-        /// <summary>
-        /// The five arrays run in parallel: entry i of each one describes the same word. Any entry
-        /// added or moved must be written to all five at the same index.
-        /// </summary>
-        public static string[] p_c2;
-        public static string[] p_c3;
-        public static string[] p_qp1;
-        public static string[] p_qp2;
         //共52个
         //p_c2 保存中文词
         //p_c3 保存其在字典文件中的排序编号

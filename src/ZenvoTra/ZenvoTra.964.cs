@@ -6,19 +6,8 @@ namespace ZenvoTra
     /// previous call's. Entries past the last index a method writes keep whatever an earlier call
     /// left there. The caller has to know how many slots each method fills.
     /// </summary>
-    public class ZenvoTra
+    public partial class ZenvoTra
     {
-        /// <summary>
-        /// These arrays are never allocated here. They must be assigned before any method runs, or
-        /// the first write throws NullReferenceException. They must also hold at least 35 elements,
-        /// the count zengy1 writes, or it throws IndexOutOfRangeException. Index i in all five
-        /// arrays describes one candidate.
-        /// </summary>
-        public static String[] p_c1;
-        public static String[] p_c2;
-        public static String[] p_c3;
-        public static String[] p_qp1;
-        public static String[] p_qp2;
 
         /// <summary>
         /// Each method is named after the value it stores in p_qp1 with "1" appended. It fills

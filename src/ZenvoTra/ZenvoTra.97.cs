@@ -6,31 +6,8 @@ namespace ZenvoTra
     /// Static holder for five parallel candidate tables; index i across p_c1, p_c2, p_c3, p_qp1 and
     /// p_qp2 describes one candidate, so the five arrays must stay aligned entry for entry.
     /// </summary>
-    public class ZenvoTra
+    public partial class ZenvoTra
     {
-        /// <summary>
-        /// Typing code of each candidate. In the rows shown it is eight letters, and the first two
-        /// letters are the initials of the two syllables, for example "jd" for jid plus da.
-        /// </summary>
-        public static String[] p_c1;
-        /// <summary>
-        /// The two-character word that is offered to the user.
-        /// </summary>
-        public static String[] p_c2;
-        /// <summary>
-        /// Ranking weight, stored as text rather than a number. Any consumer has to parse it before
-        /// comparing, because string order would put "4040" before "620".
-        /// </summary>
-        public static String[] p_c3;
-        /// <summary>
-        /// Pinyin of the first character, which is the group key: "jid" for every row filled by
-        /// jid1 and "jie" for every row filled by jie1.
-        /// </summary>
-        public static String[] p_qp1;
-        /// <summary>
-        /// Pinyin of the second character, for example "da", "dian" or "er".
-        /// </summary>
-        public static String[] p_qp2;
 
         /// <summary>
         /// Fills indices 0 to 129 for the jid group. The arrays are not allocated here, so every

@@ -9,37 +9,9 @@ namespace ZenvoTra
     /// describes the same word. p_c2 holds the word, p_c3 its ranking value, p_c1 its lookup code,
     /// p_qp1 the typed prefix and p_qp2 the pinyin of the second syllable.
     /// </summary>
-    public class ZenvoTra
+    public partial class ZenvoTra
     {
         
-        /// <summary>
-        /// Lookup codes are always eight letters in this file. The first two letters are the
-        /// initials of the two syllables, so every zhaoy code starts with "zy" and every zhenb code
-        /// starts with "zb". A new entry must keep that shape.
-        /// </summary>
-        public static string[] p_c1;
-        /// <summary>
-        /// The candidate word shown to the user. It is always two Chinese characters here.
-        /// </summary>
-        public static string[] p_c2;
-        /// <summary>
-        /// The ranking value is kept as a string. The values in this file are 321, 340, 620, 4320
-        /// and 50320, and each method lists its entries in blocks in that order. Code that sorts or
-        /// compares these must decide whether it compares text or numbers, because "4320" sorts
-        /// before "620" as text.
-        /// </summary>
-        public static string[] p_c3;
-        /// <summary>
-        /// The prefix the user typed to reach this group. It is the whole first syllable plus the
-        /// initial of the second, for example "zhao" + "y" gives "zhaoy". Every entry from one
-        /// method carries the same value.
-        /// </summary>
-        public static string[] p_qp1;
-        /// <summary>
-        /// The pinyin of the second syllable. It always begins with the last letter of the p_qp1
-        /// value, so "zhaoy" pairs only with ya, yan, yi, yu and the like.
-        /// </summary>
-        public static string[] p_qp2;
         #region  智能输入法--分组3个字符的---动态数组将按顺序保存汉字
         /// <summary>
         /// Fills indices 0 to 45 with candidates for "zhaoy". All five arrays must already be

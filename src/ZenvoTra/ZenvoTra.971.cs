@@ -5,16 +5,8 @@ namespace ZenvoTra
     /// candidates are held at a time; calling a second method replaces the first one's entries in
     /// the overlapping slots.
     /// </summary>
-    public class ZenvoTra
+    public partial class ZenvoTra
     {
-        /// <summary>
-        /// The five arrays are parallel: index i in each describes the same candidate phrase (p_c2
-        /// the phrase, p_c3 its ranking value, p_c1 its shape code, p_qp1 the typed prefix, p_qp2
-        /// the second syllable). They are never allocated here, so a caller must create all five,
-        /// each long enough for the largest fill method, before calling any of them, or the first
-        /// store throws NullReferenceException or IndexOutOfRangeException.
-        /// </summary>
-        public static string[] p_c1,p_c2,p_c3,p_qp1,p_qp2;
         /// <summary>
         /// Fills slots 0 to 41 for prefix "zhend", 42 entries. The arrays need at least 42
         /// elements. Slots past 41 are not cleared, so anything left there by an earlier, longer

@@ -8,37 +8,9 @@ namespace ZenvoTra
     /// writes into the same arrays, so only one group's rows are present at a time, and callers
     /// must read them before another group is loaded.
     /// </summary>
-    public class ZenvoTra
+    public partial class ZenvoTra
     {
 
-        /// <summary>
-        /// Lookup code of each candidate. Every code in this file is eight lowercase letters, and
-        /// its first two letters are the initials of the two syllables, for example "zb" for 周本
-        /// (zhou ben). Lookups by initials depend on that prefix.
-        /// </summary>
-        public static string[] p_c1;
-        /// <summary>
-        /// The two-character word shown to the user, at the same index as its code, weight and
-        /// pinyin.
-        /// </summary>
-        public static string[] p_c2;
-        /// <summary>
-        /// Ranking weight of each candidate, stored as a decimal string rather than a number. This
-        /// file uses 321, 340, 620, 4040, 4320, 50320 and 600320. Parse these as integers before
-        /// comparing, because string order puts "4320" before "620".
-        /// </summary>
-        public static string[] p_c3;
-        /// <summary>
-        /// Pinyin of the first syllable plus the second syllable's initial, such as "zhoub". Within
-        /// one method every row carries the same value, and it matches the method name without the
-        /// trailing 1.
-        /// </summary>
-        public static string[] p_qp1;
-        /// <summary>
-        /// Full pinyin of the second syllable, for example "bian" in 骤变. This lets rows that share
-        /// a p_qp1 value be told apart.
-        /// </summary>
-        public static string[] p_qp2;
 
 
 

@@ -7,35 +7,8 @@ namespace ZenvoTra
     /// in each array describes the same two-character word. Every routine in this class writes into
     /// the same shared arrays, so only one prefix's entries are held at a time.
     /// </summary>
-    public class ZenvoTra
+    public partial class ZenvoTra
     {
-        /// <summary>
-        /// Eight-letter typing code for the word at the same index. Its first letter is always the
-        /// initial of the prefix in p_qp1, and its second letter is the initial of the syllable in
-        /// p_qp2. For example, "zbtsclnk" pairs with "zhuab" and "bing".
-        /// </summary>
-        public static string[] p_c1;
-        /// <summary>
-        /// The two-character word itself. It is the candidate text shown to the user.
-        /// </summary>
-        public static string[] p_c2;
-        /// <summary>
-        /// Ranking value, kept as a digit string rather than a number. Within each routine the
-        /// entries are written in ascending numeric order of this value. A new entry should be
-        /// placed so that order still holds.
-        /// </summary>
-        public static string[] p_c3;      
-        /// <summary>
-        /// Pinyin of the first syllable plus the initial of the second, such as "zhouz". It is
-        /// identical for every entry a routine writes, and it matches the routine's name without
-        /// the trailing "1".
-        /// </summary>
-        public static string[] p_qp1;  
-        /// <summary>
-        /// Full pinyin of the second syllable. Different words can share it, such as 抓我 and 抓握,
-        /// which both use "wo". The word text in p_c2 is what tells them apart.
-        /// </summary>
-        public static string[] p_qp2;  
         /// <summary>
         /// Fills the tables with the "zhouz" entries, indices 0 through 43. All five arrays must
         /// already be allocated by the caller with at least 44 slots each, or the first write past

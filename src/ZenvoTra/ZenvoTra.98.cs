@@ -1,34 +1,7 @@
 namespace ZenvoTra
 {
-    public class ZenvoTra
+    public partial class ZenvoTra
     {
-        /// <summary>
-        /// Five parallel tables: one entry is the same index in all five. p_c2 holds the phrase,
-        /// p_c1 its lookup code, p_c3 its ranking value as a decimal string, p_qp1 the
-        /// first-syllable key and p_qp2 the pinyin of the second syllable. Nothing here allocates
-        /// them, so they must be created with enough length before jif1 or jig1 runs, or the first
-        /// store throws NullReferenceException or IndexOutOfRangeException.
-        /// </summary>
-        public static string[] p_c1;
-        /// <summary>
-        /// Holds the phrase text. Each phrase shown here is two Chinese characters long.
-        /// </summary>
-        public static string[] p_c2;
-        /// <summary>
-        /// Holds the ranking value as a string, not a number. Comparing these as strings orders
-        /// "4040" before "620", so any caller that sorts by rank has to parse them first.
-        /// </summary>
-        public static string[] p_c3;
-        /// <summary>
-        /// Holds the first-syllable key that every entry of a run shares. jif1 stores "jif" and
-        /// jig1 stores "jig" in every slot.
-        /// </summary>
-        public static string[] p_qp1;
-        /// <summary>
-        /// Holds the full pinyin of the second character, such as "fang" or "guo", so candidates
-        /// can be narrowed beyond the single initial in the key.
-        /// </summary>
-        public static string[] p_qp2;
 
         /// <summary>
         /// Fills slots 0 through 0x45 (70 entries) with phrases keyed "jif". Both jif1 and jig1

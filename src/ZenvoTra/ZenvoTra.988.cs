@@ -7,37 +7,8 @@ namespace ZenvoTra
     /// parallel: the same index in each describes one two-character word. None of them is allocated
     /// here, so the caller must create every array before calling any fill method.
     /// </summary>
-    public class ZenvoTra
+    public partial class ZenvoTra
     {
-        /// <summary>
-        /// Eight-letter code per word. In every entry shown, the first letter is "c" and the second
-        /// is the first letter of p_qp2. For example, "crxpgndn" pairs with "ren" and "csxrghdr"
-        /// with "shi". Codes are not unique: 长通 and 长途 in changt1 both have "ctpyhdnw", so a lookup
-        /// by code alone can match more than one word.
-        /// </summary>
-        public static string[] p_c1;//声母1汉字拼音对应数组
-        /// <summary>
-        /// The two-character word offered as a candidate. It is the anchor for the other four
-        /// arrays at the same index.
-        /// </summary>
-        public static string[] p_c2;//汉字对应数组
-        /// <summary>
-        /// Rank held as a decimal string. Within each fill method, entries are written in ascending
-        /// numeric rank, for example 41, 60, 321, 340, 4040, 4320, then 50040 and 600040 at the end
-        /// of changs1. Ordering must parse the numbers. Compared as strings, "50040" would sort
-        /// before "60" because '5' &lt; '6'.
-        /// </summary>
-        public static string[] p_c3;//词频对应数组,和汉字对应
-        /// <summary>
-        /// Typed prefix that selects this table. It is always "chang" followed by the first letter
-        /// of the second syllable, so within one fill method every entry holds the same value.
-        /// </summary>
-        public static string[] p_qp1;//qp1对应数组
-        /// <summary>
-        /// Full pinyin of the second character, for example "shang" or "shuang". Its first letter
-        /// matches the last letter of p_qp1 and the second letter of p_c1.
-        /// </summary>
-        public static string[] p_qp2;
 
         /// <summary>
         /// Fills indices 0 to 14 for the prefix "changr". Every array must have at least 15

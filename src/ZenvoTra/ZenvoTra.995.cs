@@ -10,33 +10,10 @@ namespace ZenvoTra
     /// the arrays, so they must exist before any fill method runs, or the first assignment throws
     /// NullReferenceException.
     /// </summary>
-    public class ZenvoTra
+    public partial class ZenvoTra
     {
         //双拼首拼
 
-        public static String[] p_c1;///for code[编码]
-        /// <summary>
-        /// Word text. Each row here has two Chinese characters.
-        /// </summary>
-        public static String[] p_c2;///for char[词]
-        /// <summary>
-        /// Frequency rank stored as decimal text, not as a number. Within every fill method, rows
-        /// are written in ascending numeric order of this value, e.g. 340, 340, 620, 50320.
-        /// Compared as strings, "60" would sort after "50320", so any ordering must parse the value
-        /// first.
-        /// </summary>
-        public static String[] p_c3;///for freq[freq]
-        /// <summary>
-        /// Prefix made of the full first syllable plus the initial letter of the second syllable,
-        /// e.g. "chong" + "k" from "kai" gives "chongk". Every row written by one method carries
-        /// the same value.
-        /// </summary>
-        public static String[] p_qp1;///for para1[首音节拼音]
-        /// <summary>
-        /// Full second syllable. Several rows in one method may share it, e.g. "kong" appears at
-        /// index 1, 3 and 4 of chongk1, so it cannot serve as a unique key.
-        /// </summary>
-        public static String[] p_qp2;///for para2[次音节拼音]
 
         /// <summary>
         /// Writes indices 0 to 7. Each fill method starts again at index 0 and overwrites whatever

@@ -7,42 +7,8 @@ namespace ZenvoTra
     /// new entry must also set all five at one index; skipping one leaves that slot mixing this
     /// entry with whatever the slot held before.
     /// </summary>
-    public class ZenvoTra
+    public partial class ZenvoTra
     {
-        /// <summary>
-        /// Eight-letter code per candidate. In the shown rows, letters 1 and 2 are the initials of
-        /// the two syllables, taken from p_qp1 and p_qp2. Letters 3, 5 and 7 follow the first
-        /// character and letters 4, 6 and 8 follow the second. For example, every entry starting
-        /// with 传 has r, e, d at positions 3, 5, 7, and both 传音 and 川音 end in l?k?h at positions 4,
-        /// 6, 8. When adding a word, build its code the same interleaved way so it lines up with
-        /// the others.
-        /// </summary>
-        public static string[] p_c1;
-        /// <summary>
-        /// The two-character word itself, as shown to the user.
-        /// </summary>
-        public static string[] p_c2;
-        /// <summary>
-        /// Ranking value stored as a decimal string. Within each filler, entries are written in
-        /// ascending numeric order of this value, e.g. 321, 340, 620, 4320, 600320. These strings
-        /// do not sort the same way as numbers: compared as text, "4320" comes before "620" and
-        /// "600320" before "620". Any code that orders candidates must parse them first. Keep a new
-        /// entry next to others with the same value so the ascending order holds.
-        /// </summary>
-        public static string[] p_c3;
-        /// <summary>
-        /// First syllable in full, plus only the initial letter of the second syllable, e.g.
-        /// "chuan" + "y" = "chuany". Every entry in one filler uses the same value, and the
-        /// filler's name is this value followed by "1". Its last letter always equals the first
-        /// letter of p_qp2 in the shown rows.
-        /// </summary>
-        public static string[] p_qp1;
-        /// <summary>
-        /// Second syllable in full. Joined with p_qp1 minus its last letter it gives the whole
-        /// pinyin: "chuany" and "yuan" give "chuanyuan". Several entries may share one value, and
-        /// one word may appear under several (船营 is ying, 川英 is ying too).
-        /// </summary>
-        public static string[] p_qp2;
         /// <summary>
         /// Loads the fifty candidates whose pinyin starts with "chuan" and whose second syllable
         /// starts with y, into indices 0 to 49. All five arrays must already exist with length at

@@ -7,31 +7,10 @@ namespace ZenvoTra
     /// index in every array describes the same phrase, so an entry has to be added, removed or
     /// moved in all five arrays together.
     /// </summary>
-    public class  ZenvoTra
+    public partial class  ZenvoTra
     {
     	
 
-        /// <summary>
-        /// Lookup code for the phrase. Every code in this block is eight letters long and begins
-        /// with "jy", which are the initials of the two syllables.
-        /// </summary>
-        public static string[] p_c1; //二词对全拼
-        public static string[] p_c2;//二词语
-        /// <summary>
-        /// Frequency rank, stored as numeric text. Compare these values as numbers, not as strings:
-        /// as text, "4040" sorts before "620" and "41", but as numbers it comes after them.
-        /// </summary>
-        public static string[] p_c3;	//词频
-        /// <summary>
-        /// Spelling of the first syllable. In this block it is always "jingy", the full first
-        /// syllable followed by the initial of the second.
-        /// </summary>
-        public static string[] p_qp1;//全拼1
-        /// <summary>
-        /// Full spelling of the second syllable, for example "yi", "yan" or "yuan". It must match
-        /// the second character of the phrase in p_c2.
-        /// </summary>
-        public static string[] p_qp2;//全拼2
         
         /// <summary>
         /// Writes indices 0 to 126 of all five arrays. Each array must already be allocated with at

@@ -10,36 +10,9 @@ namespace ZenvoTra
     /// arrays are shared, and the methods never allocate them. The caller must create all five
     /// before calling any fill method. Otherwise the first write throws NullReferenceException.
     /// </summary>
-    public class ZenvoTra
+    public partial class ZenvoTra
     {
  
-        /// <summary>
-        /// Entry code for the word, always eight letters. The first two letters are the initials of
-        /// the two syllables; in feig1 every code starts with "fg". The remaining six letters are
-        /// kept as given and are not derived here.
-        /// </summary>
-        public static string[] p_c1;
-        /// <summary>
-        /// The two-character word itself, which is the candidate text shown to the user.
-        /// </summary>
-        public static string[] p_c2;
-        /// <summary>
-        /// Frequency rank, stored as a decimal string rather than an int. Within each fill method
-        /// the entries are listed in ascending numeric order of this value. Numeric order is not
-        /// string order: "620" comes before "4040" and "50320". Any code that sorts or compares
-        /// ranks must parse them first.
-        /// </summary>
-        public static string[] p_c3;
-        /// <summary>
-        /// Pinyin prefix of the first syllable. It is the same for every entry a method writes, and
-        /// it names the group, for example "feig" for all of feig1.
-        /// </summary>
-        public static string[] p_qp1;
-        /// <summary>
-        /// Full pinyin of the second syllable. Several entries in one group can share it, such as
-        /// the three "gao" and "ge" words in feig1.
-        /// </summary>
-        public static string[] p_qp2;
 
  
 

@@ -11,33 +11,12 @@ namespace ZenvoTra
     /// loader writes all five at the same index, so the tables stay aligned only if every one of
     /// them is written for every index.
     /// </summary>
-    public class ZenvoTra
+    public partial class ZenvoTra
     {
         #region 候选词（上屏词组）数组声明区
-        /// <summary>
-        /// Each slot holds an 8-letter lookup code. Its first two letters match the p_qp1 value for
-        /// that slot, for example "larsdgmy" with "linga" and "lbrcdnmh" with "lingb".
-        /// </summary>
-        public static string[] p_c1;        //临时候词区
-        public static string[] p_c2;        //候词文本区
-        /// <summary>
-        /// Frequency ranks are kept as strings. Compare them as numbers after parsing: as strings,
-        /// "4040" sorts before "60", even though 60 &lt; 4040 numerically.
-        /// </summary>
-        public static string[] p_c3;        //候词频率区
         #endregion 候选词（上屏词组）数组声明区
 
         #region 拼音数组声明区
-        /// <summary>
-        /// Holds the first syllable plus the initial letter of the second syllable, for example
-        /// "ling" + "b" = "lingb". Every entry written by one loader carries the same value.
-        /// </summary>
-        public static string[] p_qp1;      //拼音首码数组
-        /// <summary>
-        /// Holds the full second syllable, for example "ban" for 领班. Together with p_qp1 it spells
-        /// the word's pinyin.
-        /// </summary>
-        public static string[] p_qp2;      //拼音尾码数组
         #endregion 拼音数组声明区
 
         #region 双拼词库区

@@ -8,32 +8,8 @@ namespace ZenvoTra
 	/// syllable starts with X. Entry i of the table is the set of values at index i across all five
 	/// arrays, so every write for one word must use the same index.
 	/// </summary>
-	public class ZenvoTra
+	public partial class ZenvoTra
 	{
-		/// <summary>
-		/// Key code of each entry. In every entry below, the first two letters are the initials of
-		/// the two syllables, such as "cb" for the canb group.
-		/// </summary>
-		public static string[] p_c1;
-		/// <summary>
-		/// The candidate word itself, two Chinese characters.
-		/// </summary>
-		public static string[] p_c2;
-		/// <summary>
-		/// Ranking weight, stored as digit text. Within each fill method the weights never decrease
-		/// from index 0 upward, so index order matches weight order.
-		/// </summary>
-		public static string[] p_c3;
-		/// <summary>
-		/// First-syllable group. It always equals the fill method's name without the trailing "1",
-		/// such as "canb" for canb1().
-		/// </summary>
-		public static string[] p_qp1;
-		/// <summary>
-		/// Pinyin of the second syllable. Its first letter always matches the last letter of the
-		/// entry's group, such as "ben" under "canb".
-		/// </summary>
-		public static string[] p_qp2;
 		/// <summary>
 		/// Writes indices 0 through 19, so all five arrays must already be allocated with at least
 		/// 20 slots, or an IndexOutOfRangeException is thrown partway through. Slots above 19 are
