@@ -28,12 +28,12 @@ namespace Example
             // Each class is NAME.NAME, and each group's fill method is the group code with "1" after it.
             string className = args[0];
             string[] fieldNames = className == "NCDll1_qp" ? SyllableFields : WordFields;
-            Type type = typeof(NCDll1_qp.NCDll1_qp).Assembly.GetType(className + "." + className);
-            if (type == null || (className != "FenvoRio" && className != "ZenvoTra" && className != "NCDll1_qp"))
+            if (className != "FenvoRio" && className != "ZenvoTra" && className != "NCDll1_qp")
             {
                 Console.Error.WriteLine("class not found: " + className);
                 return 1;
             }
+            Type type = typeof(NCDll1_qp.NCDll1_qp).Assembly.GetType(className + "." + className);
             MethodInfo fill = type.GetMethod(args[1] + "1", BindingFlags.Public | BindingFlags.Static, null, Type.EmptyTypes, null);
             if (fill == null)
             {
