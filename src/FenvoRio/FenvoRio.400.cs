@@ -61,7 +61,7 @@ namespace FenvoRio
             p_c2[36] = "洁诺"; p_c3[36] = "620"; p_c1[36] = "jnsyscky"; p_qp1[36] = "jns"; p_qp2[36] = "nuo";
             // From here on the weights jump to four and five digits, 4320 and then 50320. They
             // stay last because the order is ascending by weight.
-            p_c2[37] = "酒酿"; p_c3[37] = "4320"; p_c1[37] = "jnsyxdhg"; p_qp1[37] = "jns"; p_qp2[37] = "nian";
+            p_c2[37] = "酒酿"; p_c3[37] = "4320"; p_c1[37] = "jnsyxdhg"; p_qp1[37] = "jns"; p_qp2[37] = "niang";
             p_c2[38] = "激怒"; p_c3[38] = "50320"; p_c1[38] = "jnsnbsfv"; p_qp1[38] = "jns"; p_qp2[38] = "nu";
             p_c2[39] = "缴纳"; p_c3[39] = "50320"; p_c1[39] = "jnssbjfr"; p_qp1[39] = "jns"; p_qp2[39] = "na";
 
