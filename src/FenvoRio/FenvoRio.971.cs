@@ -555,7 +555,7 @@ namespace FenvoRio
             p_c3[30] =  "4320";
             p_c1[30] =  "ynyyhdmg";
             p_qp1[30] =  "yny";
-            p_qp2[30] =  "nian";
+            p_qp2[30] =  "niang";
             p_c2[31] =  "雅诺";
             p_c3[31] =  "4320";
             p_c1[31] =  "ynyyzchy";
