@@ -277,7 +277,7 @@ namespace FenvoRio
           p_c3[7] = "4040";
           p_c1[7] = "znpyrdhg";
           p_qp1[7] = "znp";
-          p_qp2[7] = "nian";
+          p_qp2[7] = "niang";
       }
 
       /// <summary>

@@ -467,7 +467,7 @@ namespace FenvoRio
             p_c3[8] = "4320";
             p_c1[8] = "cneyfdxg";
             p_qp1[8] = "cne";
-            p_qp2[8] = "nian";
+            p_qp2[8] = "niang";
         }
         /// <summary>
         /// Rows 0 to 7 for prefix "cnf". The first three share rank "60", which is the lowest rank

@@ -501,7 +501,7 @@ namespace FenvoRio
             p_c3[5] = "4320";
             p_c1[5] = "cnyytdzg";
             p_qp1[5] = "cny";
-            p_qp2[5] = "nian";
+            p_qp2[5] = "niang";
 
             // Weights 8020 and 4320 have the same digit count but compare numerically, so 4320
             // entries come first, then 8020, then the five-digit 54020.

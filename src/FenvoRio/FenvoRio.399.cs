@@ -36,7 +36,7 @@ namespace FenvoRio
             p_c2[10]="军呢";p_c3[10]="620";p_c1[10]="jngkfssb";  p_qp1[10]="jng";p_qp2[10]="ne";
             // p_c3 holds the weight as a string. Compare weights as numbers: in ordinal string
             // order "4040" sorts before "60", which inverts the ranking.
-            p_c2[11]="家酿"; p_c3[11]="4040";p_c1[11]="jngycdng";  p_qp1[11]="jng";p_qp2[11]="nian";
+            p_c2[11]="家酿"; p_c3[11]="4040";p_c1[11]="jngycdng";  p_qp1[11]="jng";p_qp2[11]="niang";
         }
 
 public static void jnh1()
@@ -132,7 +132,7 @@ public static void jnm1()
             p_c2[10]="杰尼";p_c3[10]="620";p_c1[10]="jnmsspdv";  p_qp1[10]="jnm";p_qp2[10]="ni";
             p_c2[11]="间脑"; p_c3[11]="620";p_c1[11]="jnmykthx";  p_qp1[11]="jnm";p_qp2[11]="nao";
              p_c2[12]="橘农"; p_c3[12]="4320";p_c1[12]="jnmgmpjn";  p_qp1[12]="jnm";p_qp2[12]="nong";
-            p_c2[13]="精酿"; p_c3[13]="4320";p_c1[13]="jnmyfdyg";  p_qp1[13]="jnm";p_qp2[13]="nian";
+            p_c2[13]="精酿"; p_c3[13]="4320";p_c1[13]="jnmyfdyg";  p_qp1[13]="jnm";p_qp2[13]="niang";
                // "600320" is the largest weight in any group shown. It keeps this row last, behind
                // the "4320" rows.
                p_c2[14]="精萘"; p_c3[14]="600320";p_c1[14]="jnmcfdys";  p_qp1[14]="jnm";p_qp2[14]="nai";
@@ -196,7 +196,7 @@ public static void jnp1()
             p_c2[21]="剪扭"; p_c3[21]="620";p_c1[21]="jnqtzgps";  p_qp1[21]="jnq";p_qp2[21]="niu";
             p_c2[22]="静女"; p_c3[22]="620";p_c1[22]="jnqvdpzh";  p_qp1[22]="jnq";p_qp2[22]="nu";
             p_c2[23]="基诺"; p_c3[23]="620";p_c1[23]="jnqyschy";  p_qp1[23]="jnq";p_qp2[23]="nuo";
-             p_c2[24]="金酿"; p_c3[24]="4040";p_c1[24]="jnqydddg";  p_qp1[24]="jnq";p_qp2[24]="nian";
+             p_c2[24]="金酿"; p_c3[24]="4040";p_c1[24]="jnqydddg";  p_qp1[24]="jnq";p_qp2[24]="niang";
             // "50040" is larger than the "4040" just above it, so the row is placed last. The
             // five-digit string still sorts before "620" as text.
             p_c2[25]="金怒"; p_c3[25]="50040";p_c1[25]="jnqndsdv";  p_qp1[25]="jnq";p_qp2[25]="nu";
@@ -223,7 +223,7 @@ public static void jnr1()
             p_c2[14]="佳诺"; p_c3[14]="620";p_c1[14]="jnrytcty";  p_qp1[14]="jnr";p_qp2[14]="nuo";
             p_c2[15]="健脑"; p_c3[15]="620";p_c1[15]="jnryytyx";  p_qp1[15]="jnr";p_qp2[15]="nao";
             // The last row's weight "4320" is the highest in this group, so it ends the list.
-            p_c2[16]="佳酿"; p_c3[16]="4320";p_c1[16]="jnrytdtg";  p_qp1[16]="jnr";p_qp2[16]="nian";
+            p_c2[16]="佳酿"; p_c3[16]="4320";p_c1[16]="jnrytdtg";  p_qp1[16]="jnr";p_qp2[16]="niang";
         }
     }
 }

@@ -96,7 +96,7 @@ namespace ZenvoTra
             p_c3[14] = "4040";
             p_c1[14] = "znpyrdhg";
             p_qp1[14] = "zin";
-            p_qp2[14] = "nian";
+            p_qp2[14] = "niang";
         }
         /// <summary>
         /// Writes slots 0 and 1 only, so slots from 2 up keep earlier contents. The arrays must

@@ -170,7 +170,7 @@ namespace ZenvoTra
          p_c3[29] = "4040";
          p_c1[29] = "jngycdng";
          p_qp1[29] = "jian";
-         p_qp2[29] = "nian";
+         p_qp2[29] = "niang";
          p_c2[30] = "钾钠";
          p_c3[30] = "4320";
          p_c1[30] = "jnjjrjsr";
@@ -185,7 +185,7 @@ namespace ZenvoTra
          p_c3[32] = "4320";
          p_c1[32] = "jnrytdtg";
          p_qp1[32] = "jian";
-         p_qp2[32] = "nian";
+         p_qp2[32] = "niang";
         }
 
          /// <summary>

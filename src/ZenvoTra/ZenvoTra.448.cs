@@ -530,7 +530,7 @@ namespace ZenvoTra
             p_c3[17] = "4320";
             p_c1[17] = "jnsyxdhg";
             p_qp1[17] = "jiun";
-            p_qp2[17] = "nian";
+            p_qp2[17] = "niang";
             p_c2[18] = "九捻";
             // "50040" is the largest rank here and closes the table at row 18.
             p_c3[18] = "50040";

@@ -879,7 +879,7 @@ namespace ZenvoTra
             p_c3[10] = "4320";
             p_c1[10] = "cneyfdxg";
             p_qp1[10] = "chenn";
-            p_qp2[10] = "nian";
+            p_qp2[10] = "niang";
             p_c2[11] = "嗔怒";
             // "650020" is the only weight of this form. Its first character 嗔 differs from the 陈,
             // 沉, 晨 and others used above, so its code's third letter also differs ("cnk").

@@ -945,7 +945,7 @@ namespace ZenvoTra
             p_c3[6] = "4320";
             p_c1[6] = "cnyytdzg";
             p_qp1[6] = "chunn";
-            p_qp2[6] = "nian";
+            p_qp2[6] = "niang";
         }
 
         /// <summary>

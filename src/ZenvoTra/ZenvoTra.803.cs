@@ -1233,7 +1233,7 @@ namespace ZenvoTra
             p_c3[19] = "4320";
             p_c1[19] = "jnmyfdyg";
             p_qp1[19] = "jingn";
-            p_qp2[19] = "nian";
+            p_qp2[19] = "niang";
 
             //精萘
             p_c2[20] = "精萘"; 
