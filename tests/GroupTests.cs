@@ -43,6 +43,17 @@ namespace Fenceng.Ime.Tests
         }
 
         [Fact]
+        public void WordsEndingIn酿ReadNiang()
+        {
+            FenvoRio.FenvoRio.jns1();
+            Assert.Equal("酒酿", FenvoRio.FenvoRio.p_c2[37]);
+            Assert.Equal("niang", FenvoRio.FenvoRio.p_qp2[37]);
+            ZenvoTra.ZenvoTra.jiun1();
+            Assert.Equal("酒酿", ZenvoTra.ZenvoTra.p_c2[17]);
+            Assert.Equal("niang", ZenvoTra.ZenvoTra.p_qp2[17]);
+        }
+
+        [Fact]
         public void Tiao1LoadsFourteenCharacters()
         {
             Clear(typeof(NCDll1_qp.NCDll1_qp));
