@@ -20,9 +20,8 @@ namespace NCDll1_qp
         {
         mf11[0] = "而"; mf12[0] = "11";mf10[0] = "ecjd";qp2[0] = "er";ts2[0] = "ㄏc冂j〢d";
 mf11[1] = "二"; mf12[1] = "22";mf10[1] = "ehhh";qp2[1] = "er";ts2[1] = "一h一h一h";
-// Replace turns the placeholder ﹄ into the private-use code point U+E81C. The stored string holds
-// U+E81C, not ﹄, and showing it needs a font that defines that code point.
-mf11[2] = "尔"; mf12[2] = "333";mf10[2] = "edzb";qp2[2] = "er";ts2[2] = "﹄".Replace("﹄", "\uE81C") + "d亅z八b";
+// U+E81C is a private-use code point, and showing it needs a font that defines that code point.
+mf11[2] = "尔"; mf12[2] = "333";mf10[2] = "edzb";qp2[2] = "er";ts2[2] = "\uE81Cd亅z八b";
 mf11[3] = "迩"; mf12[3] = "333";mf10[3] = "eedw";qp2[3] = "er";ts2[3] = "尔e丶d乀w";
 mf11[4] = "儿"; mf12[4] = "333";mf10[4] = "epvv";qp2[4] = "er";ts2[4] = "丿p乚v乚v";
 mf11[5] = "洱"; mf12[5] = "333";mf10[5] = "esshd";qp2[5] = "er";ts2[5] = "氵s三s一h丶d";
@@ -59,7 +58,7 @@ mf11[9] = "垡"; mf12[9] = "666666";mf10[9] = "ffsh";qp2[9] = "fa";ts2[9] = "伐
         mf11[0] = "赙"; mf12[0] = "333";mf10[0] = "fbfc";qp2[0] = "fu";ts2[0] = "贝b甫f寸c";
 mf11[1] = "赋"; mf12[1] = "333";mf10[1] = "fbhz";qp2[1] = "fu";ts2[1] = "贝b一h止z";
 mf11[2] = "复"; mf12[2] = "333";mf10[2] = "fbrf";qp2[2] = "fu";ts2[2] = "卜b日r攵f";
-mf11[3] = "负"; mf12[3] = "333";mf10[3] = "fdjr";qp2[3] = "fu";ts2[3] = "﹄".Replace("﹄", "\uE81C") + "d冂j人r";
+mf11[3] = "负"; mf12[3] = "333";mf10[3] = "fdjr";qp2[3] = "fu";ts2[3] = "\uE81Cd冂j人r";
 mf11[4] = "夫"; mf12[4] = "333";mf10[4] = "fepn";qp2[4] = "fu";ts2[4] = "二e丿p╰n";
 mf11[5] = "附"; mf12[5] = "333";mf10[5] = "ferc";qp2[5] = "fu";ts2[5] = "阝e亻r寸c";
 mf11[6] = "斧"; mf12[6] = "333";mf10[6] = "ffcs";qp2[6] = "fu";ts2[6] = "父f厂c丨s";
@@ -120,9 +119,7 @@ mf11[60] = "蜉"; mf12[60] = "55555";mf10[60] = "fcszz";qp2[60] = "fu";ts2[60] =
 mf11[61] = "蚨"; mf12[61] = "666666";mf10[61] = "fcerz";qp2[61] = "fu";ts2[61] = "虫c二e人r中z";
 mf11[62] = "莩"; mf12[62] = "666666";mf10[62] = "fcszh";qp2[62] = "fu";ts2[62] = "艹c爫s子z一h";
 mf11[63] = "菔"; mf12[63] = "666666";mf10[63] = "fcyy";qp2[63] = "fu";ts2[63] = "艹c月y又y";
-// Member access binds tighter than +, so Replace runs only on "弗f﹄" before "d巴b" is appended. The
-// result is 弗f, then U+E81C, then d巴b.
-mf11[64] = "艴"; mf12[64] = "666666";mf10[64] = "ffdb";qp2[64] = "fu";ts2[64] = "弗f﹄".Replace("﹄", "\uE81C") + "d巴b";
+mf11[64] = "艴"; mf12[64] = "666666";mf10[64] = "ffdb";qp2[64] = "fu";ts2[64] = "弗f\uE81Cd巴b";
 mf11[65] = "郛"; mf12[65] = "666666";mf10[65] = "ffwss";qp2[65] = "fu";ts2[65] = "孚fㄋw丨s爫s";
 mf11[66] = "稃"; mf12[66] = "666666";mf10[66] = "fhsz";qp2[66] = "fu";ts2[66] = "禾h爫s子z";
 mf11[67] = "幞"; mf12[67] = "666666";mf10[67] = "fjym";qp2[67] = "fu";ts2[67] = "巾j业y美m";
@@ -134,10 +131,9 @@ mf11[72] = "绂"; mf12[72] = "666666";mf10[72] = "fsydv";qp2[72] = "fu";ts2[72] 
 mf11[73] = "祓"; mf12[73] = "666666";mf10[73] = "fsydd";qp2[73] = "fu";ts2[73] = "礻s友y丶d丶d";
 mf11[74] = "罘"; mf12[74] = "666666";mf10[74] = "fwcb";qp2[74] = "fu";ts2[74] = "罒w厂c卜b";
 mf11[75] = "怫"; mf12[75] = "666666";mf10[75] = "fxgd";qp2[75] = "fu";ts2[75] = "忄x弓g〢d";
-// Replace covers the whole first literal, so U+E81C ends up just before the final "d".
-mf11[76] = "鳆"; mf12[76] = "666666";mf10[76] = "fybfd";qp2[76] = "fu";ts2[76] = "鱼y卜b攵f﹄".Replace("﹄", "\uE81C") + "d";
+mf11[76] = "鳆"; mf12[76] = "666666";mf10[76] = "fybfd";qp2[76] = "fu";ts2[76] = "鱼y卜b攵f\uE81Cd";
 mf11[77] = "鲋"; mf12[77] = "666666";mf10[77] = "fyrc";qp2[77] = "fu";ts2[77] = "鱼y亻r寸c";
-// U+E822 is written directly as an escape rather than through Replace, and it needs the same font
+// U+E822 is written as an escape too, and it needs the same font
 // support as U+E81C.
 mf11[78] = "黻"; mf12[78] = "666666";mf10[78] = "fyxd";qp2[78] = "fu";ts2[78] = "业y\uE822x丶d";
 mf11[79] = "黼"; mf12[79] = "666666";mf10[79] = "fyxf";qp2[79] = "fu";ts2[79] = "业y小x甫f";
@@ -178,7 +174,7 @@ mf11[13] = "仡"; mf12[13] = "333";mf10[13] = "grbw";qp2[13] = "ge";ts2[13] = "�
 mf11[14] = "硌"; mf12[14] = "333";mf10[14] = "gsfk";qp2[14] = "ge";ts2[14] = "石s攵f口k";
 mf11[15] = "膈"; mf12[15] = "333";mf10[15] = "gyhs";qp2[15] = "ge";ts2[15] = "月y一h丨s";
 mf11[16] = "戈"; mf12[16] = "333";mf10[16] = "gypd";qp2[16] = "ge";ts2[16] = "右y丿p丶d";
-mf11[17] = "歌"; mf12[17] = "333";mf10[17] = "ggdr";qp2[17] = "ge";ts2[17] = "哥g﹄".Replace("﹄", "\uE81C") + "d人r";
+mf11[17] = "歌"; mf12[17] = "333";mf10[17] = "ggdr";qp2[17] = "ge";ts2[17] = "哥g\uE81Cd人r";
 mf11[18] = "葛"; mf12[18] = "4444";mf10[18] = "gcrr";qp2[18] = "ge";ts2[18] = "艹c日r人r";
 mf11[19] = "骼"; mf12[19] = "4444";mf10[19] = "ggfk";qp2[19] = "ge";ts2[19] = "骨g攵f口k";
 mf11[20] = "格"; mf12[20] = "4444";mf10[20] = "gmfk";qp2[20] = "ge";ts2[20] = "木m攵f口k";
