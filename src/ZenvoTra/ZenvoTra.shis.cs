@@ -13,7 +13,7 @@ namespace ZenvoTra
             // "600320" are not treated as numbers. The codes are not checked for uniqueness: 失势
             // and 矢势 both carry "ssbzzznp", and both rows are copied. A row keeps its position
             // from this table, so reordering the rows changes which index each phrase ends up at.
-            string[,] ct = {
+            string[,] rows = {
                 { "是啥", "41", "ssrkhrrk", "sha" },
                 { "是上", "41", "ssrshhrh", "shang" },
                 { "是生", "41", "ssrbhsrh", "sheng" },
@@ -220,24 +220,24 @@ namespace ZenvoTra
             // filled. Writing always starts at index 0, so any entries already in those slots are
             // overwritten. If an array is longer than the table, the slots past the last row are
             // left as they were.
-            for (int i = 0; i < ct.GetLength(0); i++)
+            for (int i = 0; i < rows.GetLength(0); i++)
             {
                 // Column 0, the phrase itself, goes to p_c2, so p_c2[i] and the other arrays at
                 // the same i describe one phrase. For example, row 0 puts "是啥" in p_c2[0], "41" in
                 // p_c3[0], "ssrkhrrk" in p_c1[0], "shis" in p_qp1[0] and "sha" in p_qp2[0].
-                p_c2[i] = ct[i, 0];
+                p_c2[i] = rows[i, 0];
                 // The pattern string is copied unchanged into p_c3.
-                p_c3[i] = ct[i, 1];
+                p_c3[i] = rows[i, 1];
                 // The code column goes to p_c1, not p_c3. The array numbering does not follow the
                 // column order, so keep this mapping when adding columns.
-                p_c1[i] = ct[i, 2];
+                p_c1[i] = rows[i, 2];
                 // Every row gets the same key, "shis", the initial-letter key that this table is
                 // filled for. Nothing in the table repeats it.
                 p_qp1[i] = "shis";
                 // Only the second character's pinyin is stored per row. The first character is
                 // covered by the shared key: "sha" in row 0 is the pinyin of 啥, and the first
                 // character 是 is represented only by the "shis" key.
-                p_qp2[i] = ct[i, 3];
+                p_qp2[i] = rows[i, 3];
             }
         }
     }
