@@ -13,15 +13,15 @@ public partial class ZenvoTra
     /// be allocated with at least index + 1 slots, or the first write throws
     /// IndexOutOfRangeException and leaves the earlier arrays of that slot filled.
     /// </summary>
-    private static void SetEntry(int index, string word, string weight, string code, string initials, string pinyin)
+    private static void SetEntry(int index, string word, string weight, string code, string key, string syllable)
     {
         p_c2[index] = word;
         // The weight is kept as a string, so any ordering by it must parse it first; compared as
         // text, "4320" would sort before "620".
         p_c3[index] = weight;
         p_c1[index] = code;
-        p_qp1[index] = initials;
-        p_qp2[index] = pinyin;
+        p_qp1[index] = key;
+        p_qp2[index] = syllable;
     }
 
     /// <summary>

@@ -10,13 +10,13 @@ namespace ZenvoTra
         /// length, an index past the end of a shorter one throws IndexOutOfRangeException after the
         /// earlier arrays in the sequence are written. That leaves a partly written row.
         /// </summary>
-        private static void SetRow(int index, string word, string rank, string code, string pinyin1, string pinyin2)
+        private static void SetRow(int index, string word, string rank, string code, string key, string syllable)
         {
             p_c2[index] = word;
             p_c3[index] = rank;
             p_c1[index] = code;
-            p_qp1[index] = pinyin1;
-            p_qp2[index] = pinyin2;
+            p_qp1[index] = key;
+            p_qp2[index] = syllable;
         }
 
         /// <summary>
