@@ -43,7 +43,7 @@ namespace Fenceng.Ime.Tests
         }
 
         [Fact]
-        public void WordsEndingIn酿ReadNiang()
+        public void JiuniangReadsNiangInBothWordTables()
         {
             FenvoRio.FenvoRio.jns1();
             Assert.Equal("酒酿", FenvoRio.FenvoRio.p_c2[37]);
@@ -80,14 +80,14 @@ namespace Fenceng.Ime.Tests
                     .Where(m => m.ReturnType == typeof(void) && m.GetParameters().Length == 0 && m.Name.EndsWith("1"));
                 foreach (var fill in fills.OrderBy(m => m.Name, StringComparer.Ordinal))
                 {
-                    string fault = Check(type, fill);
+                    string fault = FindFault(type, fill);
                     if (fault != null) failures.Add(type.Name + "." + fill.Name + ": " + fault);
                 }
             }
             Assert.True(failures.Count == 0, failures.Count + " group(s) break the rule:\n" + string.Join("\n", failures));
         }
 
-        static string Check(Type type, MethodInfo fill)
+        static string FindFault(Type type, MethodInfo fill)
         {
             Clear(type);
             try { fill.Invoke(null, null); }
