@@ -206,120 +206,120 @@ namespace FenvoRio
         /// </summary>
         public static void shr1()
         {
-            // js is the shared first character and jd is the shared prefix, so the words built
-            // from js + "…" all begin with it. The prefix "shr" is written once here and used by
-            // every p_qp1 entry below, so changing jd changes all 51 entries together.
-            string js = "是"; string jd = "shr";
-            // The first character is joined to the second at run time. For example, js + "好" gives
+            // firstCharacter is the shared first character and prefix is the shared prefix, so the words built
+            // from firstCharacter + "…" all begin with it. The prefix "shr" is written once here and used by
+            // every p_qp1 entry below, so changing prefix changes all 51 entries together.
+            string firstCharacter = "是"; string prefix = "shr";
+            // The first character is joined to the second at run time. For example, firstCharacter + "好" gives
             // a two-character word equal to writing the literal out in full.
-            p_c2[0] = js + "好";
+            p_c2[0] = firstCharacter + "好";
             // Ranks here begin at 22 and 41, below the 60 used as the lowest rank by shp1 and
             // shq1, so these words sort ahead of theirs.
             p_c3[0] = "22";
             p_c1[0] = "shrnhlrh";
-            p_qp1[0] = jd;
+            p_qp1[0] = prefix;
             p_qp2[0] = "hao";
 
-            p_c2[1] = js + "和";
+            p_c2[1] = firstCharacter + "和";
             p_c3[1] = "41";
             p_c1[1] = "shrhhjrh";
-            p_qp1[1] = jd;
+            p_qp1[1] = prefix;
             p_qp2[1] = "he";
 
-            p_c2[2] = js + "何";
+            p_c2[2] = firstCharacter + "何";
             p_c3[2] = "41";
             p_c1[2] = "shrrhdrk";
-            p_qp1[2] = jd;
+            p_qp1[2] = prefix;
             p_qp2[2] = "he";
 
-            p_c2[3] = js + "坏";
+            p_c2[3] = firstCharacter + "坏";
             p_c3[3] = "41";
             p_c1[3] = "shrthcrb";
-            p_qp1[3] = jd;
+            p_qp1[3] = prefix;
             p_qp2[3] = "huai";
 
 
-            // This slot uses a literal word with a different first character than js, so it cannot
-            // be built from js. The lookup code must still begin with jd.
+            // This slot uses a literal word with a different first character than firstCharacter, so it cannot
+            // be built from firstCharacter. The lookup code must still begin with prefix.
             p_c2[4] = "使坏";
             p_c3[4] = "60";
             p_c1[4] = "shrtzckb";
-            p_qp1[4] = jd;
+            p_qp1[4] = prefix;
             p_qp2[4] = "huai";
 
-            p_c2[5] = js + "很";
+            p_c2[5] = firstCharacter + "很";
             p_c3[5] = "321";
             p_c1[5] = "shrchjry";
-            p_qp1[5] = jd;
+            p_qp1[5] = prefix;
             p_qp2[5] = "hen";
 
-            p_c2[6] = js + "花";
+            p_c2[6] = firstCharacter + "花";
             p_c3[6] = "321";
             p_c1[6] = "shrchrrb";
-            p_qp1[6] = jd;
+            p_qp1[6] = prefix;
             p_qp2[6] = "hua";
 
-            p_c2[7] = js + "哈";
+            p_c2[7] = firstCharacter + "哈";
             p_c3[7] = "321";
             p_c1[7] = "shrkhrrk";
-            p_qp1[7] = jd;
+            p_qp1[7] = prefix;
             p_qp2[7] = "ha";
 
             p_c2[8] = "食好";
             p_c3[8] = "321";
             p_c1[8] = "shrndlgh";
-            p_qp1[8] = jd;
+            p_qp1[8] = prefix;
             p_qp2[8] = "hao";
 
-            p_c2[9] = js + "黄";
+            p_c2[9] = firstCharacter + "黄";
             p_c3[9] = "321";
             p_c1[9] = "shrnhyrb";
-            p_qp1[9] = jd;
+            p_qp1[9] = prefix;
             p_qp2[9] = "huang";
 
-            p_c2[10] = js + "会";
+            p_c2[10] = firstCharacter + "会";
             p_c3[10] = "321";
             p_c1[10] = "shrrhhrm";
-            p_qp1[10] = jd;
+            p_qp1[10] = prefix;
             p_qp2[10] = "hui";
 
-            p_c2[11] = js + "汗";
+            p_c2[11] = firstCharacter + "汗";
             p_c3[11] = "321";
             // Slots 11 and 12 carry the same lookup code "shrshers" but have different second
             // syllables, "han" and "hong". A lookup by code alone therefore meets more than one
             // candidate here.
             p_c1[11] = "shrshers";
-            p_qp1[11] = jd;
+            p_qp1[11] = prefix;
             p_qp2[11] = "han";
 
-            p_c2[12] = js + "红";
+            p_c2[12] = firstCharacter + "红";
             p_c3[12] = "321";
             p_c1[12] = "shrshers";
-            p_qp1[12] = jd;
+            p_qp1[12] = prefix;
             p_qp2[12] = "hong";
 
-            p_c2[13] = js + "祸";
+            p_c2[13] = firstCharacter + "祸";
             p_c3[13] = "321";
             p_c1[13] = "shrshkrn";
-            p_qp1[13] = jd;
+            p_qp1[13] = prefix;
             p_qp2[13] = "huo";
 
-            p_c2[14] = js + "活";
+            p_c2[14] = firstCharacter + "活";
             p_c3[14] = "321";
             p_c1[14] = "shrshqrk";
-            p_qp1[14] = jd;
+            p_qp1[14] = prefix;
             p_qp2[14] = "huo";
 
-            p_c2[15] = js + "黑";
+            p_c2[15] = firstCharacter + "黑";
             p_c3[15] = "321";
             p_c1[15] = "shrshtrh";
-            p_qp1[15] = jd;
+            p_qp1[15] = prefix;
             p_qp2[15] = "hei";
 
-            p_c2[16] = js + "汉";
+            p_c2[16] = firstCharacter + "汉";
             p_c3[16] = "321";
             p_c1[16] = "shrshzrn";
-            p_qp1[16] = jd;
+            p_qp1[16] = prefix;
             p_qp2[16] = "han";
             
             // From here on, the trailing comment on each p_c2 line repeats that slot's p_c1 code.
@@ -327,194 +327,194 @@ namespace FenvoRio
             p_c2[17] = "时还";  //shrbsddw
             p_c3[17] = "340";
             p_c1[17] = "shrbsddw";
-            p_qp1[17] = jd;
+            p_qp1[17] = prefix;
             p_qp2[17] = "hai";
 
             p_c2[18] = "晒后";  //shrcwhkk
             p_c3[18] = "340";
             p_c1[18] = "shrcwhkk";
-            p_qp1[18] = jd;
+            p_qp1[18] = prefix;
             p_qp2[18] = "hou";
 
             p_c2[19] = "时或";  //shrgskdt
             p_c3[19] = "340";
             p_c1[19] = "shrgskdt";
-            p_qp1[19] = jd;
+            p_qp1[19] = prefix;
             p_qp2[19] = "huo";
 
             p_c2[20] = "食和";  //shrhdjgh
             p_c3[20] = "340";
             p_c1[20] = "shrhdjgh";
-            p_qp1[20] = jd;
+            p_qp1[20] = prefix;
             p_qp2[20] = "he";
 
             p_c2[21] = "僧和";  //shrhljrh
             p_c3[21] = "340";
             p_c1[21] = "shrhljrh";
-            p_qp1[21] = jd;
+            p_qp1[21] = prefix;
             p_qp2[21] = "he";
 
             p_c2[22] = "时和";  //shrhsjdh
             p_c3[22] = "340";
             p_c1[22] = "shrhsjdh";
-            p_qp1[22] = jd;
+            p_qp1[22] = prefix;
             p_qp2[22] = "he";
 
             p_c2[23] = "使唤";  //shrkzdkd
             p_c3[23] = "340";
             p_c1[23] = "shrkzdkd";
-            p_qp1[23] = jd;
+            p_qp1[23] = prefix;
             p_qp2[23] = "huan";
 
             p_c2[24] = "使红";  //shrszeks
             p_c3[24] = "340";
             p_c1[24] = "shrszeks";
-            p_qp1[24] = jd;
+            p_qp1[24] = prefix;
             p_qp2[24] = "hong";
 
             p_c2[25] = "使活";  //shrszqkk
             p_c3[25] = "340";
             p_c1[25] = "shrszqkk";
-            p_qp1[25] = jd;
+            p_qp1[25] = prefix;
             p_qp2[25] = "huo";
 
             p_c2[26] = "倏忽";  //shrwssqv
             p_c3[26] = "340";
             p_c1[26] = "shrwssqv";
-            p_qp1[26] = jd;
+            p_qp1[26] = prefix;
             p_qp2[26] = "hu";
 
             p_c2[27] = "伤怀";  //shrxbclb
             p_c3[27] = "340";
             p_c1[27] = "shrxbclb";
-            p_qp1[27] = jd;
+            p_qp1[27] = prefix;
             p_qp2[27] = "huai";
 
             p_c2[28] = "俗话";  //shrybqkk
             p_c3[28] = "340";
             p_c1[28] = "shrybqkk";
-            p_qp1[28] = jd;
+            p_qp1[28] = prefix;
             p_qp2[28] = "hua";
 
             p_c2[29] = "傻话";  //shrypqfk
             p_c3[29] = "340";
             p_c1[29] = "shrypqfk";
-            p_qp1[29] = jd;
+            p_qp1[29] = prefix;
             p_qp2[29] = "hua";
 
             p_c2[30] = "伤痕";  //shrbbjly
             p_c3[30] = "620";
             p_c1[30] = "shrbbjly";
-            p_qp1[30] = jd;
+            p_qp1[30] = prefix;
             p_qp2[30] = "hen";
 
             p_c2[31] = "食荟";  //shrcdrgy
             p_c3[31] = "620";
             p_c1[31] = "shrcdrgy";
-            p_qp1[31] = jd;
+            p_qp1[31] = prefix;
             p_qp2[31] = "hui";
 
             p_c2[32] = "伤害";  //shrgbflk
             p_c3[32] = "620";
             p_c1[32] = "shrgbflk";
-            p_qp1[32] = jd;
+            p_qp1[32] = prefix;
             p_qp2[32] = "hai";
 
             p_c2[33] = "伤寒";  //shrgbjll
             p_c3[33] = "620";
             p_c1[33] = "shrgbjll";
-            p_qp1[33] = jd;
+            p_qp1[33] = prefix;
             p_qp2[33] = "han";
 
             p_c2[34] = "食货";  //shrhdjgr
             p_c3[34] = "620";
             p_c1[34] = "shrhdjgr";
-            p_qp1[34] = jd;
+            p_qp1[34] = prefix;
             p_qp2[34] = "huo";
 
             p_c2[35] = "食盒";  //shrhdkgd
             p_c3[35] = "620";
             p_c1[35] = "shrhdkgd";
-            p_qp1[35] = jd;
+            p_qp1[35] = prefix;
             p_qp2[35] = "he";
 
             p_c2[36] = "伤号";  //shrkbhlw
             p_c3[36] = "620";
             p_c1[36] = "shrkbhlw";
-            p_qp1[36] = jd;
+            p_qp1[36] = prefix;
             p_qp2[36] = "hao";
 
             p_c2[37] = "时号";  //shrkshdw
             p_c3[37] = "620";
             p_c1[37] = "shrkshdw";
-            p_qp1[37] = jd;
+            p_qp1[37] = prefix;
             p_qp2[37] = "hao";
 
             p_c2[38] = "似乎";  //shrpvlrs
             p_c3[38] = "620";
             p_c1[38] = "shrpvlrs";
-            p_qp1[38] = jd;
+            p_qp1[38] = prefix;
             p_qp2[38] = "hu";
             
             p_c2[39] = "俗化";  //shrrbvkp
             p_c3[39] = "620";
             p_c1[39] = "shrrbvkp";
-            p_qp1[39] = jd;
+            p_qp1[39] = prefix;
             p_qp2[39] = "hua";
 
             p_c2[40] = "食合";  //shrrdhgk
             p_c3[40] = "620";
             p_c1[40] = "shrrdhgk";
-            p_qp1[40] = jd;
+            p_qp1[40] = prefix;
             p_qp2[40] = "he";
 
             p_c2[41] = "食化";  //shrrdvgp
             p_c3[41] = "620";
             p_c1[41] = "shrrdvgp";
-            p_qp1[41] = jd;
+            p_qp1[41] = prefix;
             p_qp2[41] = "hua";
 
             p_c2[42] = "时会";  //shrrshdm
             p_c3[42] = "620";
             p_c1[42] = "shrrshdm";
-            p_qp1[42] = jd;
+            p_qp1[42] = prefix;
             p_qp2[42] = "hui";
 
             p_c2[43] = "食汇";  //shrsdhgv
             p_c3[43] = "620";
             p_c1[43] = "shrsdhgv";
-            p_qp1[43] = jd;
+            p_qp1[43] = prefix;
             p_qp2[43] = "hui";
 
             p_c2[44] = "曙红";  //shrswezs
             p_c3[44] = "620";
             p_c1[44] = "shrswezs";
-            p_qp1[44] = jd;
+            p_qp1[44] = prefix;
             p_qp2[44] = "hong";
 
             p_c2[45] = "晒黑";  //shrswtkh
             p_c3[45] = "620";
             p_c1[45] = "shrswtkh";
-            p_qp1[45] = jd;
+            p_qp1[45] = prefix;
             p_qp2[45] = "hei";
 
             // Slots 46 to 48 share rank 4320, the same top rank used in shq1.
             p_c2[46] = "时候";  //shrrssds
             p_c3[46] = "4320";
             p_c1[46] = "shrrssds";
-            p_qp1[46] = jd;
+            p_qp1[46] = prefix;
             p_qp2[46] = "hou";
 
             p_c2[47] = "伺候";  //shrrzsks
             p_c3[47] = "4320";
             p_c1[47] = "shrrzsks";
-            p_qp1[47] = jd;
+            p_qp1[47] = prefix;
             p_qp2[47] = "hou";
 
             p_c2[48] = "侍魂";  //shrytbcm
             p_c3[48] = "4320";
             p_c1[48] = "shrytbcm";
-            p_qp1[48] = jd;
+            p_qp1[48] = prefix;
             p_qp2[48] = "hun";
 
             p_c2[49] = "侍侯";  //shrrtgcs
@@ -522,13 +522,13 @@ namespace FenvoRio
             // pinyin, "hou", as separate candidates.
             p_c3[49] = "8020";
             p_c1[49] = "shrrtgcs";
-            p_qp1[49] = jd;
+            p_qp1[49] = prefix;
             p_qp2[49] = "hou";
 
             p_c2[50] = "侍候";  //shrrtscs
             p_c3[50] = "8020";
             p_c1[50] = "shrrtscs";
-            p_qp1[50] = jd;
+            p_qp1[50] = prefix;
             p_qp2[50] = "hou";
 
         }
