@@ -22,7 +22,7 @@ namespace FenvoRio
 // begins with "zsd". Keep these in step when you edit an entry.
 p_c2[0] = "之是"; 
 // Levels are stored as strings, not numbers. Within each routine the entries run through the
-// levels in the same order: "60", then "321", then "340", then "620", then "4320". Any level may
+// levels in the same order: "41", then "60", then "321", then "340", then "620", then "4320". Any level may
 // be absent. Insert a new word inside its level's run to keep that grouping.
 p_c3[0] = "41";
 p_c1[0] = "zsdrzhnr"; 
